@@ -1,0 +1,21 @@
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteStorageTypeResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public partial class DeleteStorageTypeResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public bool DeleteStorageTypeResult;
+
+        public DeleteStorageTypeResponse() {
+        }
+
+        public DeleteStorageTypeResponse(bool DeleteStorageTypeResult) {
+            this.DeleteStorageTypeResult = DeleteStorageTypeResult;
+        }
+    }
+}

@@ -1,0 +1,377 @@
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddAssignedReportCategory", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class AddAssignedReportCategoryRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.AssignedReportCategoryInfo assignedReportCategory;
+        
+        public AddAssignedReportCategoryRequest() {
+        }
+        
+        public AddAssignedReportCategoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.AssignedReportCategoryInfo assignedReportCategory) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.assignedReportCategory = assignedReportCategory;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteAssignedReportCategory", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class DeleteAssignedReportCategoryRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public int itemId;
+        
+        public DeleteAssignedReportCategoryRequest() {
+        }
+        
+        public DeleteAssignedReportCategoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteAssignedReportCategoryResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class DeleteAssignedReportCategoryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public bool DeleteAssignedReportCategoryResult;
+        
+        public DeleteAssignedReportCategoryResponse() {
+        }
+        
+        public DeleteAssignedReportCategoryResponse(bool DeleteAssignedReportCategoryResult) {
+            this.DeleteAssignedReportCategoryResult = DeleteAssignedReportCategoryResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleAssignedReportCategory", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class GetSingleAssignedReportCategoryRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public int itemId;
+        
+        public GetSingleAssignedReportCategoryRequest() {
+        }
+        
+        public GetSingleAssignedReportCategoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAssignedReportCategories", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class GetAssignedReportCategoriesRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public int reportId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=1)]
+        public int reportCategoryId;
+        
+        public GetAssignedReportCategoriesRequest() {
+        }
+        
+        public GetAssignedReportCategoriesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int reportId, int reportCategoryId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.reportId = reportId;
+            this.reportCategoryId = reportCategoryId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateAssignedReportCategory", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class UpdateAssignedReportCategoryRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.AssignedReportCategoryInfo assignedReportCategory;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=1)]
+        public bool isForceUpdate;
+        
+        public UpdateAssignedReportCategoryRequest() {
+        }
+        
+        public UpdateAssignedReportCategoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.AssignedReportCategoryInfo assignedReportCategory, bool isForceUpdate) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.assignedReportCategory = assignedReportCategory;
+            this.isForceUpdate = isForceUpdate;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyAssignedReportCategory", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class VerifyAssignedReportCategoryRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.AssignedReportCategoryInfo assignedReportCategory;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=1)]
+        public bool isAddingRecord;
+        
+        public VerifyAssignedReportCategoryRequest() {
+        }
+        
+        public VerifyAssignedReportCategoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.AssignedReportCategoryInfo assignedReportCategory, bool isAddingRecord) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.assignedReportCategory = assignedReportCategory;
+            this.isAddingRecord = isAddingRecord;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddReport", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class AddReportRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReportInfo report;
+        
+        public AddReportRequest() {
+        }
+        
+        public AddReportRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReportInfo report) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.report = report;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddReportResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class AddReportResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public int AddReportResult;
+        
+        public AddReportResponse() {
+        }
+        
+        public AddReportResponse(int AddReportResult) {
+            this.AddReportResult = AddReportResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddReportCopy", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class AddReportCopyRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReportInfo report;
+        
+        public AddReportCopyRequest() {
+        }
+        
+        public AddReportCopyRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReportInfo report) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.report = report;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteReport", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class DeleteReportRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public int itemId;
+        
+        public DeleteReportRequest() {
+        }
+        
+        public DeleteReportRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleReport", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class GetSingleReportRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public int itemId;
+        
+        public GetSingleReportRequest() {
+        }
+        
+        public GetSingleReportRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleReportResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class GetSingleReportResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReportInfo GetSingleReportResult;
+        
+        public GetSingleReportResponse() {
+        }
+        
+        public GetSingleReportResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReportInfo GetSingleReportResult) {
+            this.GetSingleReportResult = GetSingleReportResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleViewReport", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class GetSingleViewReportRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public int itemId;
+        
+        public GetSingleViewReportRequest() {
+        }
+        
+        public GetSingleViewReportRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReports", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class GetReportsRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public int storeId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=1)]
+        public string description;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=2)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReportType reportType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=3)]
+        public int reportNumber;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=4)]
+        public int subReportNumber;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=5)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isHideReports;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=6)]
+        public bool showDerivedReports;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=7)]
+        public int reportCategoryId;
+        
+        public GetReportsRequest() {
+        }
+        
+        public GetReportsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReportType reportType, int reportNumber, int subReportNumber, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isHideReports, bool showDerivedReports, int reportCategoryId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.storeId = storeId;
+            this.description = description;
+            this.reportType = reportType;
+            this.reportNumber = reportNumber;
+            this.subReportNumber = subReportNumber;
+            this.isHideReports = isHideReports;
+            this.showDerivedReports = showDerivedReports;
+            this.reportCategoryId = reportCategoryId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReportsByCategoryNumberOrReportNumber", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    public class GetReportsByCategoryNumberOrReportNumberRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-api.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        public int storeId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=1)]
+        public int[] categoryNumbers;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=2)]
+        public int[] reportNumbers;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=3)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isHideReports;
+        
+        public GetReportsByCategoryNumberOrReportNumberRequest() {
+        }
+        
+        public GetReportsByCategoryNumberOrReportNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int[] categoryNumbers, int[] reportNumbers, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isHideReports) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.storeId = storeId;
+            this.categoryNumbers = categoryNumbers;
+            this.reportNumbers = reportNumbers;
+            this.isHideReports = isHideReports;
+        }
+    }
+}

@@ -1,0 +1,466 @@
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSaleClasse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class UpdateSaleClasseRequest {
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleClasseInfo saleClasse;
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=1)]
+        public bool isForceUpdate;
+        
+        public UpdateSaleClasseRequest() {
+        }
+        
+        public UpdateSaleClasseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleClasseInfo saleClasse, bool isForceUpdate) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.saleClasse = saleClasse;
+            this.isForceUpdate = isForceUpdate;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSaleClasseResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class UpdateSaleClasseResponse {
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public int UpdateSaleClasseResult;
+        
+        public UpdateSaleClasseResponse() {
+        }
+        
+        public UpdateSaleClasseResponse(int UpdateSaleClasseResult) {
+            this.UpdateSaleClasseResult = UpdateSaleClasseResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySaleClasseInfo", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class VerifySaleClasseInfoRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleClasseInfo saleClasse;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=1)]
+        public bool isAddingRecord;
+        
+        public VerifySaleClasseInfoRequest() {
+        }
+        
+        public VerifySaleClasseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleClasseInfo saleClasse, bool isAddingRecord) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.saleClasse = saleClasse;
+            this.isAddingRecord = isAddingRecord;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSaleOrderClassInfo", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class NewSaleOrderClassInfoRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        public NewSaleOrderClassInfoRequest() {
+        }
+        
+        public NewSaleOrderClassInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSaleOrderClassesFilter", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class NewSaleOrderClassesFilterRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        public NewSaleOrderClassesFilterRequest() {
+        }
+        
+        public NewSaleOrderClassesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSaleOrderClassesFilterResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class NewSaleOrderClassesFilterResponse {
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassesFilter NewSaleOrderClassesFilterResult;
+        
+        public NewSaleOrderClassesFilterResponse() {
+        }
+        
+        public NewSaleOrderClassesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassesFilter NewSaleOrderClassesFilterResult) {
+            this.NewSaleOrderClassesFilterResult = NewSaleOrderClassesFilterResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSaleOrderClass", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class AddSaleOrderClassRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassInfo saleOrderClass;
+        
+        public AddSaleOrderClassRequest() {
+        }
+        
+        public AddSaleOrderClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassInfo saleOrderClass) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.saleOrderClass = saleOrderClass;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSaleOrderClassResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class AddSaleOrderClassResponse {
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public int AddSaleOrderClassResult;
+        
+        public AddSaleOrderClassResponse() {
+        }
+        
+        public AddSaleOrderClassResponse(int AddSaleOrderClassResult) {
+            this.AddSaleOrderClassResult = AddSaleOrderClassResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSaleOrderClass", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class DeleteSaleOrderClassRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public int itemId;
+        
+        public DeleteSaleOrderClassRequest() {
+        }
+        
+        public DeleteSaleOrderClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSaleOrderClasses", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class GetSaleOrderClassesRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassesFilter filter;
+        
+        public GetSaleOrderClassesRequest() {
+        }
+        
+        public GetSaleOrderClassesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassesFilter filter) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.filter = filter;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSaleOrderClassesResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class GetSaleOrderClassesResponse {
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSaleOrderClassInfo[] GetSaleOrderClassesResult;
+        
+        public GetSaleOrderClassesResponse() {
+        }
+        
+        public GetSaleOrderClassesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSaleOrderClassInfo[] GetSaleOrderClassesResult) {
+            this.GetSaleOrderClassesResult = GetSaleOrderClassesResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSaleOrderClass", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class GetSingleSaleOrderClassRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public int itemId;
+        
+        public GetSingleSaleOrderClassRequest() {
+        }
+        
+        public GetSingleSaleOrderClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSaleOrderClass", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class UpdateSaleOrderClassRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassInfo saleOrderClass;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=1)]
+        public bool isForceUpdate;
+        
+        public UpdateSaleOrderClassRequest() {
+        }
+        
+        public UpdateSaleOrderClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassInfo saleOrderClass, bool isForceUpdate) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.saleOrderClass = saleOrderClass;
+            this.isForceUpdate = isForceUpdate;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSaleOrderClassResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class UpdateSaleOrderClassResponse {
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public int UpdateSaleOrderClassResult;
+        
+        public UpdateSaleOrderClassResponse() {
+        }
+        
+        public UpdateSaleOrderClassResponse(int UpdateSaleOrderClassResult) {
+            this.UpdateSaleOrderClassResult = UpdateSaleOrderClassResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySaleOrderClassInfo", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class VerifySaleOrderClassInfoRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassInfo saleOrderClass;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=1)]
+        public bool isAddingRecord;
+        
+        public VerifySaleOrderClassInfoRequest() {
+        }
+        
+        public VerifySaleOrderClassInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassInfo saleOrderClass, bool isAddingRecord) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.saleOrderClass = saleOrderClass;
+            this.isAddingRecord = isAddingRecord;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySaleOrderClassInfoResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class VerifySaleOrderClassInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySaleOrderClassInfoResult;
+        
+        public VerifySaleOrderClassInfoResponse() {
+        }
+        
+        public VerifySaleOrderClassInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySaleOrderClassInfoResult) {
+            this.VerifySaleOrderClassInfoResult = VerifySaleOrderClassInfoResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSaleOrderInfoResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class NewSaleOrderInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo NewSaleOrderInfoResult;
+        
+        public NewSaleOrderInfoResponse() {
+        }
+        
+        public NewSaleOrderInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo NewSaleOrderInfoResult) {
+            this.NewSaleOrderInfoResult = NewSaleOrderInfoResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSaleOrder", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class AddSaleOrderRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo saleOrder;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<decimal> prePaymentRequestAmount;
+        
+        public AddSaleOrderRequest() {
+        }
+        
+        public AddSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo saleOrder, System.Nullable<decimal> prePaymentRequestAmount) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.saleOrder = saleOrder;
+            this.prePaymentRequestAmount = prePaymentRequestAmount;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSaleOrderResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class AddSaleOrderResponse {
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public int AddSaleOrderResult;
+        
+        public AddSaleOrderResponse() {
+        }
+        
+        public AddSaleOrderResponse(int AddSaleOrderResult) {
+            this.AddSaleOrderResult = AddSaleOrderResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSaleOrder", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class DeleteSaleOrderRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public int itemId;
+        
+        public DeleteSaleOrderRequest() {
+        }
+        
+        public DeleteSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSaleOrderResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class DeleteSaleOrderResponse {
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public bool DeleteSaleOrderResult;
+        
+        public DeleteSaleOrderResponse() {
+        }
+        
+        public DeleteSaleOrderResponse(bool DeleteSaleOrderResult) {
+            this.DeleteSaleOrderResult = DeleteSaleOrderResult;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSaleOrders", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class GetSaleOrdersRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrdersFilter filter;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=1)]
+        public int offset;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=2)]
+        public int recordCount;
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=3)]
+        public string orderBy;
+        
+        public GetSaleOrdersRequest() {
+        }
+        
+        public GetSaleOrdersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrdersFilter filter, int offset, int recordCount, string orderBy) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.filter = filter;
+            this.offset = offset;
+            this.recordCount = recordCount;
+            this.orderBy = orderBy;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSaleOrdersResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    public class GetSaleOrdersResponse {
+        
+        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSaleOrderInfo[] GetSaleOrdersResult;
+        
+        public GetSaleOrdersResponse() {
+        }
+        
+        public GetSaleOrdersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSaleOrderInfo[] GetSaleOrdersResult) {
+            this.GetSaleOrdersResult = GetSaleOrdersResult;
+        }
+    }
+}

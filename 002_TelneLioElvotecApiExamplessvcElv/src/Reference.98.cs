@@ -1,0 +1,409 @@
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddClassificationLevel5", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class AddClassificationLevel5Request {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel5;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
+        public bool isAutoClaim;
+
+        public AddClassificationLevel5Request() {
+        }
+        
+        public AddClassificationLevel5Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel5, bool isAutoClaim) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.classificationLevel5 = classificationLevel5;
+            this.isAutoClaim = isAutoClaim;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteClassificationLevel5", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class DeleteClassificationLevel5Request {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public int itemId;
+        
+        public DeleteClassificationLevel5Request() {
+        }
+        
+        public DeleteClassificationLevel5Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetClassificationLevel5", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class GetClassificationLevel5Request {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public int classificationLevel4Id;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
+        public string code;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
+        public string externalCode;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=3)]
+        public string description;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=4)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=5)]
+        public int skipItemId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=6)]
+        public int includeItemId;
+
+        public GetClassificationLevel5Request() {
+        }
+        
+        public GetClassificationLevel5Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int classificationLevel4Id, string code, string externalCode, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly, int skipItemId, int includeItemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.classificationLevel4Id = classificationLevel4Id;
+            this.code = code;
+            this.externalCode = externalCode;
+            this.description = description;
+            this.isCancelledOnly = isCancelledOnly;
+            this.skipItemId = skipItemId;
+            this.includeItemId = includeItemId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetClassificationLevel5Response", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class GetClassificationLevel5Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewClassificationLevel2345Info[] GetClassificationLevel5Result;
+        
+        public GetClassificationLevel5Response() {
+        }
+        
+        public GetClassificationLevel5Response(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewClassificationLevel2345Info[] GetClassificationLevel5Result) {
+            this.GetClassificationLevel5Result = GetClassificationLevel5Result;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleClassificationLevel5", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class GetSingleClassificationLevel5Request {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public int itemId;
+        
+        public GetSingleClassificationLevel5Request() {
+        }
+        
+        public GetSingleClassificationLevel5Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleClassificationLevel5Response", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class GetSingleClassificationLevel5Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info GetSingleClassificationLevel5Result;
+        
+        public GetSingleClassificationLevel5Response() {
+        }
+        
+        public GetSingleClassificationLevel5Response(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info GetSingleClassificationLevel5Result) {
+            this.GetSingleClassificationLevel5Result = GetSingleClassificationLevel5Result;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateClassificationLevel5", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class UpdateClassificationLevel5Request {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel5;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
+        public bool isAutoClaim;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
+        public bool isForceUpdate;
+
+        public UpdateClassificationLevel5Request() {
+        }
+        
+        public UpdateClassificationLevel5Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel5, bool isAutoClaim, bool isForceUpdate) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.classificationLevel5 = classificationLevel5;
+            this.isAutoClaim = isAutoClaim;
+            this.isForceUpdate = isForceUpdate;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesClassificationLevel5", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class GetCompaniesClassificationLevel5Request {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel5;
+
+        public GetCompaniesClassificationLevel5Request() {
+        }
+        
+        public GetCompaniesClassificationLevel5Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel5) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.classificationLevel5 = classificationLevel5;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateClassificationLevel5", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class SmartUpdateClassificationLevel5Request {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel5;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
+        public bool isAutoDetermineCode;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
+        public bool isForceUpdate;
+
+        public SmartUpdateClassificationLevel5Request() {
+        }
+        
+        public SmartUpdateClassificationLevel5Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel5, bool isAutoDetermineCode, bool isForceUpdate) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.classificationLevel5 = classificationLevel5;
+            this.isAutoDetermineCode = isAutoDetermineCode;
+            this.isForceUpdate = isForceUpdate;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyClassificationLevel5", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class VerifyClassificationLevel5Request {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel5;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
+        public bool isAddingRecord;
+
+        public VerifyClassificationLevel5Request() {
+        }
+        
+        public VerifyClassificationLevel5Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel5, bool isAddingRecord) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.classificationLevel5 = classificationLevel5;
+            this.isAddingRecord = isAddingRecord;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAllClassificationLevel5Ids", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class GetAllClassificationLevel5IdsRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public int parentItemId;
+        
+        public GetAllClassificationLevel5IdsRequest() {
+        }
+        
+        public GetAllClassificationLevel5IdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int parentItemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.parentItemId = parentItemId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAllClassificationLevel5IdsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class GetAllClassificationLevel5IdsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public int[] GetAllClassificationLevel5IdsResult;
+        
+        public GetAllClassificationLevel5IdsResponse() {
+        }
+        
+        public GetAllClassificationLevel5IdsResponse(int[] GetAllClassificationLevel5IdsResult) {
+            this.GetAllClassificationLevel5IdsResult = GetAllClassificationLevel5IdsResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedClassificationLevel5", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class GetModifiedClassificationLevel5Request {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public System.DateTime lastModifiedDateTime;
+        
+        public GetModifiedClassificationLevel5Request() {
+        }
+        
+        public GetModifiedClassificationLevel5Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.lastModifiedDateTime = lastModifiedDateTime;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedClassificationLevel5Response", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class GetModifiedClassificationLevel5Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedClassificationLevel2345Info[] GetModifiedClassificationLevel5Result;
+        
+        public GetModifiedClassificationLevel5Response() {
+        }
+        
+        public GetModifiedClassificationLevel5Response(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedClassificationLevel2345Info[] GetModifiedClassificationLevel5Result) {
+            this.GetModifiedClassificationLevel5Result = GetModifiedClassificationLevel5Result;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedClassificationLevel5Count", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class GetModifiedClassificationLevel5CountRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public System.DateTime lastSynchronizationDateTime;
+        
+        public GetModifiedClassificationLevel5CountRequest() {
+        }
+        
+        public GetModifiedClassificationLevel5CountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.lastSynchronizationDateTime = lastSynchronizationDateTime;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewColorInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class NewColorInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ColorInfo NewColorInfoResult;
+        
+        public NewColorInfoResponse() {
+        }
+        
+        public NewColorInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ColorInfo NewColorInfoResult) {
+            this.NewColorInfoResult = NewColorInfoResult;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddColor", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class AddColorRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ColorInfo color;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
+        public bool isAutoClaim;
+        
+        public AddColorRequest() {
+        }
+        
+        public AddColorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ColorInfo color, bool isAutoClaim) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.color = color;
+            this.isAutoClaim = isAutoClaim;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddColorResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public class AddColorResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public int AddColorResult;
+        
+        public AddColorResponse() {
+        }
+        
+        public AddColorResponse(int AddColorResult) {
+            this.AddColorResult = AddColorResult;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyStorageListInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    public partial class VerifyStorageListInfoResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public VerifyExceptionInfo[] VerifyStorageListInfoResult;
+
+        public VerifyStorageListInfoResponse() {
+        }
+
+        public VerifyStorageListInfoResponse(VerifyExceptionInfo[] VerifyStorageListInfoResult) {
+            this.VerifyStorageListInfoResult = VerifyStorageListInfoResult;
+        }
+    }
+}

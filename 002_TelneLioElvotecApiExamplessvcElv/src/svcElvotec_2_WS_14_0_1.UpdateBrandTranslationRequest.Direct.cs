@@ -1,0 +1,30 @@
+#pragma warning disable 1591
+
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
+    [System.ServiceModel.MessageContract(WrapperName="UpdateBrandTranslation", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class UpdateBrandTranslationRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo brandTranslation;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
+        public bool isForceUpdate;
+        
+        public UpdateBrandTranslationRequest() {
+        }
+        
+        public UpdateBrandTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo brandTranslation, bool isForceUpdate) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.brandTranslation = brandTranslation;
+            this.isForceUpdate = isForceUpdate;
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,444 @@
+#pragma warning disable 1591
+
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CancelSaleOrderRow", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class CancelSaleOrderRowRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public int itemId;
+        
+        public CancelSaleOrderRowRequest() {
+        }
+        
+        public CancelSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CancelSaleOrderRowResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class CancelSaleOrderRowResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public int CancelSaleOrderRowResult;
+        
+        public CancelSaleOrderRowResponse() {
+        }
+        
+        public CancelSaleOrderRowResponse(int CancelSaleOrderRowResult) {
+            this.CancelSaleOrderRowResult = CancelSaleOrderRowResult;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSeasonProfileInfoResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class NewSeasonProfileInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo NewSeasonProfileInfoResult;
+        
+        public NewSeasonProfileInfoResponse() {
+        }
+        
+        public NewSeasonProfileInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo NewSeasonProfileInfoResult) {
+            this.NewSeasonProfileInfoResult = NewSeasonProfileInfoResult;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSeasonProfilesFilterResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class NewSeasonProfilesFilterResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfilesFilter NewSeasonProfilesFilterResult;
+        
+        public NewSeasonProfilesFilterResponse() {
+        }
+        
+        public NewSeasonProfilesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfilesFilter NewSeasonProfilesFilterResult) {
+            this.NewSeasonProfilesFilterResult = NewSeasonProfilesFilterResult;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSeasonProfile", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class AddSeasonProfileRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo seasonProfile;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
+        public bool isAutoClaim;
+        
+        public AddSeasonProfileRequest() {
+        }
+        
+        public AddSeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo seasonProfile, bool isAutoClaim) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.seasonProfile = seasonProfile;
+            this.isAutoClaim = isAutoClaim;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSeasonProfile", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class DeleteSeasonProfileRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public int itemId;
+        
+        public DeleteSeasonProfileRequest() {
+        }
+        
+        public DeleteSeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSeasonProfileResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class DeleteSeasonProfileResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public bool DeleteSeasonProfileResult;
+        
+        public DeleteSeasonProfileResponse() {
+        }
+        
+        public DeleteSeasonProfileResponse(bool DeleteSeasonProfileResult) {
+            this.DeleteSeasonProfileResult = DeleteSeasonProfileResult;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSeasonProfiles", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class GetSeasonProfilesRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfilesFilter filter;
+        
+        public GetSeasonProfilesRequest() {
+        }
+        
+        public GetSeasonProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfilesFilter filter) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.filter = filter;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSeasonProfilesResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class GetSeasonProfilesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSeasonProfileInfo[] GetSeasonProfilesResult;
+        
+        public GetSeasonProfilesResponse() {
+        }
+        
+        public GetSeasonProfilesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSeasonProfileInfo[] GetSeasonProfilesResult) {
+            this.GetSeasonProfilesResult = GetSeasonProfilesResult;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSeasonProfile", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class GetSingleSeasonProfileRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public int itemId;
+        
+        public GetSingleSeasonProfileRequest() {
+        }
+        
+        public GetSingleSeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSeasonProfileResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class GetSingleSeasonProfileResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo GetSingleSeasonProfileResult;
+        
+        public GetSingleSeasonProfileResponse() {
+        }
+        
+        public GetSingleSeasonProfileResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo GetSingleSeasonProfileResult) {
+            this.GetSingleSeasonProfileResult = GetSingleSeasonProfileResult;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSeasonProfile", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class UpdateSeasonProfileRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo seasonProfile;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
+        public bool isAutoClaim;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=2)]
+        public bool isForceUpdate;
+        
+        public UpdateSeasonProfileRequest() {
+        }
+        
+        public UpdateSeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo seasonProfile, bool isAutoClaim, bool isForceUpdate) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.seasonProfile = seasonProfile;
+            this.isAutoClaim = isAutoClaim;
+            this.isForceUpdate = isForceUpdate;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSeasonProfileResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class UpdateSeasonProfileResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public int UpdateSeasonProfileResult;
+        
+        public UpdateSeasonProfileResponse() {
+        }
+        
+        public UpdateSeasonProfileResponse(int UpdateSeasonProfileResult) {
+            this.UpdateSeasonProfileResult = UpdateSeasonProfileResult;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesSeasonProfiles", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class GetCompaniesSeasonProfilesRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo info;
+        
+        public GetCompaniesSeasonProfilesRequest() {
+        }
+        
+        public GetCompaniesSeasonProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo info) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.info = info;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedSeasonProfiles", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class GetModifiedSeasonProfilesRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public System.DateTime lastModifiedDateTime;
+        
+        public GetModifiedSeasonProfilesRequest() {
+        }
+        
+        public GetModifiedSeasonProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.lastModifiedDateTime = lastModifiedDateTime;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedSeasonProfilesResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class GetModifiedSeasonProfilesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedSeasonProfileInfo[] GetModifiedSeasonProfilesResult;
+        
+        public GetModifiedSeasonProfilesResponse() {
+        }
+        
+        public GetModifiedSeasonProfilesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedSeasonProfileInfo[] GetModifiedSeasonProfilesResult) {
+            this.GetModifiedSeasonProfilesResult = GetModifiedSeasonProfilesResult;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySeasonProfile", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class VerifySeasonProfileRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo seasonProfile;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
+        public bool isAddingRecord;
+        
+        public VerifySeasonProfileRequest() {
+        }
+        
+        public VerifySeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo seasonProfile, bool isAddingRecord) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.seasonProfile = seasonProfile;
+            this.isAddingRecord = isAddingRecord;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySeasonProfileResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class VerifySeasonProfileResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySeasonProfileResult;
+        
+        public VerifySeasonProfileResponse() {
+        }
+        
+        public VerifySeasonProfileResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySeasonProfileResult) {
+            this.VerifySeasonProfileResult = VerifySeasonProfileResult;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSeasonProfileRowsFilterResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class NewSeasonProfileRowsFilterResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowsFilter NewSeasonProfileRowsFilterResult;
+        
+        public NewSeasonProfileRowsFilterResponse() {
+        }
+        
+        public NewSeasonProfileRowsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowsFilter NewSeasonProfileRowsFilterResult) {
+            this.NewSeasonProfileRowsFilterResult = NewSeasonProfileRowsFilterResult;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSeasonProfileRow", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class AddSeasonProfileRowRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowInfo seasonProfileRow;
+        
+        public AddSeasonProfileRowRequest() {
+        }
+        
+        public AddSeasonProfileRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowInfo seasonProfileRow) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.seasonProfileRow = seasonProfileRow;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSeasonProfileRow", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class DeleteSeasonProfileRowRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public int itemId;
+        
+        public DeleteSeasonProfileRowRequest() {
+        }
+        
+        public DeleteSeasonProfileRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSeasonProfileRows", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    public partial class GetSeasonProfileRowsRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowsFilter filter;
+        
+        public GetSeasonProfileRowsRequest() {
+        }
+        
+        public GetSeasonProfileRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowsFilter filter) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.filter = filter;
+        }
+    }
+}
+
+#pragma warning restore 1591

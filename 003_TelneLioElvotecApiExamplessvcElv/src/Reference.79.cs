@@ -1,0 +1,458 @@
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCashDeclarationSafeTransaction", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class UpdateCashDeclarationSafeTransactionRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationSafeTransactionInfo cashDeclarationSafeTransaction;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=1)]
+        public bool isForceUpdate;
+        
+        public UpdateCashDeclarationSafeTransactionRequest() {
+        }
+        
+        public UpdateCashDeclarationSafeTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationSafeTransactionInfo cashDeclarationSafeTransaction, bool isForceUpdate) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.cashDeclarationSafeTransaction = cashDeclarationSafeTransaction;
+            this.isForceUpdate = isForceUpdate;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyCashDeclarationSafeTransactionInfo", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class VerifyCashDeclarationSafeTransactionInfoRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationSafeTransactionInfo cashDeclarationSafeTransaction;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=1)]
+        public bool isAddingRecord;
+        
+        public VerifyCashDeclarationSafeTransactionInfoRequest() {
+        }
+        
+        public VerifyCashDeclarationSafeTransactionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationSafeTransactionInfo cashDeclarationSafeTransaction, bool isAddingRecord) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.cashDeclarationSafeTransaction = cashDeclarationSafeTransaction;
+            this.isAddingRecord = isAddingRecord;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyCashDeclarationSafeTransactionInfoResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class VerifyCashDeclarationSafeTransactionInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationSafeTransactionInfoResult;
+        
+        public VerifyCashDeclarationSafeTransactionInfoResponse() {
+        }
+        
+        public VerifyCashDeclarationSafeTransactionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationSafeTransactionInfoResult) {
+            this.VerifyCashDeclarationSafeTransactionInfoResult = VerifyCashDeclarationSafeTransactionInfoResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTotalCashDeclarationPosSafeTransactions", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class GetTotalCashDeclarationPosSafeTransactionsRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public int cashDeclarationId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=1)]
+        public System.DateTime dueDate;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=2)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationSafeTransactionType cashDeclarationSafeTransactionType;
+        
+        public GetTotalCashDeclarationPosSafeTransactionsRequest() {
+        }
+        
+        public GetTotalCashDeclarationPosSafeTransactionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int cashDeclarationId, System.DateTime dueDate, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationSafeTransactionType cashDeclarationSafeTransactionType) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.cashDeclarationId = cashDeclarationId;
+            this.dueDate = dueDate;
+            this.cashDeclarationSafeTransactionType = cashDeclarationSafeTransactionType;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTotalCashDeclarationPosSafeTransactionsResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class GetTotalCashDeclarationPosSafeTransactionsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationTotalPosSafeTransactions[] GetTotalCashDeclarationPosSafeTransactionsResult;
+        
+        public GetTotalCashDeclarationPosSafeTransactionsResponse() {
+        }
+        
+        public GetTotalCashDeclarationPosSafeTransactionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationTotalPosSafeTransactions[] GetTotalCashDeclarationPosSafeTransactionsResult) {
+            this.GetTotalCashDeclarationPosSafeTransactionsResult = GetTotalCashDeclarationPosSafeTransactionsResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCashDeclarationCashSaleInfo", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class NewCashDeclarationCashSaleInfoRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        public NewCashDeclarationCashSaleInfoRequest() {
+        }
+        
+        public NewCashDeclarationCashSaleInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCashDeclarationCashSaleInfoResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class NewCashDeclarationCashSaleInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo NewCashDeclarationCashSaleInfoResult;
+        
+        public NewCashDeclarationCashSaleInfoResponse() {
+        }
+        
+        public NewCashDeclarationCashSaleInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo NewCashDeclarationCashSaleInfoResult) {
+            this.NewCashDeclarationCashSaleInfoResult = NewCashDeclarationCashSaleInfoResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCashDeclarationCashSalesFilter", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class NewCashDeclarationCashSalesFilterRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        public NewCashDeclarationCashSalesFilterRequest() {
+        }
+        
+        public NewCashDeclarationCashSalesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCashDeclarationCashSalesFilterResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class NewCashDeclarationCashSalesFilterResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSalesFilter NewCashDeclarationCashSalesFilterResult;
+        
+        public NewCashDeclarationCashSalesFilterResponse() {
+        }
+        
+        public NewCashDeclarationCashSalesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSalesFilter NewCashDeclarationCashSalesFilterResult) {
+            this.NewCashDeclarationCashSalesFilterResult = NewCashDeclarationCashSalesFilterResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddCashDeclarationCashSale", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class AddCashDeclarationCashSaleRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo CashDeclarationCashSale;
+        
+        public AddCashDeclarationCashSaleRequest() {
+        }
+        
+        public AddCashDeclarationCashSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo CashDeclarationCashSale) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.CashDeclarationCashSale = CashDeclarationCashSale;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteCashDeclarationCashSale", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class DeleteCashDeclarationCashSaleRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public int itemId;
+        
+        public DeleteCashDeclarationCashSaleRequest() {
+        }
+        
+        public DeleteCashDeclarationCashSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteCashDeclarationCashSaleResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class DeleteCashDeclarationCashSaleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public bool DeleteCashDeclarationCashSaleResult;
+        
+        public DeleteCashDeclarationCashSaleResponse() {
+        }
+        
+        public DeleteCashDeclarationCashSaleResponse(bool DeleteCashDeclarationCashSaleResult) {
+            this.DeleteCashDeclarationCashSaleResult = DeleteCashDeclarationCashSaleResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCashDeclarationCashSales", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class GetCashDeclarationCashSalesRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSalesFilter filter;
+        
+        public GetCashDeclarationCashSalesRequest() {
+        }
+        
+        public GetCashDeclarationCashSalesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSalesFilter filter) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.filter = filter;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCashDeclarationCashSalesResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class GetCashDeclarationCashSalesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationCashSaleInfo[] GetCashDeclarationCashSalesResult;
+        
+        public GetCashDeclarationCashSalesResponse() {
+        }
+        
+        public GetCashDeclarationCashSalesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationCashSaleInfo[] GetCashDeclarationCashSalesResult) {
+            this.GetCashDeclarationCashSalesResult = GetCashDeclarationCashSalesResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleCashDeclarationCashSale", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class GetSingleCashDeclarationCashSaleRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public int itemId;
+        
+        public GetSingleCashDeclarationCashSaleRequest() {
+        }
+        
+        public GetSingleCashDeclarationCashSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.itemId = itemId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCashDeclarationCashSale", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class UpdateCashDeclarationCashSaleRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo CashDeclarationCashSale;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=1)]
+        public bool isForceUpdate;
+        
+        public UpdateCashDeclarationCashSaleRequest() {
+        }
+        
+        public UpdateCashDeclarationCashSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo CashDeclarationCashSale, bool isForceUpdate) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.CashDeclarationCashSale = CashDeclarationCashSale;
+            this.isForceUpdate = isForceUpdate;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyCashDeclarationCashSaleInfo", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class VerifyCashDeclarationCashSaleInfoRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo CashDeclarationCashSale;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=1)]
+        public bool isAddingRecord;
+        
+        public VerifyCashDeclarationCashSaleInfoRequest() {
+        }
+        
+        public VerifyCashDeclarationCashSaleInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo CashDeclarationCashSale, bool isAddingRecord) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.CashDeclarationCashSale = CashDeclarationCashSale;
+            this.isAddingRecord = isAddingRecord;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyCashDeclarationCashSaleInfoResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class VerifyCashDeclarationCashSaleInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationCashSaleInfoResult;
+        
+        public VerifyCashDeclarationCashSaleInfoResponse() {
+        }
+        
+        public VerifyCashDeclarationCashSaleInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationCashSaleInfoResult) {
+            this.VerifyCashDeclarationCashSaleInfoResult = VerifyCashDeclarationCashSaleInfoResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCashGuardInfo", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class NewCashGuardInfoRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        public NewCashGuardInfoRequest() {
+        }
+        
+        public NewCashGuardInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCashGuardInfoResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class NewCashGuardInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashGuardInfo NewCashGuardInfoResult;
+        
+        public NewCashGuardInfoResponse() {
+        }
+        
+        public NewCashGuardInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashGuardInfo NewCashGuardInfoResult) {
+            this.NewCashGuardInfoResult = NewCashGuardInfoResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCashGuardsFilter", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class NewCashGuardsFilterRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        public NewCashGuardsFilterRequest() {
+        }
+        
+        public NewCashGuardsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddCashGuard", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class AddCashGuardRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashGuardInfo cashGuard;
+        
+        public AddCashGuardRequest() {
+        }
+        
+        public AddCashGuardRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashGuardInfo cashGuard) {
+            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            this.cashGuard = cashGuard;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddCashGuardResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
+    public class AddCashGuardResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
+        public int AddCashGuardResult;
+        
+        public AddCashGuardResponse() {
+        }
+        
+        public AddCashGuardResponse(int AddCashGuardResult) {
+            this.AddCashGuardResult = AddCashGuardResult;
+        }
+    }
+}

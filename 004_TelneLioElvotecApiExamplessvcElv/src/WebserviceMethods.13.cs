@@ -1,0 +1,102 @@
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+    using System.Web.Services;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceMethodsSoap", Namespace="http://pos-service.example/api")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductsFilter))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfReceivedProductsFilter))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductListRowsFilter))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfSaleRowsFilter))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfPriceChangesFilter))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfStoreTypeProductsFilter))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfDebtorFilter))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
+    public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        public event NewDepartmentInfoCompletedEventHandler NewDepartmentInfoCompleted;
+        
+        /// <remarks/>
+        public event NewDepartmentsFilterCompletedEventHandler NewDepartmentsFilterCompleted;
+        
+        /// <remarks/>
+        public event AddDepartmentCompletedEventHandler AddDepartmentCompleted;
+        
+        /// <remarks/>
+        public event DeleteDepartmentCompletedEventHandler DeleteDepartmentCompleted;
+        
+        /// <remarks/>
+        public event GetDepartmentsCompletedEventHandler GetDepartmentsCompleted;
+        
+        /// <remarks/>
+        public event GetSingleDepartmentCompletedEventHandler GetSingleDepartmentCompleted;
+        
+        /// <remarks/>
+        public event UpdateDepartmentCompletedEventHandler UpdateDepartmentCompleted;
+        
+        /// <remarks/>
+        public event VerifyDepartmentInfoCompletedEventHandler VerifyDepartmentInfoCompleted;
+        
+        /// <remarks/>
+        public event NewShopScannerInfoCompletedEventHandler NewShopScannerInfoCompleted;
+        
+        /// <remarks/>
+        public event NewShopScannersFilterCompletedEventHandler NewShopScannersFilterCompleted;
+        
+        /// <remarks/>
+        public event AddShopScannerCompletedEventHandler AddShopScannerCompleted;
+        
+        /// <remarks/>
+        public event DeleteShopScannerCompletedEventHandler DeleteShopScannerCompleted;
+        
+        /// <remarks/>
+        public event GetShopScannersCompletedEventHandler GetShopScannersCompleted;
+        
+        /// <remarks/>
+        public event GetSingleShopScannerCompletedEventHandler GetSingleShopScannerCompleted;
+        
+        /// <remarks/>
+        public event UpdateShopScannerCompletedEventHandler UpdateShopScannerCompleted;
+        
+        /// <remarks/>
+        public event VerifyShopScannerInfoCompletedEventHandler VerifyShopScannerInfoCompleted;
+        
+        /// <remarks/>
+        public event NewTimeRegistrationInfoCompletedEventHandler NewTimeRegistrationInfoCompleted;
+        
+        /// <remarks/>
+        public event NewTimeRegistrationsFilterCompletedEventHandler NewTimeRegistrationsFilterCompleted;
+        
+        /// <remarks/>
+        public event AddTimeRegistrationCompletedEventHandler AddTimeRegistrationCompleted;
+        
+        /// <remarks/>
+        public event DeleteTimeRegistrationCompletedEventHandler DeleteTimeRegistrationCompleted;
+        
+        /// <remarks/>
+        public event GetSingleTimeRegistrationCompletedEventHandler GetSingleTimeRegistrationCompleted;
+        
+        /// <remarks/>
+        public event GetTimeRegistrationsCompletedEventHandler GetTimeRegistrationsCompleted;
+        
+        /// <remarks/>
+        public event UpdateTimeRegistrationCompletedEventHandler UpdateTimeRegistrationCompleted;
+        
+        /// <remarks/>
+        public event VerifyTimeRegistrationInfoCompletedEventHandler VerifyTimeRegistrationInfoCompleted;
+        
+        /// <remarks/>
+        public event NewContainerArticleInfoCompletedEventHandler NewContainerArticleInfoCompleted;
+        
+        /// <remarks/>
+        public event NewContainerArticlesFilterCompletedEventHandler NewContainerArticlesFilterCompleted;
+    }
+}
