@@ -107,22 +107,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/api")]
-    public enum BooleanFilter {
-        
-        /// <remarks/>
-        All,
-        
-        /// <remarks/>
-        Yes,
-        
-        /// <remarks/>
-        No,
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/api")]
     public enum CashDeclarationPaymentType {
         
         /// <remarks/>
