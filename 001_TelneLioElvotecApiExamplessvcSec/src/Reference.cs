@@ -24,9 +24,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcSecurity {
         }
         
         private void OnGetTableRightsOperationCompleted(object arg) {
-            if ((this.GetTableRightsCompleted != null)) {
+            if ((this.bm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTableRightsCompleted(this, new GetTableRightsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bm(this, new GetTableRightsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -53,9 +53,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcSecurity {
         }
         
         private void OnExportPermissionSetOperationCompleted(object arg) {
-            if ((this.ExportPermissionSetCompleted != null)) {
+            if ((this.bn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExportPermissionSetCompleted(this, new ExportPermissionSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bn(this, new ExportPermissionSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -83,9 +83,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcSecurity {
         }
         
         private void OnImportPermissionSetOperationCompleted(object arg) {
-            if ((this.ImportPermissionSetCompleted != null)) {
+            if ((this.bo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImportPermissionSetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -114,9 +114,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcSecurity {
         }
         
         private void OnEvaluateAccessRequirementsOperationCompleted(object arg) {
-            if ((this.EvaluateAccessRequirementsCompleted != null)) {
+            if ((this.bp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EvaluateAccessRequirementsCompleted(this, new EvaluateAccessRequirementsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bp(this, new EvaluateAccessRequirementsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -143,9 +143,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcSecurity {
         }
         
         private void OnGetRetailEverywherePermissionsOperationCompleted(object arg) {
-            if ((this.GetRetailEverywherePermissionsCompleted != null)) {
+            if ((this.bq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRetailEverywherePermissionsCompleted(this, new GetRetailEverywherePermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bq(this, new GetRetailEverywherePermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

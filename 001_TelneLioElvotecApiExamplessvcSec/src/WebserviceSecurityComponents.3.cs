@@ -2,9 +2,60 @@ namespace TelneLio.Elvotec.ApiExamples.svcSecurity {
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
     using System.ComponentModel;
+    using BooleanFilter = global::TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
     
 
     public partial class WebserviceSecurityComponents : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private GetUsersCompletedEventHandler ar;
+        
+        private UpdateUserCompletedEventHandler at;
+        
+        private GetKernelUserCompletedEventHandler au;
+        
+        private GetKernelUserLevelCompletedEventHandler av;
+        
+        private GetSingleSimpleUserCompletedEventHandler aw;
+        
+        private SetPasswordCompletedEventHandler ax;
+        
+        private SetPosPasswordCompletedEventHandler ay;
+        
+        private ResetPasswordCompletedEventHandler az;
+        
+        private UpdateLanguageCompletedEventHandler ba;
+        
+        private UnblockUserCompletedEventHandler bb;
+        
+        private VerifyPasswordCompletedEventHandler bc;
+        
+        private VerifyUserCompletedEventHandler bd;
+        
+        private NewUserPermissionInfoCompletedEventHandler be;
+        
+        private NewUserPermissionsFilterCompletedEventHandler bf;
+        
+        private AddUserPermissionCompletedEventHandler bg;
+        
+        private DeleteUserPermissionCompletedEventHandler bh;
+        
+        private GetSingleUserPermissionCompletedEventHandler bi;
+        
+        private GetUserPermissionsCompletedEventHandler bj;
+        
+        private UpdateUserPermissionCompletedEventHandler bk;
+        
+        private VerifyUserPermissionCompletedEventHandler bl;
+        
+        private GetTableRightsCompletedEventHandler bm;
+        
+        private ExportPermissionSetCompletedEventHandler bn;
+        
+        private ImportPermissionSetCompletedEventHandler bo;
+        
+        private EvaluateAccessRequirementsCompletedEventHandler bp;
+        
+        private GetRetailEverywherePermissionsCompletedEventHandler bq;
         
         /// <remarks/>
         public event GetUsersCompletedEventHandler GetUsersCompleted {
@@ -202,13 +253,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcSecurity {
         private void OnDeleteAbuseIpOperationCompleted(object arg) {
             // When nothing is subscribed to field a, the result is dropped without notice,
             // including any error from the call.
-            if ((this.a != null)) {
+            if ((this.DeleteAbuseIpCompleted != null)) {
                 // The protocol always passes InvokeCompletedEventArgs to this callback, so this
                 // cast matches what the base class supplies.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results may be empty when Error is set or the call was cancelled; the event args
                 // must be read with that in mind.
-                this.a(this, new DeleteAbuseIpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteAbuseIpCompleted(this, new DeleteAbuseIpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -22,5 +22,15 @@ namespace TelneLio.Elvotec.ApiExamples.Properties {
                 return ((string)(this["TelneLio_Elvotec_ApiExamples_svcElvotec_3_WebserviceMethods"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:8731/ElvotecWebservice/WebserviceSecurityComponents.asmx")]
+        public string TelneLio_Elvotec_ApiExamples_svcSecurity_WebserviceSecurityComponents {
+            get {
+                return ((string)(this["TelneLio_Elvotec_ApiExamples_svcSecurity_WebserviceSecurityComponents"]));
+            }
+        }
     }
 }
