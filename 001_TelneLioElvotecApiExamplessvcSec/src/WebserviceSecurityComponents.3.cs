@@ -247,11 +247,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcSecurity {
         
         /// <summary>
         /// Runs when an async DeleteAbuseIp call finishes and passes the result, error,
-        /// cancellation flag and user state on to subscribers of the completion delegate in field
-        /// a.
+        /// cancellation flag and user state on to subscribers of the completion delegate in
+        /// DeleteAbuseIpCompleted.
         /// </summary>
         private void OnDeleteAbuseIpOperationCompleted(object arg) {
-            // When nothing is subscribed to field a, the result is dropped without notice,
+            // When nothing is subscribed to DeleteAbuseIpCompleted, the result is dropped without notice,
             // including any error from the call.
             if ((this.DeleteAbuseIpCompleted != null)) {
                 // The protocol always passes InvokeCompletedEventArgs to this callback, so this
