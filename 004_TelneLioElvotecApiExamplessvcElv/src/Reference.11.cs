@@ -1,4 +1,6 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using Info = TelneLio.Elvotec.ApiExamples.svcSecurity.Info;
+    using CashFlowType = TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashFlowType;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]

@@ -1,4 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using InfoWithCompanyId = TelneLio.Elvotec.ApiExamples.svcSecurity.InfoWithCompanyId;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -1,4 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BarcodeType = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeType;
     using System;
     using System.Web.Services;
     using System.Diagnostics;

@@ -1,4 +1,6 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
+    using CashFlowType = TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashFlowType;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]

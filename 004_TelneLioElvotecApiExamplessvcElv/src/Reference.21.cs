@@ -1,4 +1,6 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using AssortmentType = TelneLio.Elvotec.ApiExamples.svcElvotec_2.AssortmentType;
+    using BarcodeType = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeType;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BarcodeScannerType = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeScannerType;
     using System;
     using System.Web.Services;
     using System.Diagnostics;

@@ -1,4 +1,6 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using AddressSource = TelneLio.Elvotec.ApiExamples.svcElvotec_2.AddressSource;
+    using AddressType2 = TelneLio.Elvotec.ApiExamples.svcElvotec_2.AddressType2;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

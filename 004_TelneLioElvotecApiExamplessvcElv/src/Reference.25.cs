@@ -1,4 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

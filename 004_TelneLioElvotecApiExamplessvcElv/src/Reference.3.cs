@@ -1,4 +1,8 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using CBOInfo = TelneLio.Elvotec.ApiExamples.svcSecurity.CBOInfo;
+    using BaseInfo = TelneLio.Elvotec.ApiExamples.svcSecurity.BaseInfo;
+    using InfoWithCompanyId = TelneLio.Elvotec.ApiExamples.svcSecurity.InfoWithCompanyId;
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]

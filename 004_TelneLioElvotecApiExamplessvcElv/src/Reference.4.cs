@@ -1,4 +1,6 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using Info = TelneLio.Elvotec.ApiExamples.svcSecurity.Info;
+    using BaseInfo = TelneLio.Elvotec.ApiExamples.svcSecurity.BaseInfo;
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;

@@ -1,6 +1,8 @@
 #pragma warning disable 1591
 
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BaseInfo = TelneLio.Elvotec.ApiExamples.svcSecurity.BaseInfo;
+    using AssortmentType = TelneLio.Elvotec.ApiExamples.svcElvotec_2.AssortmentType;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

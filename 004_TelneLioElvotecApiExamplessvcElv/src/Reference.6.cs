@@ -1,4 +1,7 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using Info = TelneLio.Elvotec.ApiExamples.svcSecurity.Info;
+    using BaseInfo = TelneLio.Elvotec.ApiExamples.svcSecurity.BaseInfo;
+    using AddressType2 = TelneLio.Elvotec.ApiExamples.svcElvotec_2.AddressType2;
     using System;
     using System.Web.Services;
     using System.Diagnostics;

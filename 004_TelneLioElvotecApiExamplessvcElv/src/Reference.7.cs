@@ -1,4 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using Info = TelneLio.Elvotec.ApiExamples.svcSecurity.Info;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

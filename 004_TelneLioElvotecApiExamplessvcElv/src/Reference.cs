@@ -1,6 +1,8 @@
 #pragma warning disable 1591
 
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
+    using CashInvoiceType = TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashInvoiceType;
     using System;
     using System.Web.Services;
     using System.Diagnostics;

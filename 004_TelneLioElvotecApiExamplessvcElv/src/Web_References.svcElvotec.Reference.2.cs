@@ -1,4 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using CBOInfo = TelneLio.Elvotec.ApiExamples.svcSecurity.CBOInfo;
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;

@@ -1,22 +1,10 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
     using System.Diagnostics;
     using System.Web.Services;
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceMethodsSoap", Namespace="http://elvotec.net/api")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfSaleRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfReceivedProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://elvotec.net/api/ConvertStoreProduct", RequestNamespace="http://elvotec.net/api", ResponseNamespace="http://elvotec.net/api", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ElvotecAuthenticateTokenValue")]
@@ -39,9 +27,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnConvertStoreProductOperationCompleted(object arg) {
-            if ((this.ConvertStoreProductCompleted != null)) {
+            if ((this.ConvertStoreProductCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConvertStoreProductCompleted(this, new ConvertStoreProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConvertStoreProductCompletedEvent(this, new ConvertStoreProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,9 +62,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetStoreProductDateStocksOperationCompleted(object arg) {
-            if ((this.GetStoreProductDateStocksCompleted != null)) {
+            if ((this.GetStoreProductDateStocksCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStoreProductDateStocksCompleted(this, new GetStoreProductDateStocksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStoreProductDateStocksCompletedEvent(this, new GetStoreProductDateStocksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +111,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetStockModificationsOperationCompleted(object arg) {
-            if ((this.GetStockModificationsCompleted != null)) {
+            if ((this.GetStockModificationsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStockModificationsCompleted(this, new GetStockModificationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStockModificationsCompletedEvent(this, new GetStockModificationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +154,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetStockModificationsCountOperationCompleted(object arg) {
-            if ((this.GetStockModificationsCountCompleted != null)) {
+            if ((this.GetStockModificationsCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStockModificationsCountCompleted(this, new GetStockModificationsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStockModificationsCountCompletedEvent(this, new GetStockModificationsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -199,9 +187,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetTotalStockAtDateOperationCompleted(object arg) {
-            if ((this.GetTotalStockAtDateCompleted != null)) {
+            if ((this.GetTotalStockAtDateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTotalStockAtDateCompleted(this, new GetTotalStockAtDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTotalStockAtDateCompletedEvent(this, new GetTotalStockAtDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -230,9 +218,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateDefaultPickLocationOperationCompleted(object arg) {
-            if ((this.UpdateDefaultPickLocationCompleted != null)) {
+            if ((this.UpdateDefaultPickLocationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateDefaultPickLocationCompleted(this, new UpdateDefaultPickLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDefaultPickLocationCompletedEvent(this, new UpdateDefaultPickLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +243,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewStoreProductLocationInfoOperationCompleted(object arg) {
-            if ((this.NewStoreProductLocationInfoCompleted != null)) {
+            if ((this.NewStoreProductLocationInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewStoreProductLocationInfoCompleted(this, new NewStoreProductLocationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewStoreProductLocationInfoCompletedEvent(this, new NewStoreProductLocationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +268,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewStoreProductLocationsFilterOperationCompleted(object arg) {
-            if ((this.NewStoreProductLocationsFilterCompleted != null)) {
+            if ((this.NewStoreProductLocationsFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewStoreProductLocationsFilterCompleted(this, new NewStoreProductLocationsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewStoreProductLocationsFilterCompletedEvent(this, new NewStoreProductLocationsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +295,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddStoreProductLocationOperationCompleted(object arg) {
-            if ((this.AddStoreProductLocationCompleted != null)) {
+            if ((this.AddStoreProductLocationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddStoreProductLocationCompleted(this, new AddStoreProductLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddStoreProductLocationCompletedEvent(this, new AddStoreProductLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +322,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteStoreProductLocationOperationCompleted(object arg) {
-            if ((this.DeleteStoreProductLocationCompleted != null)) {
+            if ((this.DeleteStoreProductLocationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteStoreProductLocationCompleted(this, new DeleteStoreProductLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteStoreProductLocationCompletedEvent(this, new DeleteStoreProductLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,9 +349,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleStoreProductLocationOperationCompleted(object arg) {
-            if ((this.GetSingleStoreProductLocationCompleted != null)) {
+            if ((this.GetSingleStoreProductLocationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleStoreProductLocationCompleted(this, new GetSingleStoreProductLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleStoreProductLocationCompletedEvent(this, new GetSingleStoreProductLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,9 +376,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetStoreProductLocationsOperationCompleted(object arg) {
-            if ((this.GetStoreProductLocationsCompleted != null)) {
+            if ((this.GetStoreProductLocationsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStoreProductLocationsCompleted(this, new GetStoreProductLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStoreProductLocationsCompletedEvent(this, new GetStoreProductLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,9 +405,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateStoreProductLocationOperationCompleted(object arg) {
-            if ((this.UpdateStoreProductLocationCompleted != null)) {
+            if ((this.UpdateStoreProductLocationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateStoreProductLocationCompleted(this, new UpdateStoreProductLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateStoreProductLocationCompletedEvent(this, new UpdateStoreProductLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -5,25 +5,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceMethodsSoap", Namespace="http://elvotec.net/api")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfSaleRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfReceivedProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnVerifyStoreProductLocationInfoOperationCompleted(object arg) {
-            if ((this.VerifyStoreProductLocationInfoCompleted != null)) {
+            if ((this.VerifyStoreProductLocationInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyStoreProductLocationInfoCompleted(this, new VerifyStoreProductLocationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyStoreProductLocationInfoCompletedEvent(this, new VerifyStoreProductLocationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -46,9 +33,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnNewStoreTypeProductInfoOperationCompleted(object arg) {
-            if ((this.NewStoreTypeProductInfoCompleted != null)) {
+            if ((this.NewStoreTypeProductInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewStoreTypeProductInfoCompleted(this, new NewStoreTypeProductInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewStoreTypeProductInfoCompletedEvent(this, new NewStoreTypeProductInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,9 +58,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewStoreTypeProductsFilterOperationCompleted(object arg) {
-            if ((this.NewStoreTypeProductsFilterCompleted != null)) {
+            if ((this.NewStoreTypeProductsFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewStoreTypeProductsFilterCompleted(this, new NewStoreTypeProductsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewStoreTypeProductsFilterCompletedEvent(this, new NewStoreTypeProductsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,9 +83,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewGetStoreTypeProductsRequestOperationCompleted(object arg) {
-            if ((this.NewGetStoreTypeProductsRequestCompleted != null)) {
+            if ((this.NewGetStoreTypeProductsRequestCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewGetStoreTypeProductsRequestCompleted(this, new NewGetStoreTypeProductsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewGetStoreTypeProductsRequestCompletedEvent(this, new NewGetStoreTypeProductsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +110,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddStoreTypeProductOperationCompleted(object arg) {
-            if ((this.AddStoreTypeProductCompleted != null)) {
+            if ((this.AddStoreTypeProductCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddStoreTypeProductCompleted(this, new AddStoreTypeProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddStoreTypeProductCompletedEvent(this, new AddStoreTypeProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,9 +135,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewProductCountryVatInfoOperationCompleted(object arg) {
-            if ((this.NewProductCountryVatInfoCompleted != null)) {
+            if ((this.NewProductCountryVatInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewProductCountryVatInfoCompleted(this, new NewProductCountryVatInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewProductCountryVatInfoCompletedEvent(this, new NewProductCountryVatInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -177,9 +164,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddProductCountryVatOperationCompleted(object arg) {
-            if ((this.AddProductCountryVatCompleted != null)) {
+            if ((this.AddProductCountryVatCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddProductCountryVatCompleted(this, new AddProductCountryVatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddProductCountryVatCompletedEvent(this, new AddProductCountryVatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,9 +191,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteProductCountryVatOperationCompleted(object arg) {
-            if ((this.DeleteProductCountryVatCompleted != null)) {
+            if ((this.DeleteProductCountryVatCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteProductCountryVatCompleted(this, new DeleteProductCountryVatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteProductCountryVatCompletedEvent(this, new DeleteProductCountryVatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,9 +218,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleProductCountryVatOperationCompleted(object arg) {
-            if ((this.GetSingleProductCountryVatCompleted != null)) {
+            if ((this.GetSingleProductCountryVatCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleProductCountryVatCompleted(this, new GetSingleProductCountryVatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleProductCountryVatCompletedEvent(this, new GetSingleProductCountryVatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +249,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetProductCountryVatsOperationCompleted(object arg) {
-            if ((this.GetProductCountryVatsCompleted != null)) {
+            if ((this.GetProductCountryVatsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetProductCountryVatsCompleted(this, new GetProductCountryVatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetProductCountryVatsCompletedEvent(this, new GetProductCountryVatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +276,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetCompaniesProductCountryVatsOperationCompleted(object arg) {
-            if ((this.GetCompaniesProductCountryVatsCompleted != null)) {
+            if ((this.GetCompaniesProductCountryVatsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCompaniesProductCountryVatsCompleted(this, new GetCompaniesProductCountryVatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCompaniesProductCountryVatsCompletedEvent(this, new GetCompaniesProductCountryVatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +307,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateProductCountryVatOperationCompleted(object arg) {
-            if ((this.UpdateProductCountryVatCompleted != null)) {
+            if ((this.UpdateProductCountryVatCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateProductCountryVatCompleted(this, new UpdateProductCountryVatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateProductCountryVatCompletedEvent(this, new UpdateProductCountryVatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +336,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyProductCountryVatOperationCompleted(object arg) {
-            if ((this.VerifyProductCountryVatCompleted != null)) {
+            if ((this.VerifyProductCountryVatCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyProductCountryVatCompleted(this, new VerifyProductCountryVatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyProductCountryVatCompletedEvent(this, new VerifyProductCountryVatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +367,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyProductCountryVatWithProductOperationCompleted(object arg) {
-            if ((this.VerifyProductCountryVatWithProductCompleted != null)) {
+            if ((this.VerifyProductCountryVatWithProductCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyProductCountryVatWithProductCompleted(this, new VerifyProductCountryVatWithProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyProductCountryVatWithProductCompletedEvent(this, new VerifyProductCountryVatWithProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +394,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnConvertProductCountryVatOperationCompleted(object arg) {
-            if ((this.ConvertProductCountryVatCompleted != null)) {
+            if ((this.ConvertProductCountryVatCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConvertProductCountryVatCompleted(this, new ConvertProductCountryVatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConvertProductCountryVatCompletedEvent(this, new ConvertProductCountryVatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +419,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewProductImageInfoOperationCompleted(object arg) {
-            if ((this.NewProductImageInfoCompleted != null)) {
+            if ((this.NewProductImageInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewProductImageInfoCompleted(this, new NewProductImageInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewProductImageInfoCompletedEvent(this, new NewProductImageInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -459,9 +446,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddProductImageOperationCompleted(object arg) {
-            if ((this.AddProductImageCompleted != null)) {
+            if ((this.AddProductImageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddProductImageCompleted(this, new AddProductImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddProductImageCompletedEvent(this, new AddProductImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -7,23 +7,10 @@ using System.Xml.Serialization;
 
 
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceMethodsSoap", Namespace="http://shopservice.example/api")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfSaleRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfReceivedProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -50,9 +37,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteProductImageOperationCompleted(object arg) {
-            if ((this.DeleteProductImageCompleted != null)) {
+            if ((this.DeleteProductImageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteProductImageCompleted(this, new DeleteProductImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteProductImageCompletedEvent(this, new DeleteProductImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -82,9 +69,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleProductImageOperationCompleted(object arg) {
-            if ((this.GetSingleProductImageCompleted != null)) {
+            if ((this.GetSingleProductImageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleProductImageCompleted(this, new GetSingleProductImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleProductImageCompletedEvent(this, new GetSingleProductImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +117,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetProductImagesOperationCompleted(object arg) {
-            if ((this.GetProductImagesCompleted != null)) {
+            if ((this.GetProductImagesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetProductImagesCompleted(this, new GetProductImagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetProductImagesCompletedEvent(this, new GetProductImagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -162,9 +149,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateProductImageOperationCompleted(object arg) {
-            if ((this.UpdateProductImageCompleted != null)) {
+            if ((this.UpdateProductImageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateProductImageCompleted(this, new UpdateProductImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateProductImageCompletedEvent(this, new UpdateProductImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,9 +181,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnSmartUpdateProductImageOperationCompleted(object arg) {
-            if ((this.SmartUpdateProductImageCompleted != null)) {
+            if ((this.SmartUpdateProductImageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartUpdateProductImageCompleted(this, new SmartUpdateProductImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartUpdateProductImageCompletedEvent(this, new SmartUpdateProductImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -226,9 +213,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyProductImageOperationCompleted(object arg) {
-            if ((this.VerifyProductImageCompleted != null)) {
+            if ((this.VerifyProductImageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyProductImageCompleted(this, new VerifyProductImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyProductImageCompletedEvent(this, new VerifyProductImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -254,9 +241,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewProductInfoOperationCompleted(object arg) {
-            if ((this.NewProductInfoCompleted != null)) {
+            if ((this.NewProductInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewProductInfoCompleted(this, new NewProductInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewProductInfoCompletedEvent(this, new NewProductInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,9 +269,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewProductsFilterOperationCompleted(object arg) {
-            if ((this.NewProductsFilterCompleted != null)) {
+            if ((this.NewProductsFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewProductsFilterCompleted(this, new NewProductsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewProductsFilterCompletedEvent(this, new NewProductsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +297,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewChildFashionProductInfoOperationCompleted(object arg) {
-            if ((this.NewChildFashionProductInfoCompleted != null)) {
+            if ((this.NewChildFashionProductInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewChildFashionProductInfoCompleted(this, new NewChildFashionProductInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewChildFashionProductInfoCompletedEvent(this, new NewChildFashionProductInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +325,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewExtendedProductInfoOperationCompleted(object arg) {
-            if ((this.NewExtendedProductInfoCompleted != null)) {
+            if ((this.NewExtendedProductInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewExtendedProductInfoCompleted(this, new NewExtendedProductInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewExtendedProductInfoCompletedEvent(this, new NewExtendedProductInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

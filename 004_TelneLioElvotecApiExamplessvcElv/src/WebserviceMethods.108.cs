@@ -1,22 +1,10 @@
 #pragma warning disable 1591
 
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using SubBrandsFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.SubBrandsFilter;
+    using WebshopsFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopsFilter;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceMethodsSoap", Namespace="http://elvotec.net/api")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfSaleRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfReceivedProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -263,9 +251,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleSubBrandOperationCompleted(object arg) {
-            if ((this.GetSingleSubBrandCompleted != null)) {
+            if ((this.GetSingleSubBrandCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleSubBrandCompleted(this, new GetSingleSubBrandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleSubBrandCompletedEvent(this, new GetSingleSubBrandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +269,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSubBrandsOperationCompleted(object arg) {
-            if ((this.GetSubBrandsCompleted != null)) {
+            if ((this.GetSubBrandsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSubBrandsCompleted(this, new GetSubBrandsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSubBrandsCompletedEvent(this, new GetSubBrandsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +286,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateSubBrandOperationCompleted(object arg) {
-            if ((this.UpdateSubBrandCompleted != null)) {
+            if ((this.UpdateSubBrandCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSubBrandCompleted(this, new UpdateSubBrandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSubBrandCompletedEvent(this, new UpdateSubBrandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +303,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifySubBrandInfoOperationCompleted(object arg) {
-            if ((this.VerifySubBrandInfoCompleted != null)) {
+            if ((this.VerifySubBrandInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifySubBrandInfoCompleted(this, new VerifySubBrandInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifySubBrandInfoCompletedEvent(this, new VerifySubBrandInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +318,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetUniqueSubBrandCodeOperationCompleted(object arg) {
-            if ((this.GetUniqueSubBrandCodeCompleted != null)) {
+            if ((this.GetUniqueSubBrandCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUniqueSubBrandCodeCompleted(this, new GetUniqueSubBrandCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUniqueSubBrandCodeCompletedEvent(this, new GetUniqueSubBrandCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,9 +333,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewWebshopInfoOperationCompleted(object arg) {
-            if ((this.NewWebshopInfoCompleted != null)) {
+            if ((this.NewWebshopInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewWebshopInfoCompleted(this, new NewWebshopInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewWebshopInfoCompletedEvent(this, new NewWebshopInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,9 +348,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewWebshopsFilterOperationCompleted(object arg) {
-            if ((this.NewWebshopsFilterCompleted != null)) {
+            if ((this.NewWebshopsFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewWebshopsFilterCompleted(this, new NewWebshopsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewWebshopsFilterCompletedEvent(this, new NewWebshopsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -376,9 +364,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddWebshopOperationCompleted(object arg) {
-            if ((this.AddWebshopCompleted != null)) {
+            if ((this.AddWebshopCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddWebshopCompleted(this, new AddWebshopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddWebshopCompletedEvent(this, new AddWebshopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +380,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteWebshopOperationCompleted(object arg) {
-            if ((this.DeleteWebshopCompleted != null)) {
+            if ((this.DeleteWebshopCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteWebshopCompleted(this, new DeleteWebshopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteWebshopCompletedEvent(this, new DeleteWebshopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +396,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleWebshopOperationCompleted(object arg) {
-            if ((this.GetSingleWebshopCompleted != null)) {
+            if ((this.GetSingleWebshopCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleWebshopCompleted(this, new GetSingleWebshopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleWebshopCompletedEvent(this, new GetSingleWebshopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -426,9 +414,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetWebshopsOperationCompleted(object arg) {
-            if ((this.GetWebshopsCompleted != null)) {
+            if ((this.GetWebshopsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWebshopsCompleted(this, new GetWebshopsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWebshopsCompletedEvent(this, new GetWebshopsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,9 +431,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateWebshopOperationCompleted(object arg) {
-            if ((this.UpdateWebshopCompleted != null)) {
+            if ((this.UpdateWebshopCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateWebshopCompleted(this, new UpdateWebshopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateWebshopCompletedEvent(this, new UpdateWebshopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +448,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyWebshopInfoOperationCompleted(object arg) {
-            if ((this.VerifyWebshopInfoCompleted != null)) {
+            if ((this.VerifyWebshopInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyWebshopInfoCompleted(this, new VerifyWebshopInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyWebshopInfoCompletedEvent(this, new VerifyWebshopInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +468,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnProcessBasketOperationCompleted(object arg) {
-            if ((this.ProcessBasketCompleted != null)) {
+            if ((this.ProcessBasketCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ProcessBasketCompleted(this, new ProcessBasketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessBasketCompletedEvent(this, new ProcessBasketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -495,9 +483,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewBarcodeInfoOperationCompleted(object arg) {
-            if ((this.NewBarcodeInfoCompleted != null)) {
+            if ((this.NewBarcodeInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewBarcodeInfoCompleted(this, new NewBarcodeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewBarcodeInfoCompletedEvent(this, new NewBarcodeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,9 +500,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddBarcodeOperationCompleted(object arg) {
-            if ((this.AddBarcodeCompleted != null)) {
+            if ((this.AddBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddBarcodeCompleted(this, new AddBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddBarcodeCompletedEvent(this, new AddBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +517,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteBarcodeOperationCompleted(object arg) {
-            if ((this.DeleteBarcodeCompleted != null)) {
+            if ((this.DeleteBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteBarcodeCompleted(this, new DeleteBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteBarcodeCompletedEvent(this, new DeleteBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

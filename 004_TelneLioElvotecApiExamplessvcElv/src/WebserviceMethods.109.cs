@@ -1,24 +1,11 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
     using System;
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
     using System.ComponentModel;
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceMethodsSoap", Namespace="http://elvotec.net/api")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfReceivedProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfSaleRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -45,9 +32,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleBarcodeOperationCompleted(object arg) {
-            if ((this.GetSingleBarcodeCompleted != null)) {
+            if ((this.GetSingleBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleBarcodeCompleted(this, new GetSingleBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleBarcodeCompletedEvent(this, new GetSingleBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -85,9 +72,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetBarcodesOperationCompleted(object arg) {
-            if ((this.GetBarcodesCompleted != null)) {
+            if ((this.GetBarcodesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBarcodesCompleted(this, new GetBarcodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBarcodesCompletedEvent(this, new GetBarcodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,9 +106,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateBarcodeOperationCompleted(object arg) {
-            if ((this.UpdateBarcodeCompleted != null)) {
+            if ((this.UpdateBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateBarcodeCompleted(this, new UpdateBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateBarcodeCompletedEvent(this, new UpdateBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +140,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateBarcodeToExchangeOperationCompleted(object arg) {
-            if ((this.UpdateBarcodeToExchangeCompleted != null)) {
+            if ((this.UpdateBarcodeToExchangeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateBarcodeToExchangeCompleted(this, new UpdateBarcodeToExchangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateBarcodeToExchangeCompletedEvent(this, new UpdateBarcodeToExchangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -183,9 +170,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetCompaniesBarcodesOperationCompleted(object arg) {
-            if ((this.GetCompaniesBarcodesCompleted != null)) {
+            if ((this.GetCompaniesBarcodesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCompaniesBarcodesCompleted(this, new GetCompaniesBarcodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCompaniesBarcodesCompletedEvent(this, new GetCompaniesBarcodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +202,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnSmartUpdateBarcodeOperationCompleted(object arg) {
-            if ((this.SmartUpdateBarcodeCompleted != null)) {
+            if ((this.SmartUpdateBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartUpdateBarcodeCompleted(this, new SmartUpdateBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartUpdateBarcodeCompletedEvent(this, new SmartUpdateBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +236,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnSmartGetBarcodeOperationCompleted(object arg) {
-            if ((this.SmartGetBarcodeCompleted != null)) {
+            if ((this.SmartGetBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartGetBarcodeCompleted(this, new SmartGetBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartGetBarcodeCompletedEvent(this, new SmartGetBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,9 +264,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetUniqueBarcodeOperationCompleted(object arg) {
-            if ((this.GetUniqueBarcodeCompleted != null)) {
+            if ((this.GetUniqueBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUniqueBarcodeCompleted(this, new GetUniqueBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUniqueBarcodeCompletedEvent(this, new GetUniqueBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +294,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnConvertBarcodeOperationCompleted(object arg) {
-            if ((this.ConvertBarcodeCompleted != null)) {
+            if ((this.ConvertBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConvertBarcodeCompleted(this, new ConvertBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConvertBarcodeCompletedEvent(this, new ConvertBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,9 +326,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyBarcodeOperationCompleted(object arg) {
-            if ((this.VerifyBarcodeCompleted != null)) {
+            if ((this.VerifyBarcodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyBarcodeCompleted(this, new VerifyBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyBarcodeCompletedEvent(this, new VerifyBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +360,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyBarcodeWithProductOperationCompleted(object arg) {
-            if ((this.VerifyBarcodeWithProductCompleted != null)) {
+            if ((this.VerifyBarcodeWithProductCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyBarcodeWithProductCompleted(this, new VerifyBarcodeWithProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyBarcodeWithProductCompletedEvent(this, new VerifyBarcodeWithProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +390,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetAllBarcodeIdsOperationCompleted(object arg) {
-            if ((this.GetAllBarcodeIdsCompleted != null)) {
+            if ((this.GetAllBarcodeIdsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllBarcodeIdsCompleted(this, new GetAllBarcodeIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllBarcodeIdsCompletedEvent(this, new GetAllBarcodeIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +420,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetDeletedBarcodeIdsOperationCompleted(object arg) {
-            if ((this.GetDeletedBarcodeIdsCompleted != null)) {
+            if ((this.GetDeletedBarcodeIdsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDeletedBarcodeIdsCompleted(this, new GetDeletedBarcodeIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDeletedBarcodeIdsCompletedEvent(this, new GetDeletedBarcodeIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -469,9 +456,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetModifiedBarcodesOperationCompleted(object arg) {
-            if ((this.GetModifiedBarcodesCompleted != null)) {
+            if ((this.GetModifiedBarcodesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetModifiedBarcodesCompleted(this, new GetModifiedBarcodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetModifiedBarcodesCompletedEvent(this, new GetModifiedBarcodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +488,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetModifiedBarcodesCountOperationCompleted(object arg) {
-            if ((this.GetModifiedBarcodesCountCompleted != null)) {
+            if ((this.GetModifiedBarcodesCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetModifiedBarcodesCountCompleted(this, new GetModifiedBarcodesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetModifiedBarcodesCountCompletedEvent(this, new GetModifiedBarcodesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

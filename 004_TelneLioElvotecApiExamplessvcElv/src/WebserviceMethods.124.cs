@@ -1,4 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using WarehouseCountsFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.WarehouseCountsFilter;
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -53,11 +54,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private void OnUpdateWarehouseCountHeaderOperationCompleted(object arg) {
             // With no subscriber the result is dropped without notice, so attach the handler
             // before starting the asynchronous call.
-            if ((this.UpdateWarehouseCountHeaderCompleted != null)) {
+            if ((this.UpdateWarehouseCountHeaderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are forwarded unchanged. A failed call reaches
                 // the subscriber through Error and does not throw on this thread.
-                this.UpdateWarehouseCountHeaderCompleted(this, new UpdateWarehouseCountHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateWarehouseCountHeaderCompletedEvent(this, new UpdateWarehouseCountHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -93,9 +94,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyWarehouseCountHeaderInfoOperationCompleted(object arg) {
-            if ((this.VerifyWarehouseCountHeaderInfoCompleted != null)) {
+            if ((this.VerifyWarehouseCountHeaderInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyWarehouseCountHeaderInfoCompleted(this, new VerifyWarehouseCountHeaderInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyWarehouseCountHeaderInfoCompletedEvent(this, new VerifyWarehouseCountHeaderInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +133,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnProcessWarehouseCountHeadersOperationCompleted(object arg) {
-            if ((this.ProcessWarehouseCountHeadersCompleted != null)) {
+            if ((this.ProcessWarehouseCountHeadersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ProcessWarehouseCountHeadersCompleted(this, new ProcessWarehouseCountHeadersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessWarehouseCountHeadersCompletedEvent(this, new ProcessWarehouseCountHeadersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +166,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewWarehouseCountInfoOperationCompleted(object arg) {
-            if ((this.NewWarehouseCountInfoCompleted != null)) {
+            if ((this.NewWarehouseCountInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewWarehouseCountInfoCompleted(this, new NewWarehouseCountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewWarehouseCountInfoCompletedEvent(this, new NewWarehouseCountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +197,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewWarehouseCountsFilterOperationCompleted(object arg) {
-            if ((this.NewWarehouseCountsFilterCompleted != null)) {
+            if ((this.NewWarehouseCountsFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewWarehouseCountsFilterCompleted(this, new NewWarehouseCountsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewWarehouseCountsFilterCompletedEvent(this, new NewWarehouseCountsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +230,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddWarehouseCountOperationCompleted(object arg) {
-            if ((this.AddWarehouseCountCompleted != null)) {
+            if ((this.AddWarehouseCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddWarehouseCountCompleted(this, new AddWarehouseCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddWarehouseCountCompletedEvent(this, new AddWarehouseCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,9 +262,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteWarehouseCountOperationCompleted(object arg) {
-            if ((this.DeleteWarehouseCountCompleted != null)) {
+            if ((this.DeleteWarehouseCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteWarehouseCountCompleted(this, new DeleteWarehouseCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteWarehouseCountCompletedEvent(this, new DeleteWarehouseCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -293,9 +294,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleWarehouseCountOperationCompleted(object arg) {
-            if ((this.GetSingleWarehouseCountCompleted != null)) {
+            if ((this.GetSingleWarehouseCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleWarehouseCountCompleted(this, new GetSingleWarehouseCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleWarehouseCountCompletedEvent(this, new GetSingleWarehouseCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +327,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetWarehouseCountsOperationCompleted(object arg) {
-            if ((this.GetWarehouseCountsCompleted != null)) {
+            if ((this.GetWarehouseCountsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWarehouseCountsCompleted(this, new GetWarehouseCountsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWarehouseCountsCompletedEvent(this, new GetWarehouseCountsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,9 +361,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateWarehouseCountOperationCompleted(object arg) {
-            if ((this.UpdateWarehouseCountCompleted != null)) {
+            if ((this.UpdateWarehouseCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateWarehouseCountCompleted(this, new UpdateWarehouseCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateWarehouseCountCompletedEvent(this, new UpdateWarehouseCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -394,9 +395,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyWarehouseCountInfoOperationCompleted(object arg) {
-            if ((this.VerifyWarehouseCountInfoCompleted != null)) {
+            if ((this.VerifyWarehouseCountInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyWarehouseCountInfoCompleted(this, new VerifyWarehouseCountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyWarehouseCountInfoCompletedEvent(this, new VerifyWarehouseCountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,9 +425,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewWarrantyInfoOperationCompleted(object arg) {
-            if ((this.NewWarrantyInfoCompleted != null)) {
+            if ((this.NewWarrantyInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewWarrantyInfoCompleted(this, new NewWarrantyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewWarrantyInfoCompletedEvent(this, new NewWarrantyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +459,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddWarrantyOperationCompleted(object arg) {
-            if ((this.AddWarrantyCompleted != null)) {
+            if ((this.AddWarrantyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddWarrantyCompleted(this, new AddWarrantyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddWarrantyCompletedEvent(this, new AddWarrantyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,9 +491,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteWarrantyOperationCompleted(object arg) {
-            if ((this.DeleteWarrantyCompleted != null)) {
+            if ((this.DeleteWarrantyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteWarrantyCompleted(this, new DeleteWarrantyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteWarrantyCompletedEvent(this, new DeleteWarrantyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -522,9 +523,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleWarrantyOperationCompleted(object arg) {
-            if ((this.GetSingleWarrantyCompleted != null)) {
+            if ((this.GetSingleWarrantyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleWarrantyCompleted(this, new GetSingleWarrantyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleWarrantyCompletedEvent(this, new GetSingleWarrantyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -560,9 +561,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// synchronization context captured at the call.
         /// </summary>
         private void OnGetWarrantiesOperationCompleted(object arg) {
-            if ((this.GetWarrantiesCompleted != null)) {
+            if ((this.GetWarrantiesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWarrantiesCompleted(this, new GetWarrantiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWarrantiesCompletedEvent(this, new GetWarrantiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -1,4 +1,7 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using ReservationSuggestionRow = TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationSuggestionRow;
+    using ReserveSaleorderAmount = TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReserveSaleorderAmount;
+    using SaleClassesFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleClassesFilter;
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
     using System.Web.Services;
@@ -57,12 +60,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private void OnUpdateWarrantyOperationCompleted(object arg) {
             // If nothing is subscribed, the outcome is dropped without notice, and that includes
             // any error or cancellation.
-            if ((this.UpdateWarrantyCompleted != null)) {
+            if ((this.UpdateWarrantyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Reading
                 // the typed result when Error is set or Cancelled is true is left to the
                 // event-args class.
-                this.UpdateWarrantyCompleted(this, new UpdateWarrantyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateWarrantyCompletedEvent(this, new UpdateWarrantyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -103,9 +106,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Forwards completion to the typed event only when a handler is attached.
         /// </summary>
         private void OnGetReservationSuggestionOperationCompleted(object arg) {
-            if ((this.GetReservationSuggestionCompleted != null)) {
+            if ((this.GetReservationSuggestionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReservationSuggestionCompleted(this, new GetReservationSuggestionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReservationSuggestionCompletedEvent(this, new GetReservationSuggestionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

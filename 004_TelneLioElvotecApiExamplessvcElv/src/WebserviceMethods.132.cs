@@ -1,17 +1,4 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfProductsFilter))]
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.Web.Services.WebServiceBinding(Name="WebserviceMethodsSoap", Namespace="http://retailapi.example/api")]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfSaleRowsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfReceivedProductsFilter))]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlInclude(typeof(object[]))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapHeaderAttribute("ElvotecAuthenticateTokenValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://retailapi.example/api/GetReceivedProductConditions", RequestNamespace="http://retailapi.example/api", ResponseNamespace="http://retailapi.example/api", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -34,9 +21,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetReceivedProductConditionsOperationCompleted(object arg) {
-            if ((this.GetReceivedProductConditionsCompleted != null)) {
+            if ((this.getReceivedProductConditionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivedProductConditionsCompleted(this, new GetReceivedProductConditionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReceivedProductConditionsCompleted(this, new GetReceivedProductConditionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -61,9 +48,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleReceivedProductConditionOperationCompleted(object arg) {
-            if ((this.GetSingleReceivedProductConditionCompleted != null)) {
+            if ((this.getSingleReceivedProductConditionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleReceivedProductConditionCompleted(this, new GetSingleReceivedProductConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSingleReceivedProductConditionCompleted(this, new GetSingleReceivedProductConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -90,9 +77,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateReceivedProductConditionOperationCompleted(object arg) {
-            if ((this.UpdateReceivedProductConditionCompleted != null)) {
+            if ((this.updateReceivedProductConditionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateReceivedProductConditionCompleted(this, new UpdateReceivedProductConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateReceivedProductConditionCompleted(this, new UpdateReceivedProductConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,9 +106,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyReceivedProductConditionInfoOperationCompleted(object arg) {
-            if ((this.VerifyReceivedProductConditionInfoCompleted != null)) {
+            if ((this.verifyReceivedProductConditionInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyReceivedProductConditionInfoCompleted(this, new VerifyReceivedProductConditionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.verifyReceivedProductConditionInfoCompleted(this, new VerifyReceivedProductConditionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,9 +139,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGenerateReceivedProductConditionsOperationCompleted(object arg) {
-            if ((this.GenerateReceivedProductConditionsCompleted != null)) {
+            if ((this.generateReceivedProductConditionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GenerateReceivedProductConditionsCompleted(this, new GenerateReceivedProductConditionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.generateReceivedProductConditionsCompleted(this, new GenerateReceivedProductConditionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -177,9 +164,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewReceivedProductHeaderInfoOperationCompleted(object arg) {
-            if ((this.NewReceivedProductHeaderInfoCompleted != null)) {
+            if ((this.newReceivedProductHeaderInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewReceivedProductHeaderInfoCompleted(this, new NewReceivedProductHeaderInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.newReceivedProductHeaderInfoCompleted(this, new NewReceivedProductHeaderInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -202,9 +189,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewReceivedProductHeadersFilterOperationCompleted(object arg) {
-            if ((this.NewReceivedProductHeadersFilterCompleted != null)) {
+            if ((this.newReceivedProductHeadersFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewReceivedProductHeadersFilterCompleted(this, new NewReceivedProductHeadersFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.newReceivedProductHeadersFilterCompleted(this, new NewReceivedProductHeadersFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +216,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddReceivedProductHeaderOperationCompleted(object arg) {
-            if ((this.AddReceivedProductHeaderCompleted != null)) {
+            if ((this.addReceivedProductHeaderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddReceivedProductHeaderCompleted(this, new AddReceivedProductHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addReceivedProductHeaderCompleted(this, new AddReceivedProductHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,9 +243,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteReceivedProductHeaderOperationCompleted(object arg) {
-            if ((this.DeleteReceivedProductHeaderCompleted != null)) {
+            if ((this.deleteReceivedProductHeaderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteReceivedProductHeaderCompleted(this, new DeleteReceivedProductHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteReceivedProductHeaderCompleted(this, new DeleteReceivedProductHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +276,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetReceivedProductHeadersOperationCompleted(object arg) {
-            if ((this.GetReceivedProductHeadersCompleted != null)) {
+            if ((this.getReceivedProductHeadersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivedProductHeadersCompleted(this, new GetReceivedProductHeadersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReceivedProductHeadersCompleted(this, new GetReceivedProductHeadersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +303,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetReceivedProductHeadersCountOperationCompleted(object arg) {
-            if ((this.GetReceivedProductHeadersCountCompleted != null)) {
+            if ((this.getReceivedProductHeadersCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivedProductHeadersCountCompleted(this, new GetReceivedProductHeadersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReceivedProductHeadersCountCompleted(this, new GetReceivedProductHeadersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +330,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleReceivedProductHeaderOperationCompleted(object arg) {
-            if ((this.GetSingleReceivedProductHeaderCompleted != null)) {
+            if ((this.getSingleReceivedProductHeaderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleReceivedProductHeaderCompleted(this, new GetSingleReceivedProductHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSingleReceivedProductHeaderCompleted(this, new GetSingleReceivedProductHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +359,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateReceivedProductHeaderOperationCompleted(object arg) {
-            if ((this.UpdateReceivedProductHeaderCompleted != null)) {
+            if ((this.updateReceivedProductHeaderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateReceivedProductHeaderCompleted(this, new UpdateReceivedProductHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateReceivedProductHeaderCompleted(this, new UpdateReceivedProductHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -401,9 +388,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyReceivedProductHeaderInfoOperationCompleted(object arg) {
-            if ((this.VerifyReceivedProductHeaderInfoCompleted != null)) {
+            if ((this.verifyReceivedProductHeaderInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyReceivedProductHeaderInfoCompleted(this, new VerifyReceivedProductHeaderInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.verifyReceivedProductHeaderInfoCompleted(this, new VerifyReceivedProductHeaderInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -426,9 +413,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewReservationInfoOperationCompleted(object arg) {
-            if ((this.NewReservationInfoCompleted != null)) {
+            if ((this.newReservationInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewReservationInfoCompleted(this, new NewReservationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.newReservationInfoCompleted(this, new NewReservationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -47,13 +47,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private void OnGetPurchaseAssortmentsOperationCompleted(object arg) {
             // With no subscriber the outcome is dropped silently, and that includes a transport or
             // SOAP error. Callers that need errors must subscribe before starting the call.
-            if ((this.GetPurchaseAssortmentsCompleted != null)) {
+            if ((this.GetPurchaseAssortmentsCompletedEvent != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds as long as the delegate is only passed to InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results stays null when Error is set or the call was cancelled. The typed
                 // arguments must be checked for Error before their result is read.
-                this.GetPurchaseAssortmentsCompleted(this, new GetPurchaseAssortmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPurchaseAssortmentsCompletedEvent(this, new GetPurchaseAssortmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,9 +96,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// when GetSinglePurchaseAssortmentCompleted has no handler.
         /// </summary>
         private void OnGetSinglePurchaseAssortmentOperationCompleted(object arg) {
-            if ((this.GetSinglePurchaseAssortmentCompleted != null)) {
+            if ((this.GetSinglePurchaseAssortmentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSinglePurchaseAssortmentCompleted(this, new GetSinglePurchaseAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSinglePurchaseAssortmentCompletedEvent(this, new GetSinglePurchaseAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -107,9 +107,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// arguments is valid only when Error is null and Cancelled is false.
         /// </summary>
         private void OnUpdatePurchaseAssortmentOperationCompleted(object arg) {
-            if ((this.UpdatePurchaseAssortmentCompleted != null)) {
+            if ((this.UpdatePurchaseAssortmentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdatePurchaseAssortmentCompleted(this, new UpdatePurchaseAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdatePurchaseAssortmentCompletedEvent(this, new UpdatePurchaseAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -1,4 +1,6 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using QuantityPurchasePriceBreaksFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.QuantityPurchasePriceBreaksFilter;
+    using QueueBustingSaleRowsFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.QueueBustingSaleRowsFilter;
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <summary>

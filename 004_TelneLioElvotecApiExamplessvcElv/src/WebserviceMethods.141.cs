@@ -1,4 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using ProductListTypesFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListTypesFilter;
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <summary>
@@ -53,11 +54,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// is no context. With no subscriber, the result and any error are dropped without notice.
         /// </summary>
         private void OnUpdateProductListOperationCompleted(object arg) {
-            if ((this.UpdateProductListCompleted != null)) {
+            if ((this.UpdateProductListCompleted1 != null)) {
                 // The argument is always the InvokeCompletedEventArgs that InvokeAsync posts, so
                 // this cast holds for callbacks created in this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateProductListCompleted(this, new UpdateProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateProductListCompleted1(this, new UpdateProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -100,9 +101,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// With no subscriber, the returned int and any error are discarded.
         /// </summary>
         private void OnSmartUpdateProductListOperationCompleted(object arg) {
-            if ((this.SmartUpdateProductListCompleted != null)) {
+            if ((this.SmartUpdateProductListCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartUpdateProductListCompleted(this, new SmartUpdateProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartUpdateProductListCompleted1(this, new SmartUpdateProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -158,9 +159,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// With no subscriber, the returned text and any error are discarded.
         /// </summary>
         private void OnGetProductListThermalLabelTextOperationCompleted(object arg) {
-            if ((this.GetProductListThermalLabelTextCompleted != null)) {
+            if ((this.GetProductListThermalLabelTextCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetProductListThermalLabelTextCompleted(this, new GetProductListThermalLabelTextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetProductListThermalLabelTextCompleted1(this, new GetProductListThermalLabelTextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -192,9 +193,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetUniqueProductListNumberOperationCompleted(object arg) {
-            if ((this.GetUniqueProductListNumberCompleted != null)) {
+            if ((this.GetUniqueProductListNumberCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUniqueProductListNumberCompleted(this, new GetUniqueProductListNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUniqueProductListNumberCompleted1(this, new GetUniqueProductListNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -228,9 +229,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// With no subscriber, the returned verify results and any error are discarded.
         /// </summary>
         private void OnVerifyProductListOperationCompleted(object arg) {
-            if ((this.VerifyProductListCompleted != null)) {
+            if ((this.VerifyProductListCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyProductListCompleted(this, new VerifyProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyProductListCompleted1(this, new VerifyProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -291,9 +292,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// With no subscriber, the PrintResponse and any error are discarded.
         /// </summary>
         private void OnPrintProductListLabelsOperationCompleted(object arg) {
-            if ((this.PrintProductListLabelsCompleted != null)) {
+            if ((this.PrintProductListLabelsCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PrintProductListLabelsCompleted(this, new PrintProductListLabelsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PrintProductListLabelsCompleted1(this, new PrintProductListLabelsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -338,9 +339,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// With no subscriber, the PrintResponse and any error are discarded.
         /// </summary>
         private void OnPrintProductListPosReceiptOperationCompleted(object arg) {
-            if ((this.PrintProductListPosReceiptCompleted != null)) {
+            if ((this.PrintProductListPosReceiptCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PrintProductListPosReceiptCompleted(this, new PrintProductListPosReceiptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PrintProductListPosReceiptCompleted1(this, new PrintProductListPosReceiptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -383,9 +384,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// With no subscriber, the import result and any error are discarded.
         /// </summary>
         private void OnImportProductListFromExcelOperationCompleted(object arg) {
-            if ((this.ImportProductListFromExcelCompleted != null)) {
+            if ((this.ImportProductListFromExcelCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImportProductListFromExcelCompleted(this, new ImportProductListFromExcelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImportProductListFromExcelCompleted1(this, new ImportProductListFromExcelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -427,9 +428,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// With no subscriber, the bool result and any error are discarded.
         /// </summary>
         private void OnProductListImportScanDataOperationCompleted(object arg) {
-            if ((this.ProductListImportScanDataCompleted != null)) {
+            if ((this.ProductListImportScanDataCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ProductListImportScanDataCompleted(this, new ProductListImportScanDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductListImportScanDataCompleted1(this, new ProductListImportScanDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -470,9 +471,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// With no subscriber, the returned count and any error are discarded.
         /// </summary>
         private void OnUpdateProductListPricesOperationCompleted(object arg) {
-            if ((this.UpdateProductListPricesCompleted != null)) {
+            if ((this.UpdateProductListPricesCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateProductListPricesCompleted(this, new UpdateProductListPricesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateProductListPricesCompleted1(this, new UpdateProductListPricesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -515,9 +516,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// With no subscriber, the returned int and any error are discarded.
         /// </summary>
         private void OnCopyProductListOperationCompleted(object arg) {
-            if ((this.CopyProductListCompleted != null)) {
+            if ((this.CopyProductListCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CopyProductListCompleted(this, new CopyProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CopyProductListCompleted1(this, new CopyProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -544,9 +545,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnNewProductListTypeInfoOperationCompleted(object arg) {
-            if ((this.NewProductListTypeInfoCompleted != null)) {
+            if ((this.NewProductListTypeInfoCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewProductListTypeInfoCompleted(this, new NewProductListTypeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewProductListTypeInfoCompleted1(this, new NewProductListTypeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -573,9 +574,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnNewProductListTypesFilterOperationCompleted(object arg) {
-            if ((this.NewProductListTypesFilterCompleted != null)) {
+            if ((this.NewProductListTypesFilterCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewProductListTypesFilterCompleted(this, new NewProductListTypesFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewProductListTypesFilterCompleted1(this, new NewProductListTypesFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -607,9 +608,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// With no subscriber, the new type's id and any error are discarded.
         /// </summary>
         private void OnAddProductListTypeOperationCompleted(object arg) {
-            if ((this.AddProductListTypeCompleted != null)) {
+            if ((this.AddProductListTypeCompleted1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddProductListTypeCompleted(this, new AddProductListTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddProductListTypeCompleted1(this, new AddProductListTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -1,4 +1,6 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
+    using ProductRequestsFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductRequestsFilter;
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;

@@ -1,4 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -78,9 +79,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// reach the handler through the event args, not as thrown exceptions.
         /// </summary>
         private void OnGetClassificationLevel3OperationCompleted(object arg) {
-            if ((this.GetClassificationLevel3Completed != null)) {
+            if ((this.GetClassificationLevel3CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetClassificationLevel3Completed(this, new GetClassificationLevel3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetClassificationLevel3CompletedEvent(this, new GetClassificationLevel3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,9 +125,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// the returned int is lost.
         /// </summary>
         private void OnUpdateClassificationLevel3OperationCompleted(object arg) {
-            if ((this.UpdateClassificationLevel3Completed != null)) {
+            if ((this.UpdateClassificationLevel3CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateClassificationLevel3Completed(this, new UpdateClassificationLevel3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateClassificationLevel3CompletedEvent(this, new UpdateClassificationLevel3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +165,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises GetCompaniesClassificationLevel3Completed only when a handler is attached.
         /// </summary>
         private void OnGetCompaniesClassificationLevel3OperationCompleted(object arg) {
-            if ((this.GetCompaniesClassificationLevel3Completed != null)) {
+            if ((this.GetCompaniesClassificationLevel3CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCompaniesClassificationLevel3Completed(this, new GetCompaniesClassificationLevel3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCompaniesClassificationLevel3CompletedEvent(this, new GetCompaniesClassificationLevel3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -207,9 +208,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises SmartUpdateClassificationLevel3Completed only when a handler is attached.
         /// </summary>
         private void OnSmartUpdateClassificationLevel3OperationCompleted(object arg) {
-            if ((this.SmartUpdateClassificationLevel3Completed != null)) {
+            if ((this.SmartUpdateClassificationLevel3CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartUpdateClassificationLevel3Completed(this, new SmartUpdateClassificationLevel3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartUpdateClassificationLevel3CompletedEvent(this, new SmartUpdateClassificationLevel3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +249,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises VerifyClassificationLevel3Completed only when a handler is attached.
         /// </summary>
         private void OnVerifyClassificationLevel3OperationCompleted(object arg) {
-            if ((this.VerifyClassificationLevel3Completed != null)) {
+            if ((this.VerifyClassificationLevel3CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyClassificationLevel3Completed(this, new VerifyClassificationLevel3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyClassificationLevel3CompletedEvent(this, new VerifyClassificationLevel3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -286,9 +287,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises GetUniqueClassificationLevel3CodeCompleted only when a handler is attached.
         /// </summary>
         private void OnGetUniqueClassificationLevel3CodeOperationCompleted(object arg) {
-            if ((this.GetUniqueClassificationLevel3CodeCompleted != null)) {
+            if ((this.GetUniqueClassificationLevel3CodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUniqueClassificationLevel3CodeCompleted(this, new GetUniqueClassificationLevel3CodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUniqueClassificationLevel3CodeCompletedEvent(this, new GetUniqueClassificationLevel3CodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +325,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises GetAllClassificationLevel3IdsCompleted only when a handler is attached.
         /// </summary>
         private void OnGetAllClassificationLevel3IdsOperationCompleted(object arg) {
-            if ((this.GetAllClassificationLevel3IdsCompleted != null)) {
+            if ((this.GetAllClassificationLevel3IdsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllClassificationLevel3IdsCompleted(this, new GetAllClassificationLevel3IdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllClassificationLevel3IdsCompletedEvent(this, new GetAllClassificationLevel3IdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +366,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises GetModifiedClassificationLevel3Completed only when a handler is attached.
         /// </summary>
         private void OnGetModifiedClassificationLevel3OperationCompleted(object arg) {
-            if ((this.GetModifiedClassificationLevel3Completed != null)) {
+            if ((this.GetModifiedClassificationLevel3CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetModifiedClassificationLevel3Completed(this, new GetModifiedClassificationLevel3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetModifiedClassificationLevel3CompletedEvent(this, new GetModifiedClassificationLevel3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +404,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises GetModifiedClassificationLevel3CountCompleted only when a handler is attached.
         /// </summary>
         private void OnGetModifiedClassificationLevel3CountOperationCompleted(object arg) {
-            if ((this.GetModifiedClassificationLevel3CountCompleted != null)) {
+            if ((this.GetModifiedClassificationLevel3CountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetModifiedClassificationLevel3CountCompleted(this, new GetModifiedClassificationLevel3CountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetModifiedClassificationLevel3CountCompletedEvent(this, new GetModifiedClassificationLevel3CountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -445,9 +446,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises AddClassificationLevel4Completed only when a handler is attached.
         /// </summary>
         private void OnAddClassificationLevel4OperationCompleted(object arg) {
-            if ((this.AddClassificationLevel4Completed != null)) {
+            if ((this.AddClassificationLevel4CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddClassificationLevel4Completed(this, new AddClassificationLevel4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddClassificationLevel4CompletedEvent(this, new AddClassificationLevel4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +484,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises DeleteClassificationLevel4Completed only when a handler is attached.
         /// </summary>
         private void OnDeleteClassificationLevel4OperationCompleted(object arg) {
-            if ((this.DeleteClassificationLevel4Completed != null)) {
+            if ((this.DeleteClassificationLevel4CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteClassificationLevel4Completed(this, new DeleteClassificationLevel4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteClassificationLevel4CompletedEvent(this, new DeleteClassificationLevel4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -521,9 +522,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises GetSingleClassificationLevel4Completed only when a handler is attached.
         /// </summary>
         private void OnGetSingleClassificationLevel4OperationCompleted(object arg) {
-            if ((this.GetSingleClassificationLevel4Completed != null)) {
+            if ((this.GetSingleClassificationLevel4CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleClassificationLevel4Completed(this, new GetSingleClassificationLevel4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleClassificationLevel4CompletedEvent(this, new GetSingleClassificationLevel4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -572,9 +573,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises GetClassificationLevel4Completed only when a handler is attached.
         /// </summary>
         private void OnGetClassificationLevel4OperationCompleted(object arg) {
-            if ((this.GetClassificationLevel4Completed != null)) {
+            if ((this.GetClassificationLevel4CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetClassificationLevel4Completed(this, new GetClassificationLevel4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetClassificationLevel4CompletedEvent(this, new GetClassificationLevel4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -614,9 +615,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises UpdateClassificationLevel4Completed only when a handler is attached.
         /// </summary>
         private void OnUpdateClassificationLevel4OperationCompleted(object arg) {
-            if ((this.UpdateClassificationLevel4Completed != null)) {
+            if ((this.UpdateClassificationLevel4CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateClassificationLevel4Completed(this, new UpdateClassificationLevel4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateClassificationLevel4CompletedEvent(this, new UpdateClassificationLevel4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -1,4 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BookmarkType = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkType;
 
 public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
@@ -511,9 +512,9 @@ public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpC
     }
     
     private void OnAddBrandPossibleLocationOperationCompleted(object arg) {
-        if ((this.AddBrandPossibleLocationCompleted != null)) {
+        if ((this.AddBrandPossibleLocationCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.AddBrandPossibleLocationCompleted(this, new AddBrandPossibleLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.AddBrandPossibleLocationCompletedEvent(this, new AddBrandPossibleLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -544,9 +545,9 @@ public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpC
     }
     
     private void OnDeleteBrandPossibleLocationOperationCompleted(object arg) {
-        if ((this.DeleteBrandPossibleLocationCompleted != null)) {
+        if ((this.DeleteBrandPossibleLocationCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.DeleteBrandPossibleLocationCompleted(this, new DeleteBrandPossibleLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DeleteBrandPossibleLocationCompletedEvent(this, new DeleteBrandPossibleLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -580,9 +581,9 @@ public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpC
     /// The reply is dropped if GetBrandPossibleLocationsCompleted has no subscriber.
     /// </summary>
     private void OnGetBrandPossibleLocationsOperationCompleted(object arg) {
-        if ((this.GetBrandPossibleLocationsCompleted != null)) {
+        if ((this.GetBrandPossibleLocationsCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetBrandPossibleLocationsCompleted(this, new GetBrandPossibleLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetBrandPossibleLocationsCompletedEvent(this, new GetBrandPossibleLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

@@ -1,17 +1,4 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfProductsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfSaleRowsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfReceivedProductsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlInclude(typeof(object[]))]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceMethodsSoap", Namespace="http://elvotec.net/api")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapHeaderAttribute("ElvotecAuthenticateTokenValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://elvotec.net/api/GetSingleSwipeReader", RequestNamespace="http://elvotec.net/api", ResponseNamespace="http://elvotec.net/api", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -61,9 +48,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetSwipeReadersOperationCompleted(object arg) {
-            if ((this.GetSwipeReadersCompleted != null)) {
+            if ((this.GetSwipeReadersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSwipeReadersCompleted(this, new GetSwipeReadersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSwipeReadersCompletedEvent(this, new GetSwipeReadersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -90,9 +77,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnUpdateSwipeReaderOperationCompleted(object arg) {
-            if ((this.UpdateSwipeReaderCompleted != null)) {
+            if ((this.UpdateSwipeReaderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSwipeReaderCompleted(this, new UpdateSwipeReaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSwipeReaderCompletedEvent(this, new UpdateSwipeReaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -119,9 +106,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnVerifySwipeReaderInfoOperationCompleted(object arg) {
-            if ((this.VerifySwipeReaderInfoCompleted != null)) {
+            if ((this.VerifySwipeReaderInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifySwipeReaderInfoCompleted(this, new VerifySwipeReaderInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifySwipeReaderInfoCompletedEvent(this, new VerifySwipeReaderInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -144,9 +131,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnNewAssortmentInfoOperationCompleted(object arg) {
-            if ((this.NewAssortmentInfoCompleted != null)) {
+            if ((this.NewAssortmentInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewAssortmentInfoCompleted(this, new NewAssortmentInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewAssortmentInfoCompletedEvent(this, new NewAssortmentInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -169,9 +156,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnNewAssortmentsFilterOperationCompleted(object arg) {
-            if ((this.NewAssortmentsFilterCompleted != null)) {
+            if ((this.NewAssortmentsFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewAssortmentsFilterCompleted(this, new NewAssortmentsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewAssortmentsFilterCompletedEvent(this, new NewAssortmentsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -198,9 +185,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnAddAssortmentOperationCompleted(object arg) {
-            if ((this.AddAssortmentCompleted != null)) {
+            if ((this.AddAssortmentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddAssortmentCompleted(this, new AddAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddAssortmentCompletedEvent(this, new AddAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -225,9 +212,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnDeleteAssortmentOperationCompleted(object arg) {
-            if ((this.DeleteAssortmentCompleted != null)) {
+            if ((this.DeleteAssortmentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteAssortmentCompleted(this, new DeleteAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteAssortmentCompletedEvent(this, new DeleteAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -252,9 +239,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetSingleAssortmentOperationCompleted(object arg) {
-            if ((this.GetSingleAssortmentCompleted != null)) {
+            if ((this.GetSingleAssortmentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleAssortmentCompleted(this, new GetSingleAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleAssortmentCompletedEvent(this, new GetSingleAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -279,9 +266,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetAssortmentsOperationCompleted(object arg) {
-            if ((this.GetAssortmentsCompleted != null)) {
+            if ((this.GetAssortmentsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAssortmentsCompleted(this, new GetAssortmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAssortmentsCompletedEvent(this, new GetAssortmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -310,9 +297,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnUpdateAssortmentOperationCompleted(object arg) {
-            if ((this.UpdateAssortmentCompleted != null)) {
+            if ((this.UpdateAssortmentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateAssortmentCompleted(this, new UpdateAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateAssortmentCompletedEvent(this, new UpdateAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -337,9 +324,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetCompaniesAssortmentsOperationCompleted(object arg) {
-            if ((this.GetCompaniesAssortmentsCompleted != null)) {
+            if ((this.GetCompaniesAssortmentsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCompaniesAssortmentsCompleted(this, new GetCompaniesAssortmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCompaniesAssortmentsCompletedEvent(this, new GetCompaniesAssortmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -366,9 +353,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnSmartUpdateAssortmentOperationCompleted(object arg) {
-            if ((this.SmartUpdateAssortmentCompleted != null)) {
+            if ((this.SmartUpdateAssortmentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartUpdateAssortmentCompleted(this, new SmartUpdateAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartUpdateAssortmentCompletedEvent(this, new SmartUpdateAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -395,9 +382,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnVerifyAssortmentOperationCompleted(object arg) {
-            if ((this.VerifyAssortmentCompleted != null)) {
+            if ((this.VerifyAssortmentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyAssortmentCompleted(this, new VerifyAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyAssortmentCompletedEvent(this, new VerifyAssortmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -420,9 +407,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetUniqueAssortmentCodeOperationCompleted(object arg) {
-            if ((this.GetUniqueAssortmentCodeCompleted != null)) {
+            if ((this.GetUniqueAssortmentCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUniqueAssortmentCodeCompleted(this, new GetUniqueAssortmentCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUniqueAssortmentCodeCompletedEvent(this, new GetUniqueAssortmentCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -445,9 +432,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetAllAssortmentIdsOperationCompleted(object arg) {
-            if ((this.GetAllAssortmentIdsCompleted != null)) {
+            if ((this.GetAllAssortmentIdsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllAssortmentIdsCompleted(this, new GetAllAssortmentIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllAssortmentIdsCompletedEvent(this, new GetAllAssortmentIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

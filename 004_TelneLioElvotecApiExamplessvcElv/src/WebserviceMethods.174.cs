@@ -1,17 +1,4 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfSaleRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfReceivedProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceMethodsSoap", Namespace="http://elvotec.net/api")]
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://elvotec.net/api/GetKitchenNoteShortcuts", RequestNamespace="http://elvotec.net/api", ResponseNamespace="http://elvotec.net/api", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ElvotecAuthenticateTokenValue")]
@@ -56,9 +43,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleKitchenNoteShortcutOperationCompleted(object arg) {
-            if ((this.GetSingleKitchenNoteShortcutCompleted != null)) {
+            if ((this.GetSingleKitchenNoteShortcutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleKitchenNoteShortcutCompleted(this, new GetSingleKitchenNoteShortcutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleKitchenNoteShortcutCompletedEvent(this, new GetSingleKitchenNoteShortcutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -83,9 +70,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateKitchenNoteShortcutOperationCompleted(object arg) {
-            if ((this.UpdateKitchenNoteShortcutCompleted != null)) {
+            if ((this.UpdateKitchenNoteShortcutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateKitchenNoteShortcutCompleted(this, new UpdateKitchenNoteShortcutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateKitchenNoteShortcutCompletedEvent(this, new UpdateKitchenNoteShortcutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -110,9 +97,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyKitchenNoteShortcutInfoOperationCompleted(object arg) {
-            if ((this.VerifyKitchenNoteShortcutInfoCompleted != null)) {
+            if ((this.VerifyKitchenNoteShortcutInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyKitchenNoteShortcutInfoCompleted(this, new VerifyKitchenNoteShortcutInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyKitchenNoteShortcutInfoCompletedEvent(this, new VerifyKitchenNoteShortcutInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -133,9 +120,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewCashPaymentDelayInfoOperationCompleted(object arg) {
-            if ((this.NewCashPaymentDelayInfoCompleted != null)) {
+            if ((this.NewCashPaymentDelayInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewCashPaymentDelayInfoCompleted(this, new NewCashPaymentDelayInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewCashPaymentDelayInfoCompletedEvent(this, new NewCashPaymentDelayInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -156,9 +143,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewCashPaymentDelaysFilterOperationCompleted(object arg) {
-            if ((this.NewCashPaymentDelaysFilterCompleted != null)) {
+            if ((this.NewCashPaymentDelaysFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewCashPaymentDelaysFilterCompleted(this, new NewCashPaymentDelaysFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewCashPaymentDelaysFilterCompletedEvent(this, new NewCashPaymentDelaysFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -181,9 +168,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddCashPaymentDelayOperationCompleted(object arg) {
-            if ((this.AddCashPaymentDelayCompleted != null)) {
+            if ((this.AddCashPaymentDelayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddCashPaymentDelayCompleted(this, new AddCashPaymentDelayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddCashPaymentDelayCompletedEvent(this, new AddCashPaymentDelayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +193,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteCashPaymentDelayOperationCompleted(object arg) {
-            if ((this.DeleteCashPaymentDelayCompleted != null)) {
+            if ((this.DeleteCashPaymentDelayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteCashPaymentDelayCompleted(this, new DeleteCashPaymentDelayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCashPaymentDelayCompletedEvent(this, new DeleteCashPaymentDelayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,9 +218,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetCashPaymentDelaysOperationCompleted(object arg) {
-            if ((this.GetCashPaymentDelaysCompleted != null)) {
+            if ((this.GetCashPaymentDelaysCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCashPaymentDelaysCompleted(this, new GetCashPaymentDelaysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCashPaymentDelaysCompletedEvent(this, new GetCashPaymentDelaysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,9 +243,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleCashPaymentDelayOperationCompleted(object arg) {
-            if ((this.GetSingleCashPaymentDelayCompleted != null)) {
+            if ((this.GetSingleCashPaymentDelayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleCashPaymentDelayCompleted(this, new GetSingleCashPaymentDelayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleCashPaymentDelayCompletedEvent(this, new GetSingleCashPaymentDelayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,9 +270,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateCashPaymentDelayOperationCompleted(object arg) {
-            if ((this.UpdateCashPaymentDelayCompleted != null)) {
+            if ((this.UpdateCashPaymentDelayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCashPaymentDelayCompleted(this, new UpdateCashPaymentDelayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCashPaymentDelayCompletedEvent(this, new UpdateCashPaymentDelayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +297,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyCashPaymentDelayInfoOperationCompleted(object arg) {
-            if ((this.VerifyCashPaymentDelayInfoCompleted != null)) {
+            if ((this.VerifyCashPaymentDelayInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyCashPaymentDelayInfoCompleted(this, new VerifyCashPaymentDelayInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyCashPaymentDelayInfoCompletedEvent(this, new VerifyCashPaymentDelayInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -333,9 +320,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetAllCashPaymentDelayIdsOperationCompleted(object arg) {
-            if ((this.GetAllCashPaymentDelayIdsCompleted != null)) {
+            if ((this.GetAllCashPaymentDelayIdsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllCashPaymentDelayIdsCompleted(this, new GetAllCashPaymentDelayIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllCashPaymentDelayIdsCompletedEvent(this, new GetAllCashPaymentDelayIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,9 +345,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetModifiedCashPaymentDelaysOperationCompleted(object arg) {
-            if ((this.GetModifiedCashPaymentDelaysCompleted != null)) {
+            if ((this.GetModifiedCashPaymentDelaysCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetModifiedCashPaymentDelaysCompleted(this, new GetModifiedCashPaymentDelaysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetModifiedCashPaymentDelaysCompletedEvent(this, new GetModifiedCashPaymentDelaysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +370,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetModifiedCashPaymentDelaysCountOperationCompleted(object arg) {
-            if ((this.GetModifiedCashPaymentDelaysCountCompleted != null)) {
+            if ((this.GetModifiedCashPaymentDelaysCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetModifiedCashPaymentDelaysCountCompleted(this, new GetModifiedCashPaymentDelaysCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetModifiedCashPaymentDelaysCountCompletedEvent(this, new GetModifiedCashPaymentDelaysCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

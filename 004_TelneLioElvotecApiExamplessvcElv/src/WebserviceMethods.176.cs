@@ -52,13 +52,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private void OnSmartUpdatePaymentTypeOperationCompleted(object arg) {
             // With no subscriber, the completion is dropped silently, including any error or
             // cancellation. Attach the handler before starting the call.
-            if ((this.SmartUpdatePaymentTypeCompleted != null)) {
+            if ((this.SmartUpdatePaymentTypeCompletedEvent != null)) {
                 // The cast holds because the base protocol always passes InvokeCompletedEventArgs
                 // to the callback registered in InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into the typed args, so
                 // handlers must check Error and Cancelled before reading the result.
-                this.SmartUpdatePaymentTypeCompleted(this, new SmartUpdatePaymentTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartUpdatePaymentTypeCompletedEvent(this, new SmartUpdatePaymentTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -95,9 +95,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         
         private void OnVerifyPaymentTypeOperationCompleted(object arg) {
             // Without a subscriber, the verification outcome and any error are discarded.
-            if ((this.VerifyPaymentTypeCompleted != null)) {
+            if ((this.VerifyPaymentTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyPaymentTypeCompleted(this, new VerifyPaymentTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyPaymentTypeCompletedEvent(this, new VerifyPaymentTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +130,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private void OnNewPosDailyNoticeInfoOperationCompleted(object arg) {
             // The event is read once for the null check and again for the invocation. If a handler
             // is removed between the two reads, the call can throw NullReferenceException.
-            if ((this.NewPosDailyNoticeInfoCompleted != null)) {
+            if ((this.NewPosDailyNoticeInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewPosDailyNoticeInfoCompleted(this, new NewPosDailyNoticeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewPosDailyNoticeInfoCompletedEvent(this, new NewPosDailyNoticeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,9 +163,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddPosDailyNoticeOperationCompleted(object arg) {
-            if ((this.AddPosDailyNoticeCompleted != null)) {
+            if ((this.AddPosDailyNoticeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddPosDailyNoticeCompleted(this, new AddPosDailyNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddPosDailyNoticeCompletedEvent(this, new AddPosDailyNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,9 +198,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeletePosDailyNoticeOperationCompleted(object arg) {
-            if ((this.DeletePosDailyNoticeCompleted != null)) {
+            if ((this.DeletePosDailyNoticeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeletePosDailyNoticeCompleted(this, new DeletePosDailyNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeletePosDailyNoticeCompletedEvent(this, new DeletePosDailyNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSinglePosDailyNoticeOperationCompleted(object arg) {
-            if ((this.GetSinglePosDailyNoticeCompleted != null)) {
+            if ((this.GetSinglePosDailyNoticeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSinglePosDailyNoticeCompleted(this, new GetSinglePosDailyNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSinglePosDailyNoticeCompletedEvent(this, new GetSinglePosDailyNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         
         private void OnGetPosDailyNoticesOperationCompleted(object arg) {
             // With no subscriber, the fetched notices are lost.
-            if ((this.GetPosDailyNoticesCompleted != null)) {
+            if ((this.GetPosDailyNoticesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPosDailyNoticesCompleted(this, new GetPosDailyNoticesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPosDailyNoticesCompletedEvent(this, new GetPosDailyNoticesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdatePosDailyNoticeOperationCompleted(object arg) {
-            if ((this.UpdatePosDailyNoticeCompleted != null)) {
+            if ((this.UpdatePosDailyNoticeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdatePosDailyNoticeCompleted(this, new UpdatePosDailyNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdatePosDailyNoticeCompletedEvent(this, new UpdatePosDailyNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyPosDailyNoticeOperationCompleted(object arg) {
-            if ((this.VerifyPosDailyNoticeCompleted != null)) {
+            if ((this.VerifyPosDailyNoticeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyPosDailyNoticeCompleted(this, new VerifyPosDailyNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyPosDailyNoticeCompletedEvent(this, new VerifyPosDailyNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnSmartUpdatePosDailyNoticeOperationCompleted(object arg) {
-            if ((this.SmartUpdatePosDailyNoticeCompleted != null)) {
+            if ((this.SmartUpdatePosDailyNoticeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartUpdatePosDailyNoticeCompleted(this, new SmartUpdatePosDailyNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartUpdatePosDailyNoticeCompletedEvent(this, new SmartUpdatePosDailyNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewPosFastExecuteInfoOperationCompleted(object arg) {
-            if ((this.NewPosFastExecuteInfoCompleted != null)) {
+            if ((this.NewPosFastExecuteInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewPosFastExecuteInfoCompleted(this, new NewPosFastExecuteInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewPosFastExecuteInfoCompletedEvent(this, new NewPosFastExecuteInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private void OnAddPosFastExecuteOperationCompleted(object arg) {
             // An error from an unobserved asynchronous add is discarded when no handler is
             // attached.
-            if ((this.AddPosFastExecuteCompleted != null)) {
+            if ((this.AddPosFastExecuteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddPosFastExecuteCompleted(this, new AddPosFastExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddPosFastExecuteCompletedEvent(this, new AddPosFastExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,9 +485,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeletePosFastExecuteOperationCompleted(object arg) {
-            if ((this.DeletePosFastExecuteCompleted != null)) {
+            if ((this.DeletePosFastExecuteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeletePosFastExecuteCompleted(this, new DeletePosFastExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeletePosFastExecuteCompletedEvent(this, new DeletePosFastExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSinglePosFastExecuteOperationCompleted(object arg) {
-            if ((this.GetSinglePosFastExecuteCompleted != null)) {
+            if ((this.GetSinglePosFastExecuteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSinglePosFastExecuteCompleted(this, new GetSinglePosFastExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSinglePosFastExecuteCompletedEvent(this, new GetSinglePosFastExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -556,9 +556,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         
         private void OnGetPosFastExecuteOperationCompleted(object arg) {
             // Without a subscriber, the search results and any error are dropped.
-            if ((this.GetPosFastExecuteCompleted != null)) {
+            if ((this.GetPosFastExecuteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPosFastExecuteCompleted(this, new GetPosFastExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPosFastExecuteCompletedEvent(this, new GetPosFastExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

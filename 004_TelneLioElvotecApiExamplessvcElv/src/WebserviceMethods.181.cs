@@ -1,4 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <summary>
         /// The callback delegate is created on the first asynchronous call and kept for every later
@@ -22,14 +23,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private void OnGetCustomerCountersOperationCompleted(object arg) {
             // If nobody subscribes to the event, the result and any error are dropped without a
             // trace. Attach the handler before starting the call.
-            if ((this.GetCustomerCountersCompleted != null)) {
+            if ((this.GetCustomerCountersCompletedEvent != null)) {
                 // The framework always passes InvokeCompletedEventArgs here, so this cast holds
                 // for any callback started by InvokeAsync in this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args carry the server error and the cancel flag as-is. A handler must
                 // check Error and Cancelled before it reads Result, because reading Result after a
                 // failure rethrows the error.
-                this.GetCustomerCountersCompleted(this, new GetCustomerCountersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerCountersCompletedEvent(this, new GetCustomerCountersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,9 +72,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// subscribers.
         /// </summary>
         private void OnGetSingleCustomerCounterOperationCompleted(object arg) {
-            if ((this.GetSingleCustomerCounterCompleted != null)) {
+            if ((this.GetSingleCustomerCounterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleCustomerCounterCompleted(this, new GetSingleCustomerCounterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleCustomerCounterCompletedEvent(this, new GetSingleCustomerCounterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +116,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// attached.
         /// </summary>
         private void OnUpdateCustomerCounterOperationCompleted(object arg) {
-            if ((this.UpdateCustomerCounterCompleted != null)) {
+            if ((this.UpdateCustomerCounterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCustomerCounterCompleted(this, new UpdateCustomerCounterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCustomerCounterCompletedEvent(this, new UpdateCustomerCounterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -157,9 +158,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Does nothing when VerifyCustomerCounterInfoCompleted has no subscribers.
         /// </summary>
         private void OnVerifyCustomerCounterInfoOperationCompleted(object arg) {
-            if ((this.VerifyCustomerCounterInfoCompleted != null)) {
+            if ((this.VerifyCustomerCounterInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyCustomerCounterInfoCompleted(this, new VerifyCustomerCounterInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyCustomerCounterInfoCompletedEvent(this, new VerifyCustomerCounterInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,9 +196,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises NewCustomerCountingInfoCompleted only when someone is listening.
         /// </summary>
         private void OnNewCustomerCountingInfoOperationCompleted(object arg) {
-            if ((this.NewCustomerCountingInfoCompleted != null)) {
+            if ((this.NewCustomerCountingInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewCustomerCountingInfoCompleted(this, new NewCustomerCountingInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewCustomerCountingInfoCompletedEvent(this, new NewCustomerCountingInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +237,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Drops the result when AddCustomerCountingCompleted has no handler.
         /// </summary>
         private void OnAddCustomerCountingOperationCompleted(object arg) {
-            if ((this.AddCustomerCountingCompleted != null)) {
+            if ((this.AddCustomerCountingCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddCustomerCountingCompleted(this, new AddCustomerCountingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddCustomerCountingCompletedEvent(this, new AddCustomerCountingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,9 +277,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises DeleteCustomerCountingCompleted only if it has subscribers.
         /// </summary>
         private void OnDeleteCustomerCountingOperationCompleted(object arg) {
-            if ((this.DeleteCustomerCountingCompleted != null)) {
+            if ((this.DeleteCustomerCountingCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteCustomerCountingCompleted(this, new DeleteCustomerCountingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCustomerCountingCompletedEvent(this, new DeleteCustomerCountingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +317,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Ignores the completion when GetSingleCustomerCountingCompleted is unset.
         /// </summary>
         private void OnGetSingleCustomerCountingOperationCompleted(object arg) {
-            if ((this.GetSingleCustomerCountingCompleted != null)) {
+            if ((this.GetSingleCustomerCountingCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleCustomerCountingCompleted(this, new GetSingleCustomerCountingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleCustomerCountingCompletedEvent(this, new GetSingleCustomerCountingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +366,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises GetCustomerCountingsCompleted only when someone has subscribed.
         /// </summary>
         private void OnGetCustomerCountingsOperationCompleted(object arg) {
-            if ((this.GetCustomerCountingsCompleted != null)) {
+            if ((this.GetCustomerCountingsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerCountingsCompleted(this, new GetCustomerCountingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerCountingsCompletedEvent(this, new GetCustomerCountingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +407,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Drops the result when UpdateCustomerCountingCompleted has no handler.
         /// </summary>
         private void OnUpdateCustomerCountingOperationCompleted(object arg) {
-            if ((this.UpdateCustomerCountingCompleted != null)) {
+            if ((this.UpdateCustomerCountingCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCustomerCountingCompleted(this, new UpdateCustomerCountingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCustomerCountingCompletedEvent(this, new UpdateCustomerCountingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,9 +448,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises VerifyCustomerCountingCompleted only if it has listeners.
         /// </summary>
         private void OnVerifyCustomerCountingOperationCompleted(object arg) {
-            if ((this.VerifyCustomerCountingCompleted != null)) {
+            if ((this.VerifyCustomerCountingCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyCustomerCountingCompleted(this, new VerifyCustomerCountingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyCustomerCountingCompletedEvent(this, new VerifyCustomerCountingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +484,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Ignores the completion when NewEftDeviceInfoCompleted is unset.
         /// </summary>
         private void OnNewEftDeviceInfoOperationCompleted(object arg) {
-            if ((this.NewEftDeviceInfoCompleted != null)) {
+            if ((this.NewEftDeviceInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewEftDeviceInfoCompleted(this, new NewEftDeviceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewEftDeviceInfoCompletedEvent(this, new NewEftDeviceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,9 +525,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises AddEftDeviceCompleted only when it has subscribers.
         /// </summary>
         private void OnAddEftDeviceOperationCompleted(object arg) {
-            if ((this.AddEftDeviceCompleted != null)) {
+            if ((this.AddEftDeviceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddEftDeviceCompleted(this, new AddEftDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddEftDeviceCompletedEvent(this, new AddEftDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -566,9 +567,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Drops the result when DeleteEftDeviceCompleted has no handler.
         /// </summary>
         private void OnDeleteEftDeviceOperationCompleted(object arg) {
-            if ((this.DeleteEftDeviceCompleted != null)) {
+            if ((this.DeleteEftDeviceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteEftDeviceCompleted(this, new DeleteEftDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteEftDeviceCompletedEvent(this, new DeleteEftDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -1,18 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebserviceMethodsSoap", Namespace="http://elvotec.net/api")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfSaleRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfReceivedProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -111,9 +98,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateScannerOperationCompleted(object arg) {
-            if ((this.UpdateScannerCompleted != null)) {
+            if ((this.UpdateScannerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateScannerCompleted(this, new UpdateScannerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpdateScannerCompletedEvent(this, new UpdateScannerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -141,9 +128,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetCompaniesScannersOperationCompleted(object arg) {
-            if ((this.GetCompaniesScannersCompleted != null)) {
+            if ((this.GetCompaniesScannersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCompaniesScannersCompleted(this, new GetCompaniesScannersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetCompaniesScannersCompletedEvent(this, new GetCompaniesScannersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -173,9 +160,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnSmartUpdateScannerOperationCompleted(object arg) {
-            if ((this.SmartUpdateScannerCompleted != null)) {
+            if ((this.SmartUpdateScannerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartUpdateScannerCompleted(this, new SmartUpdateScannerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SmartUpdateScannerCompletedEvent(this, new SmartUpdateScannerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -205,9 +192,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyScannerOperationCompleted(object arg) {
-            if ((this.VerifyScannerCompleted != null)) {
+            if ((this.VerifyScannerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyScannerCompleted(this, new VerifyScannerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.VerifyScannerCompletedEvent(this, new VerifyScannerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -233,9 +220,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewScanDataInfoOperationCompleted(object arg) {
-            if ((this.NewScanDataInfoCompleted != null)) {
+            if ((this.NewScanDataInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewScanDataInfoCompleted(this, new NewScanDataInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.NewScanDataInfoCompletedEvent(this, new NewScanDataInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -263,9 +250,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddScanDataOperationCompleted(object arg) {
-            if ((this.AddScanDataCompleted != null)) {
+            if ((this.AddScanDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddScanDataCompleted(this, new AddScanDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddScanDataCompletedEvent(this, new AddScanDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -293,9 +280,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteScanDataOperationCompleted(object arg) {
-            if ((this.DeleteScanDataCompleted != null)) {
+            if ((this.DeleteScanDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteScanDataCompleted(this, new DeleteScanDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteScanDataCompletedEvent(this, new DeleteScanDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -323,9 +310,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleScanDataOperationCompleted(object arg) {
-            if ((this.GetSingleScanDataCompleted != null)) {
+            if ((this.GetSingleScanDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleScanDataCompleted(this, new GetSingleScanDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetSingleScanDataCompletedEvent(this, new GetSingleScanDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -351,9 +338,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetScanDataOperationCompleted(object arg) {
-            if ((this.GetScanDataCompleted != null)) {
+            if ((this.GetScanDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetScanDataCompleted(this, new GetScanDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetScanDataCompletedEvent(this, new GetScanDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -383,9 +370,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyScanDataOperationCompleted(object arg) {
-            if ((this.VerifyScanDataCompleted != null)) {
+            if ((this.VerifyScanDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyScanDataCompleted(this, new VerifyScanDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.VerifyScanDataCompletedEvent(this, new VerifyScanDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -411,9 +398,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewScanDataRowInfoOperationCompleted(object arg) {
-            if ((this.NewScanDataRowInfoCompleted != null)) {
+            if ((this.NewScanDataRowInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewScanDataRowInfoCompleted(this, new NewScanDataRowInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.NewScanDataRowInfoCompletedEvent(this, new NewScanDataRowInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -441,9 +428,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddScanDataRowOperationCompleted(object arg) {
-            if ((this.AddScanDataRowCompleted != null)) {
+            if ((this.AddScanDataRowCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddScanDataRowCompleted(this, new AddScanDataRowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddScanDataRowCompletedEvent(this, new AddScanDataRowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -471,9 +458,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetScanDataRowsOperationCompleted(object arg) {
-            if ((this.GetScanDataRowsCompleted != null)) {
+            if ((this.GetScanDataRowsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetScanDataRowsCompleted(this, new GetScanDataRowsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetScanDataRowsCompletedEvent(this, new GetScanDataRowsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -503,9 +490,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyScanDataRowOperationCompleted(object arg) {
-            if ((this.VerifyScanDataRowCompleted != null)) {
+            if ((this.VerifyScanDataRowCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyScanDataRowCompleted(this, new VerifyScanDataRowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.VerifyScanDataRowCompletedEvent(this, new VerifyScanDataRowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -531,9 +518,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewThermalPrinterInfoOperationCompleted(object arg) {
-            if ((this.NewThermalPrinterInfoCompleted != null)) {
+            if ((this.NewThermalPrinterInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewThermalPrinterInfoCompleted(this, new NewThermalPrinterInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.NewThermalPrinterInfoCompletedEvent(this, new NewThermalPrinterInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

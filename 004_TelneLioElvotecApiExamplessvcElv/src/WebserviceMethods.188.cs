@@ -62,13 +62,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private void OnAddThermalPrinterOperationCompleted(object arg) {
             // With no subscriber the result is dropped without notice, including any error. A
             // caller that needs failures must subscribe before starting the call.
-            if ((this.AddThermalPrinterCompleted != null)) {
+            if ((this.AddThermalPrinterCompletedEvent != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the protocol base
                 // class for this callback, so the cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. The typed
                 // Result property on the event args is where a handler reads the int.
-                this.AddThermalPrinterCompleted(this, new AddThermalPrinterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddThermalPrinterCompletedEvent(this, new AddThermalPrinterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,9 +104,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// error are dropped.
         /// </summary>
         private void OnDeleteThermalPrinterOperationCompleted(object arg) {
-            if ((this.DeleteThermalPrinterCompleted != null)) {
+            if ((this.DeleteThermalPrinterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteThermalPrinterCompleted(this, new DeleteThermalPrinterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteThermalPrinterCompletedEvent(this, new DeleteThermalPrinterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleThermalPrinterOperationCompleted(object arg) {
-            if ((this.GetSingleThermalPrinterCompleted != null)) {
+            if ((this.GetSingleThermalPrinterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleThermalPrinterCompleted(this, new GetSingleThermalPrinterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleThermalPrinterCompletedEvent(this, new GetSingleThermalPrinterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,9 +175,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetThermalPrintersOperationCompleted(object arg) {
-            if ((this.GetThermalPrintersCompleted != null)) {
+            if ((this.GetThermalPrintersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetThermalPrintersCompleted(this, new GetThermalPrintersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetThermalPrintersCompletedEvent(this, new GetThermalPrintersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,9 +208,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateThermalPrinterOperationCompleted(object arg) {
-            if ((this.UpdateThermalPrinterCompleted != null)) {
+            if ((this.UpdateThermalPrinterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateThermalPrinterCompleted(this, new UpdateThermalPrinterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateThermalPrinterCompletedEvent(this, new UpdateThermalPrinterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyThermalPrinterOperationCompleted(object arg) {
-            if ((this.VerifyThermalPrinterCompleted != null)) {
+            if ((this.VerifyThermalPrinterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyThermalPrinterCompleted(this, new VerifyThermalPrinterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyThermalPrinterCompletedEvent(this, new VerifyThermalPrinterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,9 +270,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewThermalPrinterLanguageInfoOperationCompleted(object arg) {
-            if ((this.NewThermalPrinterLanguageInfoCompleted != null)) {
+            if ((this.NewThermalPrinterLanguageInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewThermalPrinterLanguageInfoCompleted(this, new NewThermalPrinterLanguageInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewThermalPrinterLanguageInfoCompletedEvent(this, new NewThermalPrinterLanguageInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddThermalPrinterLanguageOperationCompleted(object arg) {
-            if ((this.AddThermalPrinterLanguageCompleted != null)) {
+            if ((this.AddThermalPrinterLanguageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddThermalPrinterLanguageCompleted(this, new AddThermalPrinterLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddThermalPrinterLanguageCompletedEvent(this, new AddThermalPrinterLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +326,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteThermalPrinterLanguageOperationCompleted(object arg) {
-            if ((this.DeleteThermalPrinterLanguageCompleted != null)) {
+            if ((this.DeleteThermalPrinterLanguageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteThermalPrinterLanguageCompleted(this, new DeleteThermalPrinterLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteThermalPrinterLanguageCompletedEvent(this, new DeleteThermalPrinterLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,9 +354,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleThermalPrinterLanguageOperationCompleted(object arg) {
-            if ((this.GetSingleThermalPrinterLanguageCompleted != null)) {
+            if ((this.GetSingleThermalPrinterLanguageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleThermalPrinterLanguageCompleted(this, new GetSingleThermalPrinterLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleThermalPrinterLanguageCompletedEvent(this, new GetSingleThermalPrinterLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +384,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetThermalPrinterLanguagesOperationCompleted(object arg) {
-            if ((this.GetThermalPrinterLanguagesCompleted != null)) {
+            if ((this.GetThermalPrinterLanguagesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetThermalPrinterLanguagesCompleted(this, new GetThermalPrinterLanguagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetThermalPrinterLanguagesCompletedEvent(this, new GetThermalPrinterLanguagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

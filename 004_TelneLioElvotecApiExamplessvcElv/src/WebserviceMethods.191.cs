@@ -5,6 +5,7 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec
 {
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
     public partial class WebserviceMethods : SoapHttpClientProtocol
     {        
         /// <summary>

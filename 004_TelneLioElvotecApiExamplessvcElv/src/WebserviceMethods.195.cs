@@ -30,14 +30,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// dropped, including any error in invokeArgs.Error, and nothing is thrown to the caller.
         /// </summary>
         private void OnVerifyIsoCurrencyOperationCompleted(object arg) {
-            if ((this.VerifyIsoCurrencyCompleted != null)) {
+            if ((this.VerifyIsoCurrencyCompletedEvent != null)) {
                 // The protocol always hands this callback an InvokeCompletedEventArgs, so the cast
                 // relies on that and not on anything the caller supplies.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. The typed
                 // event args read the return value from Results, so that value is only meaningful
                 // when Error is null and Cancelled is false.
-                this.VerifyIsoCurrencyCompleted(this, new VerifyIsoCurrencyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyIsoCurrencyCompletedEvent(this, new VerifyIsoCurrencyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -81,11 +81,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// string result without casting.
         /// </summary>
         private void OnExportIsoCurrenciesOperationCompleted(object arg) {
-            if ((this.ExportIsoCurrenciesCompleted != null)) {
+            if ((this.ExportIsoCurrenciesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event is raised through the protocol's completion path rather than on the
                 // thread that issued the request.
-                this.ExportIsoCurrenciesCompleted(this, new ExportIsoCurrenciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportIsoCurrenciesCompletedEvent(this, new ExportIsoCurrenciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -122,11 +122,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// here.
         /// </summary>
         private void OnImportIsoCurrenciesOperationCompleted(object arg) {
-            if ((this.ImportIsoCurrenciesCompleted != null)) {
+            if ((this.ImportIsoCurrenciesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Handlers must check Error to learn whether the import failed, because no result
                 // value exists to inspect.
-                this.ImportIsoCurrenciesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImportIsoCurrenciesCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -164,9 +164,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// valid when Error is null.
         /// </summary>
         private void OnNewIsoDimensionInfoOperationCompleted(object arg) {
-            if ((this.NewIsoDimensionInfoCompleted != null)) {
+            if ((this.NewIsoDimensionInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewIsoDimensionInfoCompleted(this, new NewIsoDimensionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewIsoDimensionInfoCompletedEvent(this, new NewIsoDimensionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -205,9 +205,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// This raises AddIsoDimensionCompleted only when a handler is attached.
         /// </summary>
         private void OnAddIsoDimensionOperationCompleted(object arg) {
-            if ((this.AddIsoDimensionCompleted != null)) {
+            if ((this.AddIsoDimensionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddIsoDimensionCompleted(this, new AddIsoDimensionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddIsoDimensionCompletedEvent(this, new AddIsoDimensionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -245,9 +245,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Handlers read the bool outcome from the typed args. Error must be checked first.
         /// </summary>
         private void OnDeleteIsoDimensionOperationCompleted(object arg) {
-            if ((this.DeleteIsoDimensionCompleted != null)) {
+            if ((this.DeleteIsoDimensionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteIsoDimensionCompleted(this, new DeleteIsoDimensionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteIsoDimensionCompletedEvent(this, new DeleteIsoDimensionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -285,9 +285,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// The fetched record is delivered through GetSingleIsoDimensionCompletedEventArgs.
         /// </summary>
         private void OnGetSingleIsoDimensionOperationCompleted(object arg) {
-            if ((this.GetSingleIsoDimensionCompleted != null)) {
+            if ((this.GetSingleIsoDimensionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleIsoDimensionCompleted(this, new GetSingleIsoDimensionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleIsoDimensionCompletedEvent(this, new GetSingleIsoDimensionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -330,9 +330,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// The list result is delivered through the typed event args.
         /// </summary>
         private void OnGetIsoDimensionsOperationCompleted(object arg) {
-            if ((this.GetIsoDimensionsCompleted != null)) {
+            if ((this.GetIsoDimensionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetIsoDimensionsCompleted(this, new GetIsoDimensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIsoDimensionsCompletedEvent(this, new GetIsoDimensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -371,9 +371,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// This raises UpdateIsoDimensionCompleted only when a handler is attached.
         /// </summary>
         private void OnUpdateIsoDimensionOperationCompleted(object arg) {
-            if ((this.UpdateIsoDimensionCompleted != null)) {
+            if ((this.UpdateIsoDimensionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateIsoDimensionCompleted(this, new UpdateIsoDimensionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateIsoDimensionCompletedEvent(this, new UpdateIsoDimensionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -413,9 +413,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// The array of verification problems is delivered through the typed event args.
         /// </summary>
         private void OnVerifyIsoDimensionOperationCompleted(object arg) {
-            if ((this.VerifyIsoDimensionCompleted != null)) {
+            if ((this.VerifyIsoDimensionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyIsoDimensionCompleted(this, new VerifyIsoDimensionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyIsoDimensionCompletedEvent(this, new VerifyIsoDimensionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -452,9 +452,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// The string result reaches handlers through ExportIsoDimensionsCompletedEventArgs.
         /// </summary>
         private void OnExportIsoDimensionsOperationCompleted(object arg) {
-            if ((this.ExportIsoDimensionsCompleted != null)) {
+            if ((this.ExportIsoDimensionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExportIsoDimensionsCompleted(this, new ExportIsoDimensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportIsoDimensionsCompletedEvent(this, new ExportIsoDimensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -488,9 +488,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// same as for the currency import.
         /// </summary>
         private void OnImportIsoDimensionsOperationCompleted(object arg) {
-            if ((this.ImportIsoDimensionsCompleted != null)) {
+            if ((this.ImportIsoDimensionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImportIsoDimensionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImportIsoDimensionsCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -522,9 +522,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// The blank package is delivered through the typed event args.
         /// </summary>
         private void OnNewIsoPackageInfoOperationCompleted(object arg) {
-            if ((this.NewIsoPackageInfoCompleted != null)) {
+            if ((this.NewIsoPackageInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewIsoPackageInfoCompleted(this, new NewIsoPackageInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewIsoPackageInfoCompletedEvent(this, new NewIsoPackageInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -560,9 +560,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// This raises AddIsoPackageCompleted only when a handler is attached.
         /// </summary>
         private void OnAddIsoPackageOperationCompleted(object arg) {
-            if ((this.AddIsoPackageCompleted != null)) {
+            if ((this.AddIsoPackageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddIsoPackageCompleted(this, new AddIsoPackageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddIsoPackageCompletedEvent(this, new AddIsoPackageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -597,9 +597,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// The bool outcome is delivered through the typed args.
         /// </summary>
         private void OnDeleteIsoPackageOperationCompleted(object arg) {
-            if ((this.DeleteIsoPackageCompleted != null)) {
+            if ((this.DeleteIsoPackageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteIsoPackageCompleted(this, new DeleteIsoPackageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteIsoPackageCompletedEvent(this, new DeleteIsoPackageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -634,9 +634,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// The fetched package is delivered through the typed event args.
         /// </summary>
         private void OnGetSingleIsoPackageOperationCompleted(object arg) {
-            if ((this.GetSingleIsoPackageCompleted != null)) {
+            if ((this.GetSingleIsoPackageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleIsoPackageCompleted(this, new GetSingleIsoPackageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleIsoPackageCompletedEvent(this, new GetSingleIsoPackageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -677,9 +677,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// The package list is delivered through GetIsoPackagesCompletedEventArgs.
         /// </summary>
         private void OnGetIsoPackagesOperationCompleted(object arg) {
-            if ((this.GetIsoPackagesCompleted != null)) {
+            if ((this.GetIsoPackagesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetIsoPackagesCompleted(this, new GetIsoPackagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIsoPackagesCompletedEvent(this, new GetIsoPackagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

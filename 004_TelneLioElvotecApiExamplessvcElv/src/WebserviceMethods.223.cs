@@ -1,17 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfProductsFilter))]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name = "WebserviceMethodsSoap", Namespace = "http://elvotec.net/api")]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfSaleRowsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfReceivedProductsFilter))]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlInclude(typeof(object[]))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void AddSupplierConditionValueAsync(SupplierConditionValueInfo supplierConditionValue, object userState) {
             if ((this.AddSupplierConditionValueOperationCompleted == null)) {
@@ -269,9 +257,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleTransportTypeOperationCompleted(object arg) {
-            if ((this.GetSingleTransportTypeCompleted != null)) {
+            if ((this.GetSingleTransportTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleTransportTypeCompleted(this, new GetSingleTransportTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleTransportTypeCompletedEvent(this, new GetSingleTransportTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -304,9 +292,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetTransportTypesOperationCompleted(object arg) {
-            if ((this.GetTransportTypesCompleted != null)) {
+            if ((this.GetTransportTypesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTransportTypesCompleted(this, new GetTransportTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTransportTypesCompletedEvent(this, new GetTransportTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +323,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateTransportTypeOperationCompleted(object arg) {
-            if ((this.UpdateTransportTypeCompleted != null)) {
+            if ((this.UpdateTransportTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateTransportTypeCompleted(this, new UpdateTransportTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateTransportTypeCompletedEvent(this, new UpdateTransportTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,9 +350,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetCompaniesTransportTypesOperationCompleted(object arg) {
-            if ((this.GetCompaniesTransportTypesCompleted != null)) {
+            if ((this.GetCompaniesTransportTypesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCompaniesTransportTypesCompleted(this, new GetCompaniesTransportTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCompaniesTransportTypesCompletedEvent(this, new GetCompaniesTransportTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,9 +379,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnSmartUpdateTransportTypeOperationCompleted(object arg) {
-            if ((this.SmartUpdateTransportTypeCompleted != null)) {
+            if ((this.SmartUpdateTransportTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartUpdateTransportTypeCompleted(this, new SmartUpdateTransportTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartUpdateTransportTypeCompletedEvent(this, new SmartUpdateTransportTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +408,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyTransportTypeOperationCompleted(object arg) {
-            if ((this.VerifyTransportTypeCompleted != null)) {
+            if ((this.VerifyTransportTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyTransportTypeCompleted(this, new VerifyTransportTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyTransportTypeCompletedEvent(this, new VerifyTransportTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -445,9 +433,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewExchangeAuthorizationInfoOperationCompleted(object arg) {
-            if ((this.NewExchangeAuthorizationInfoCompleted != null)) {
+            if ((this.NewExchangeAuthorizationInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewExchangeAuthorizationInfoCompleted(this, new NewExchangeAuthorizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewExchangeAuthorizationInfoCompletedEvent(this, new NewExchangeAuthorizationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -43,13 +43,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Completed event, the result and any error are dropped without notice.
         /// </summary>
         private void OnAddExchangeAuthorizationOperationCompleted(object arg) {
-            if ((this.AddExchangeAuthorizationCompleted != null)) {
+            if ((this.AddExchangeAuthorizationCompletedEvent != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class for
                 // this operation, so the cast holds for callbacks registered by this proxy.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are copied through unchanged, so a handler must
                 // check Error and Cancelled before reading the result.
-                this.AddExchangeAuthorizationCompleted(this, new AddExchangeAuthorizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddExchangeAuthorizationCompletedEvent(this, new AddExchangeAuthorizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -78,9 +78,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnDeleteExchangeAuthorizationOperationCompleted(object arg) {
-            if ((this.DeleteExchangeAuthorizationCompleted != null)) {
+            if ((this.DeleteExchangeAuthorizationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteExchangeAuthorizationCompleted(this, new DeleteExchangeAuthorizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteExchangeAuthorizationCompletedEvent(this, new DeleteExchangeAuthorizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -107,9 +107,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetModifiedCustomerTypesCountOperationCompleted(object arg) {
-            if ((this.GetModifiedCustomerTypesCountCompleted != null)) {
+            if ((this.GetModifiedCustomerTypesCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetModifiedCustomerTypesCountCompleted(this, new GetModifiedCustomerTypesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetModifiedCustomerTypesCountCompletedEvent(this, new GetModifiedCustomerTypesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -138,9 +138,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnNewDebtorInfoOperationCompleted(object arg) {
-            if ((this.NewDebtorInfoCompleted != null)) {
+            if ((this.NewDebtorInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewDebtorInfoCompleted(this, new NewDebtorInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewDebtorInfoCompletedEvent(this, new NewDebtorInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -167,9 +167,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnNewDebtorsRequestOperationCompleted(object arg) {
-            if ((this.NewDebtorsRequestCompleted != null)) {
+            if ((this.NewDebtorsRequestCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewDebtorsRequestCompleted(this, new NewDebtorsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewDebtorsRequestCompletedEvent(this, new NewDebtorsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -200,9 +200,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnAddDebtorOperationCompleted(object arg) {
-            if ((this.AddDebtorCompleted != null)) {
+            if ((this.AddDebtorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddDebtorCompleted(this, new AddDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddDebtorCompletedEvent(this, new AddDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -229,9 +229,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnDeleteDebtorOperationCompleted(object arg) {
-            if ((this.DeleteDebtorCompleted != null)) {
+            if ((this.DeleteDebtorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteDebtorCompleted(this, new DeleteDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteDebtorCompletedEvent(this, new DeleteDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -258,9 +258,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetSingleDebtorOperationCompleted(object arg) {
-            if ((this.GetSingleDebtorCompleted != null)) {
+            if ((this.GetSingleDebtorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleDebtorCompleted(this, new GetSingleDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleDebtorCompletedEvent(this, new GetSingleDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -287,9 +287,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetDebtorsOperationCompleted(object arg) {
-            if ((this.GetDebtorsCompleted != null)) {
+            if ((this.GetDebtorsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDebtorsCompleted(this, new GetDebtorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDebtorsCompletedEvent(this, new GetDebtorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -316,9 +316,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetDebtorsCountOperationCompleted(object arg) {
-            if ((this.GetDebtorsCountCompleted != null)) {
+            if ((this.GetDebtorsCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDebtorsCountCompleted(this, new GetDebtorsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDebtorsCountCompletedEvent(this, new GetDebtorsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -349,9 +349,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnUpdateDebtorOperationCompleted(object arg) {
-            if ((this.UpdateDebtorCompleted != null)) {
+            if ((this.UpdateDebtorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateDebtorCompleted(this, new UpdateDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDebtorCompletedEvent(this, new UpdateDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -381,9 +381,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnIsMaxCreditReachedOperationCompleted(object arg) {
-            if ((this.IsMaxCreditReachedCompleted != null)) {
+            if ((this.IsMaxCreditReachedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsMaxCreditReachedCompleted(this, new IsMaxCreditReachedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsMaxCreditReachedCompletedEvent(this, new IsMaxCreditReachedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -410,9 +410,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetCompaniesDebtorsOperationCompleted(object arg) {
-            if ((this.GetCompaniesDebtorsCompleted != null)) {
+            if ((this.GetCompaniesDebtorsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCompaniesDebtorsCompleted(this, new GetCompaniesDebtorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCompaniesDebtorsCompletedEvent(this, new GetCompaniesDebtorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -441,9 +441,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnSmartUpdateDebtorOperationCompleted(object arg) {
-            if ((this.SmartUpdateDebtorCompleted != null)) {
+            if ((this.SmartUpdateDebtorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartUpdateDebtorCompleted(this, new SmartUpdateDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartUpdateDebtorCompletedEvent(this, new SmartUpdateDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -470,9 +470,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnGetUniqueDebtorNumberOperationCompleted(object arg) {
-            if ((this.GetUniqueDebtorNumberCompleted != null)) {
+            if ((this.GetUniqueDebtorNumberCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUniqueDebtorNumberCompleted(this, new GetUniqueDebtorNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUniqueDebtorNumberCompletedEvent(this, new GetUniqueDebtorNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -501,9 +501,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
 
         private void OnVerifyDebtorOperationCompleted(object arg) {
-            if ((this.VerifyDebtorCompleted != null)) {
+            if ((this.VerifyDebtorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyDebtorCompleted(this, new VerifyDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyDebtorCompletedEvent(this, new VerifyDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

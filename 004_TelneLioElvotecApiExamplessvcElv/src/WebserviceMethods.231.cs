@@ -1,4 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using BooleanFilter = TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter;
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -53,13 +54,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private void OnNewCustomerMailingExportFilterInfoOperationCompleted(object arg) {
             // With no handler attached, the result and any error of the call are discarded without
             // notice.
-            if ((this.NewCustomerMailingExportFilterInfoCompleted != null)) {
+            if ((this.NewCustomerMailingExportFilterInfoCompletedEvent != null)) {
                 // The library hands InvokeCompletedEventArgs to this callback, which is why the
                 // cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results carries a usable value only when Error is null and Cancelled is false,
                 // so handlers must check those two first.
-                this.NewCustomerMailingExportFilterInfoCompleted(this, new NewCustomerMailingExportFilterInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewCustomerMailingExportFilterInfoCompletedEvent(this, new NewCustomerMailingExportFilterInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -84,9 +85,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewCustomerMailingExportFiltersFilterOperationCompleted(object arg) {
-            if ((this.NewCustomerMailingExportFiltersFilterCompleted != null)) {
+            if ((this.NewCustomerMailingExportFiltersFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewCustomerMailingExportFiltersFilterCompleted(this, new NewCustomerMailingExportFiltersFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewCustomerMailingExportFiltersFilterCompletedEvent(this, new NewCustomerMailingExportFiltersFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -113,9 +114,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddCustomerMailingExportFilterOperationCompleted(object arg) {
-            if ((this.AddCustomerMailingExportFilterCompleted != null)) {
+            if ((this.AddCustomerMailingExportFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddCustomerMailingExportFilterCompleted(this, new AddCustomerMailingExportFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddCustomerMailingExportFilterCompletedEvent(this, new AddCustomerMailingExportFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -142,9 +143,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteCustomerMailingExportFilterOperationCompleted(object arg) {
-            if ((this.DeleteCustomerMailingExportFilterCompleted != null)) {
+            if ((this.DeleteCustomerMailingExportFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteCustomerMailingExportFilterCompleted(this, new DeleteCustomerMailingExportFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCustomerMailingExportFilterCompletedEvent(this, new DeleteCustomerMailingExportFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +172,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetCustomerMailingExportFiltersOperationCompleted(object arg) {
-            if ((this.GetCustomerMailingExportFiltersCompleted != null)) {
+            if ((this.GetCustomerMailingExportFiltersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerMailingExportFiltersCompleted(this, new GetCustomerMailingExportFiltersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerMailingExportFiltersCompletedEvent(this, new GetCustomerMailingExportFiltersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,9 +199,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleCustomerMailingExportFilterOperationCompleted(object arg) {
-            if ((this.GetSingleCustomerMailingExportFilterCompleted != null)) {
+            if ((this.GetSingleCustomerMailingExportFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleCustomerMailingExportFilterCompleted(this, new GetSingleCustomerMailingExportFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleCustomerMailingExportFilterCompletedEvent(this, new GetSingleCustomerMailingExportFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +230,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateCustomerMailingExportFilterOperationCompleted(object arg) {
-            if ((this.UpdateCustomerMailingExportFilterCompleted != null)) {
+            if ((this.UpdateCustomerMailingExportFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCustomerMailingExportFilterCompleted(this, new UpdateCustomerMailingExportFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCustomerMailingExportFilterCompletedEvent(this, new UpdateCustomerMailingExportFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,9 +259,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyCustomerMailingExportFilterInfoOperationCompleted(object arg) {
-            if ((this.VerifyCustomerMailingExportFilterInfoCompleted != null)) {
+            if ((this.VerifyCustomerMailingExportFilterInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyCustomerMailingExportFilterInfoCompleted(this, new VerifyCustomerMailingExportFilterInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyCustomerMailingExportFilterInfoCompletedEvent(this, new VerifyCustomerMailingExportFilterInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +296,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetCustomerMailingExportCountOperationCompleted(object arg) {
-            if ((this.GetCustomerMailingExportCountCompleted != null)) {
+            if ((this.GetCustomerMailingExportCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerMailingExportCountCompleted(this, new GetCustomerMailingExportCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerMailingExportCountCompletedEvent(this, new GetCustomerMailingExportCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +350,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private void OnGetCustomerMailingExportFileOperationCompleted(object arg) {
             // Results has the same layout as the blocking call's response: the bytes at index 0
             // and the extension at index 1.
-            if ((this.GetCustomerMailingExportFileCompleted != null)) {
+            if ((this.GetCustomerMailingExportFileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerMailingExportFileCompleted(this, new GetCustomerMailingExportFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerMailingExportFileCompletedEvent(this, new GetCustomerMailingExportFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -376,9 +377,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewCustomerNoteInfoOperationCompleted(object arg) {
-            if ((this.NewCustomerNoteInfoCompleted != null)) {
+            if ((this.NewCustomerNoteInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewCustomerNoteInfoCompleted(this, new NewCustomerNoteInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewCustomerNoteInfoCompletedEvent(this, new NewCustomerNoteInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -401,9 +402,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewCustomerNotesFilterOperationCompleted(object arg) {
-            if ((this.NewCustomerNotesFilterCompleted != null)) {
+            if ((this.NewCustomerNotesFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewCustomerNotesFilterCompleted(this, new NewCustomerNotesFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewCustomerNotesFilterCompletedEvent(this, new NewCustomerNotesFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +431,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddCustomerNoteOperationCompleted(object arg) {
-            if ((this.AddCustomerNoteCompleted != null)) {
+            if ((this.AddCustomerNoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddCustomerNoteCompleted(this, new AddCustomerNoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddCustomerNoteCompletedEvent(this, new AddCustomerNoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -459,9 +460,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteCustomerNoteOperationCompleted(object arg) {
-            if ((this.DeleteCustomerNoteCompleted != null)) {
+            if ((this.DeleteCustomerNoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteCustomerNoteCompleted(this, new DeleteCustomerNoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCustomerNoteCompletedEvent(this, new DeleteCustomerNoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

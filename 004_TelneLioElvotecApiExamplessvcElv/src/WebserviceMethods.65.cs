@@ -22,54 +22,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         public event AddLogCompletedEventHandler AddLogCompleted;
         
         /// <remarks/>
-        public event GetSingleLogCompletedEventHandler GetSingleLogCompleted;
-        
-        /// <remarks/>
-        public event GetLogsCompletedEventHandler GetLogsCompleted;
-        
-        /// <remarks/>
-        public event GetLogsCountCompletedEventHandler GetLogsCountCompleted;
-        
-        /// <remarks/>
-        public event GetSingleRecordChangeHistoryCompletedEventHandler GetSingleRecordChangeHistoryCompleted;
-        
-        /// <remarks/>
-        public event GetRecordChangeHistoryCompletedEventHandler GetRecordChangeHistoryCompleted;
-        
-        /// <remarks/>
-        public event NewProcessInfoCompletedEventHandler NewProcessInfoCompleted;
-        
-        /// <remarks/>
-        public event IsStartBackgroundProcessAllowedCompletedEventHandler IsStartBackgroundProcessAllowedCompleted;
-        
-        /// <remarks/>
-        public event AddProcessCompletedEventHandler AddProcessCompleted;
-        
-        /// <remarks/>
-        public event GetSingleProcessCompletedEventHandler GetSingleProcessCompleted;
-        
-        /// <remarks/>
-        public event GetProcessesCompletedEventHandler GetProcessesCompleted;
-        
-        /// <remarks/>
-        public event GetProcessesCountCompletedEventHandler GetProcessesCountCompleted;
-        
-        /// <remarks/>
-        public event UpdateProcessCompletedEventHandler UpdateProcessCompleted;
-        
-        /// <remarks/>
-        public event VerifyProcessCompletedEventHandler VerifyProcessCompleted;
-        
-        /// <remarks/>
-        public event NewTableInfoCompletedEventHandler NewTableInfoCompleted;
-        
-        /// <remarks/>
-        public event AddTableCompletedEventHandler AddTableCompleted;
-        
-        /// <remarks/>
-        public event DeleteTableCompletedEventHandler DeleteTableCompleted;
-        
-        /// <remarks/>
         public event GetSingleTableCompletedEventHandler GetSingleTableCompleted;
         
         /// <remarks/>

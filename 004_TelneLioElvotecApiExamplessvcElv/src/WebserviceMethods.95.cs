@@ -29,9 +29,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewSecurityGroupInfoOperationCompleted(object arg) {
-            if ((this.NewSecurityGroupInfoCompleted != null)) {
+            if ((this.NewSecurityGroupInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewSecurityGroupInfoCompleted(this, new NewSecurityGroupInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewSecurityGroupInfoCompletedEvent(this, new NewSecurityGroupInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -54,9 +54,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewSecurityGroupsFilterOperationCompleted(object arg) {
-            if ((this.NewSecurityGroupsFilterCompleted != null)) {
+            if ((this.NewSecurityGroupsFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewSecurityGroupsFilterCompleted(this, new NewSecurityGroupsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewSecurityGroupsFilterCompletedEvent(this, new NewSecurityGroupsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -83,9 +83,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddSecurityGroupOperationCompleted(object arg) {
-            if ((this.AddSecurityGroupCompleted != null)) {
+            if ((this.AddSecurityGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddSecurityGroupCompleted(this, new AddSecurityGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddSecurityGroupCompletedEvent(this, new AddSecurityGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -110,9 +110,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteSecurityGroupOperationCompleted(object arg) {
-            if ((this.DeleteSecurityGroupCompleted != null)) {
+            if ((this.DeleteSecurityGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteSecurityGroupCompleted(this, new DeleteSecurityGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteSecurityGroupCompletedEvent(this, new DeleteSecurityGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleSecurityGroupOperationCompleted(object arg) {
-            if ((this.GetSingleSecurityGroupCompleted != null)) {
+            if ((this.GetSingleSecurityGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleSecurityGroupCompleted(this, new GetSingleSecurityGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleSecurityGroupCompletedEvent(this, new GetSingleSecurityGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSecurityGroupsOperationCompleted(object arg) {
-            if ((this.GetSecurityGroupsCompleted != null)) {
+            if ((this.GetSecurityGroupsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSecurityGroupsCompleted(this, new GetSecurityGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSecurityGroupsCompletedEvent(this, new GetSecurityGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +191,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetCompaniesSecurityGroupsOperationCompleted(object arg) {
-            if ((this.GetCompaniesSecurityGroupsCompleted != null)) {
+            if ((this.GetCompaniesSecurityGroupsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCompaniesSecurityGroupsCompleted(this, new GetCompaniesSecurityGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCompaniesSecurityGroupsCompletedEvent(this, new GetCompaniesSecurityGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,9 +222,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateSecurityGroupOperationCompleted(object arg) {
-            if ((this.UpdateSecurityGroupCompleted != null)) {
+            if ((this.UpdateSecurityGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSecurityGroupCompleted(this, new UpdateSecurityGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSecurityGroupCompletedEvent(this, new UpdateSecurityGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -251,9 +251,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifySecurityGroupOperationCompleted(object arg) {
-            if ((this.VerifySecurityGroupCompleted != null)) {
+            if ((this.VerifySecurityGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifySecurityGroupCompleted(this, new VerifySecurityGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifySecurityGroupCompletedEvent(this, new VerifySecurityGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,9 +276,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewSecurityGroupUserInfoOperationCompleted(object arg) {
-            if ((this.NewSecurityGroupUserInfoCompleted != null)) {
+            if ((this.NewSecurityGroupUserInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewSecurityGroupUserInfoCompleted(this, new NewSecurityGroupUserInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewSecurityGroupUserInfoCompletedEvent(this, new NewSecurityGroupUserInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetLowestSingleUnitPurchasePriceOperationCompleted(object arg) {
-            if ((this.GetLowestSingleUnitPurchasePriceCompleted != null)) {
+            if ((this.GetLowestSingleUnitPurchasePriceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLowestSingleUnitPurchasePriceCompleted(this, new GetLowestSingleUnitPurchasePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLowestSingleUnitPurchasePriceCompletedEvent(this, new GetLowestSingleUnitPurchasePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -341,9 +341,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnBulkUpdatePurchaseStatusIndicatorOperationCompleted(object arg) {
-            if ((this.BulkUpdatePurchaseStatusIndicatorCompleted != null)) {
+            if ((this.BulkUpdatePurchaseStatusIndicatorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BulkUpdatePurchaseStatusIndicatorCompleted(this, new BulkUpdatePurchaseStatusIndicatorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BulkUpdatePurchaseStatusIndicatorCompletedEvent(this, new BulkUpdatePurchaseStatusIndicatorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -370,9 +370,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnBulkUpdatePurchasePreferredRowIndicatorOperationCompleted(object arg) {
-            if ((this.BulkUpdatePurchasePreferredRowIndicatorCompleted != null)) {
+            if ((this.BulkUpdatePurchasePreferredRowIndicatorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BulkUpdatePurchasePreferredRowIndicatorCompleted(this, new BulkUpdatePurchasePreferredRowIndicatorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BulkUpdatePurchasePreferredRowIndicatorCompletedEvent(this, new BulkUpdatePurchasePreferredRowIndicatorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnBulkUpdatePurchaseSupplierOperationCompleted(object arg) {
-            if ((this.BulkUpdatePurchaseSupplierCompleted != null)) {
+            if ((this.BulkUpdatePurchaseSupplierCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BulkUpdatePurchaseSupplierCompleted(this, new BulkUpdatePurchaseSupplierCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BulkUpdatePurchaseSupplierCompletedEvent(this, new BulkUpdatePurchaseSupplierCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnConvertPurchaseInfoOperationCompleted(object arg) {
-            if ((this.ConvertPurchaseInfoCompleted != null)) {
+            if ((this.ConvertPurchaseInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConvertPurchaseInfoCompleted(this, new ConvertPurchaseInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConvertPurchaseInfoCompletedEvent(this, new ConvertPurchaseInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

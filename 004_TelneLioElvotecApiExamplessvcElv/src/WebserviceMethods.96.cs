@@ -52,14 +52,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// completed event, the result and any error are silently dropped.
         /// </summary>
         private void OnRecalculatePreferredPurchaseRowOperationCompleted(object arg) {
-            if ((this.RecalculatePreferredPurchaseRowCompleted != null)) {
+            if ((this.RecalculatePreferredPurchaseRowCompletedEvent != null)) {
                 // The argument always comes from InvokeAsync as InvokeCompletedEventArgs, so this
                 // direct cast does not need a type check.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through as they are. Reading Result on
                 // the event args when Error is set or Cancelled is true throws, so handlers must
                 // check those first.
-                this.RecalculatePreferredPurchaseRowCompleted(this, new RecalculatePreferredPurchaseRowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RecalculatePreferredPurchaseRowCompletedEvent(this, new RecalculatePreferredPurchaseRowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,9 +96,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetDeletedPurchaseIdsOperationCompleted(object arg) {
-            if ((this.GetDeletedPurchaseIdsCompleted != null)) {
+            if ((this.GetDeletedPurchaseIdsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDeletedPurchaseIdsCompleted(this, new GetDeletedPurchaseIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDeletedPurchaseIdsCompletedEvent(this, new GetDeletedPurchaseIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetAllPurchaseIdsOperationCompleted(object arg) {
-            if ((this.GetAllPurchaseIdsCompleted != null)) {
+            if ((this.GetAllPurchaseIdsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllPurchaseIdsCompleted(this, new GetAllPurchaseIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllPurchaseIdsCompletedEvent(this, new GetAllPurchaseIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -380,9 +380,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewScheduledSalePricesFilterOperationCompleted(object arg) {
-            if ((this.NewScheduledSalePricesFilterCompleted != null)) {
+            if ((this.NewScheduledSalePricesFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewScheduledSalePricesFilterCompleted(this, new NewScheduledSalePricesFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewScheduledSalePricesFilterCompletedEvent(this, new NewScheduledSalePricesFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddScheduledSalePriceOperationCompleted(object arg) {
-            if ((this.AddScheduledSalePriceCompleted != null)) {
+            if ((this.AddScheduledSalePriceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddScheduledSalePriceCompleted(this, new AddScheduledSalePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddScheduledSalePriceCompletedEvent(this, new AddScheduledSalePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,9 +434,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteScheduledSalePriceOperationCompleted(object arg) {
-            if ((this.DeleteScheduledSalePriceCompleted != null)) {
+            if ((this.DeleteScheduledSalePriceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteScheduledSalePriceCompleted(this, new DeleteScheduledSalePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteScheduledSalePriceCompletedEvent(this, new DeleteScheduledSalePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +471,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetScheduledSalePricesOperationCompleted(object arg) {
-            if ((this.GetScheduledSalePricesCompleted != null)) {
+            if ((this.GetScheduledSalePricesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetScheduledSalePricesCompleted(this, new GetScheduledSalePricesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetScheduledSalePricesCompletedEvent(this, new GetScheduledSalePricesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -466,9 +466,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises NewIsoCurrencyInfoCompleted only when a handler is attached.
         /// </summary>
         private void OnNewIsoCurrencyInfoOperationCompleted(object arg) {
-            if ((this.NewIsoCurrencyInfoCompleted != null)) {
+            if ((this.NewIsoCurrencyInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewIsoCurrencyInfoCompleted(this, new NewIsoCurrencyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewIsoCurrencyInfoCompletedEvent(this, new NewIsoCurrencyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises AddIsoCurrencyCompleted only when a handler is attached.
         /// </summary>
         private void OnAddIsoCurrencyOperationCompleted(object arg) {
-            if ((this.AddIsoCurrencyCompleted != null)) {
+            if ((this.AddIsoCurrencyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddIsoCurrencyCompleted(this, new AddIsoCurrencyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddIsoCurrencyCompletedEvent(this, new AddIsoCurrencyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -546,9 +546,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises DeleteIsoCurrencyCompleted only when a handler is attached.
         /// </summary>
         private void OnDeleteIsoCurrencyOperationCompleted(object arg) {
-            if ((this.DeleteIsoCurrencyCompleted != null)) {
+            if ((this.DeleteIsoCurrencyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteIsoCurrencyCompleted(this, new DeleteIsoCurrencyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteIsoCurrencyCompletedEvent(this, new DeleteIsoCurrencyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -586,9 +586,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises GetSingleIsoCurrencyCompleted only when a handler is attached.
         /// </summary>
         private void OnGetSingleIsoCurrencyOperationCompleted(object arg) {
-            if ((this.GetSingleIsoCurrencyCompleted != null)) {
+            if ((this.GetSingleIsoCurrencyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleIsoCurrencyCompleted(this, new GetSingleIsoCurrencyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleIsoCurrencyCompletedEvent(this, new GetSingleIsoCurrencyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -629,9 +629,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises GetIsoCurrenciesCompleted only when a handler is attached.
         /// </summary>
         private void OnGetIsoCurrenciesOperationCompleted(object arg) {
-            if ((this.GetIsoCurrenciesCompleted != null)) {
+            if ((this.GetIsoCurrenciesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetIsoCurrenciesCompleted(this, new GetIsoCurrenciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIsoCurrenciesCompletedEvent(this, new GetIsoCurrenciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -672,9 +672,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Raises UpdateIsoCurrencyCompleted only when a handler is attached.
         /// </summary>
         private void OnUpdateIsoCurrencyOperationCompleted(object arg) {
-            if ((this.UpdateIsoCurrencyCompleted != null)) {
+            if ((this.UpdateIsoCurrencyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateIsoCurrencyCompleted(this, new UpdateIsoCurrencyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateIsoCurrencyCompletedEvent(this, new UpdateIsoCurrencyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -1,17 +1,4 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfProductsFilter))]
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.Web.Services.WebServiceBinding(Name="WebserviceMethodsSoap", Namespace="http://elvotec.net/api")]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfDebtorFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfSaleRowsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfProductListRowsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfReceivedProductsFilter))]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfPriceChangesFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfStoreTypeProductsFilter))]
-    [System.Xml.Serialization.XmlInclude(typeof(CBOInfo))]
-    [System.Xml.Serialization.XmlInclude(typeof(object[]))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void SmartUpdateLoyaltyCardTypeAsync(LoyaltyCardTypeInfo info, bool isForceUpdate) {
@@ -167,9 +154,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetLoyaltyCardTransactionsOperationCompleted(object arg) {
-            if ((this.GetLoyaltyCardTransactionsCompleted != null)) {
+            if ((this.GetLoyaltyCardTransactionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLoyaltyCardTransactionsCompleted(this, new GetLoyaltyCardTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLoyaltyCardTransactionsCompletedEvent(this, new GetLoyaltyCardTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +183,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnSmartUpdateLoyaltyCardTransactionOperationCompleted(object arg) {
-            if ((this.SmartUpdateLoyaltyCardTransactionCompleted != null)) {
+            if ((this.SmartUpdateLoyaltyCardTransactionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SmartUpdateLoyaltyCardTransactionCompleted(this, new SmartUpdateLoyaltyCardTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SmartUpdateLoyaltyCardTransactionCompletedEvent(this, new SmartUpdateLoyaltyCardTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +212,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyLoyaltyCardTransactionInfoOperationCompleted(object arg) {
-            if ((this.VerifyLoyaltyCardTransactionInfoCompleted != null)) {
+            if ((this.VerifyLoyaltyCardTransactionInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyLoyaltyCardTransactionInfoCompleted(this, new VerifyLoyaltyCardTransactionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyLoyaltyCardTransactionInfoCompletedEvent(this, new VerifyLoyaltyCardTransactionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,9 +237,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewNoteTypeInfoOperationCompleted(object arg) {
-            if ((this.NewNoteTypeInfoCompleted != null)) {
+            if ((this.NewNoteTypeInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewNoteTypeInfoCompleted(this, new NewNoteTypeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewNoteTypeInfoCompletedEvent(this, new NewNoteTypeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -275,9 +262,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewNoteTypesFilterOperationCompleted(object arg) {
-            if ((this.NewNoteTypesFilterCompleted != null)) {
+            if ((this.NewNoteTypesFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewNoteTypesFilterCompleted(this, new NewNoteTypesFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewNoteTypesFilterCompletedEvent(this, new NewNoteTypesFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +289,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddNoteTypeOperationCompleted(object arg) {
-            if ((this.AddNoteTypeCompleted != null)) {
+            if ((this.AddNoteTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddNoteTypeCompleted(this, new AddNoteTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddNoteTypeCompletedEvent(this, new AddNoteTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -329,9 +316,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteNoteTypeOperationCompleted(object arg) {
-            if ((this.DeleteNoteTypeCompleted != null)) {
+            if ((this.DeleteNoteTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteNoteTypeCompleted(this, new DeleteNoteTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteNoteTypeCompletedEvent(this, new DeleteNoteTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,9 +343,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetNoteTypesOperationCompleted(object arg) {
-            if ((this.GetNoteTypesCompleted != null)) {
+            if ((this.GetNoteTypesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetNoteTypesCompleted(this, new GetNoteTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNoteTypesCompletedEvent(this, new GetNoteTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +370,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleNoteTypeOperationCompleted(object arg) {
-            if ((this.GetSingleNoteTypeCompleted != null)) {
+            if ((this.GetSingleNoteTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleNoteTypeCompleted(this, new GetSingleNoteTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleNoteTypeCompletedEvent(this, new GetSingleNoteTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,9 +399,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateNoteTypeOperationCompleted(object arg) {
-            if ((this.UpdateNoteTypeCompleted != null)) {
+            if ((this.UpdateNoteTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateNoteTypeCompleted(this, new UpdateNoteTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateNoteTypeCompletedEvent(this, new UpdateNoteTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +428,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyNoteTypeInfoOperationCompleted(object arg) {
-            if ((this.VerifyNoteTypeInfoCompleted != null)) {
+            if ((this.VerifyNoteTypeInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyNoteTypeInfoCompleted(this, new VerifyNoteTypeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyNoteTypeInfoCompletedEvent(this, new VerifyNoteTypeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

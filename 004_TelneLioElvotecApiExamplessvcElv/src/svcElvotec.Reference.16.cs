@@ -1,4 +1,6 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using Info = TelneLio.Elvotec.ApiExamples.svcSecurity.Info;
+    using CashDeclarationPaymentType = TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentType;
     using System.Xml.Serialization;
 
     /// <remarks/>

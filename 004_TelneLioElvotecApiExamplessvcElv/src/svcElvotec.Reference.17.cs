@@ -1,4 +1,7 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using Info = TelneLio.Elvotec.ApiExamples.svcSecurity.Info;
+    using CashDeclarationSafeTransactionType = TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationSafeTransactionType;
+    using CashDeclarationType = TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationType;
     using System.Xml.Serialization;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]

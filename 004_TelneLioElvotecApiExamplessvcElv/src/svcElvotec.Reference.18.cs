@@ -1,4 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    using CashInvoiceDiscount = TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashInvoiceDiscount;
     [System.Serializable()]
     [System.ComponentModel.DesignerCategory("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewMixedMatchInfo))]

@@ -1,0 +1,21 @@
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/api")]
+    public enum CashDeclarationSafeTransactionType {
+        
+        /// <remarks/>
+        NotSpecified,
+        
+        /// <remarks/>
+        BankTransaction,
+        
+        /// <remarks/>
+        DepositToPos,
+        
+        /// <remarks/>
+        WithdrawalFromPos,
+    }
+}
