@@ -2,61 +2,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.9.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.TelneLio.Elvotec.com/")]
-    public class ElvotecAuthenticateToken : object {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("dataSvcUtil", "4.9.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/")]
-    public partial class ProductInfo : object, System.ComponentModel.INotifyPropertyChanged {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("dataSvcUtil", "4.9.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/")]
-    public partial class ProductCountryVatInfo : object, System.ComponentModel.INotifyPropertyChanged {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("dataSvcUtil", "4.9.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/")]
-    public partial class StoreProductInfo : object, System.ComponentModel.INotifyPropertyChanged {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("dataSvcUtil", "4.9.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/")]
-    public partial class StoreTypeProductInfo : object, System.ComponentModel.INotifyPropertyChanged {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("dataSvcUtil", "4.9.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/")]
-    public partial class BarcodeInfo : object, System.ComponentModel.INotifyPropertyChanged {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("dataSvcUtil", "4.9.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/")]
-    public partial class PurchaseInfo : object, System.ComponentModel.INotifyPropertyChanged {
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("dataSvcUtil", "4.9.3752.0")]
     [System.SerializableAttribute()]
@@ -64,31 +15,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/")]
     public partial class OrderProductDetails : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("dataSvcUtil", "4.9.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/")]
-    public partial class ViewProductInfo : object, System.ComponentModel.INotifyPropertyChanged {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.9.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.TelneLio.Elvotec.com/")]
-    public class VerifyExceptionInfo : object {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("dataSvcUtil", "4.9.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/")]
-    public partial class PrintResponse : object, System.ComponentModel.INotifyPropertyChanged {
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.9.3752.0")]
     [System.SerializableAttribute()]
@@ -106,118 +38,24 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     public class ExtendedProductInfo : object {
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("dataSvcUtil", "4.9.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/")]
-    public partial class ProductsFilter : object, System.ComponentModel.INotifyPropertyChanged {
-    }
 }
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProduct", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class UpdateProductRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProductToExchange", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class UpdateProductToExchangeRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProductExtended", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class UpdateProductExtendedRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartDeriveProduct", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class SmartDeriveProductRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGrossProfitPercentage", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class GetGrossProfitPercentageRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGrossProfitPrice", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class GetGrossProfitPriceRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGrossProfit", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class GetGrossProfitRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniqueProductNumber", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class GetUniqueProductNumberRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddProducts", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class AddProductsRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="OrderProduct", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class OrderProductRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesProducts", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class GetCompaniesProductsRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateProduct", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class SmartUpdateProductRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateProduct2", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class SmartUpdateProduct2Request {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateExchange", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class SmartUpdateExchangeRequest {
+        public partial class SmartUpdateExchangeRequest {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=7)]
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
-        public int bookMarkId;
         
-        public SmartUpdateExchangeRequest() {
-        }
         
         public SmartUpdateExchangeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo[] barcodes, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase, string vatCode, bool isTestImport, ref int exchangePurchaseId, int bookMarkId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
@@ -231,42 +69,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateExchangeResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class SmartUpdateExchangeResponse {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyProduct", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class VerifyProductRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="PrintProductLabel", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class PrintProductLabelRequest {
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="BulkUpdateProductsBlockedPriceIndicator", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class BulkUpdateProductsBlockedPriceIndicatorRequest {
-    }
 }
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProductResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
-    public partial class UpdateProductResponse {
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -427,7 +427,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CashSaleInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewInvoiceSaleInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewCashSaleInfo))]
-    public class SaleInfo : TelneLio.Elvotec.ApiExamples.svcElvotec_2.InfoWithCompanyId {
+    public class SaleInfo : InfoWithCompanyId {
         
         private int storeIdField;
         
@@ -821,7 +821,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/api")]
-    public class CashDeclarationCalculationResult : TelneLio.Elvotec.ApiExamples.svcElvotec_2.CBOInfo {
+    public class CashDeclarationCalculationResult : CBOInfo {
         
         private decimal startAmountField;
         

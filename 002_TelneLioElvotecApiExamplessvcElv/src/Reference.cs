@@ -4,6 +4,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/api")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://elvotec.net/api")]
     public class ElvotecAuthenticateToken : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string usernameField;
@@ -28,6 +29,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=false, Order=0)]
         public string Username {
             get {
@@ -39,6 +41,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             }
         }
 
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=false, Order=1)]
         public string Password {
             get {
@@ -50,6 +53,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             }
         }
 
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=false, Order=2)]
         public int CompanyNumber {
             get {
@@ -61,6 +65,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             }
         }
 
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=false, Order=3)]
         public short StoreNumber {
             get {
@@ -72,6 +77,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             }
         }
 
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=false, Order=4)]
         public string ClientIp {
             get {
@@ -83,6 +89,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             }
         }
 
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=false, Order=5)]
         public string LanguageCode {
             get {
@@ -94,6 +101,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             }
         }
 
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=false, Order=6)]
         public int ScannerNumber {
             get {
@@ -105,6 +113,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             }
         }
 
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=false, Order=7)]
         public string ClientApplicationCode {
             get {
@@ -116,6 +125,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             }
         }
 
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=false, Order=8)]
         public string ClientAppVersion {
             get {

@@ -1,9 +1,7 @@
 #pragma warning disable 1591
 
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap>, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap>, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.DeleteExchangeAuthorizationResponse TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap.DeleteExchangeAuthorization(TelneLio.Elvotec.ApiExamples.svcElvotec_2.DeleteExchangeAuthorizationRequest request) {
             return base.Channel.DeleteExchangeAuthorization(request);

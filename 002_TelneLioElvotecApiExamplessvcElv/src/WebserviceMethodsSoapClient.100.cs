@@ -1,7 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap>, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap>, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap {
         
         public System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyInvoiceJournalRowInfoResponse> VerifyInvoiceJournalRowInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceJournalRowInfo invoiceJournalRow, bool isAddingRecord) {
             TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyInvoiceJournalRowInfoRequest inValue = new TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyInvoiceJournalRowInfoRequest();

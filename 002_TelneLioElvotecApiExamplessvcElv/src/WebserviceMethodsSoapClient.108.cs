@@ -6,7 +6,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// blocking GetModifiedPhoneTypesCount. Callers must read the result field from the awaited
         /// response themselves.
         /// </summary>
-        public System.Threading.Tasks.Task<GetModifiedPhoneNumbersCountResponse> GetModifiedPhoneNumbersCountAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public System.Threading.Tasks.Task<GetModifiedPhoneNumbersCountResponse> GetModifiedPhoneNumbersCountAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             GetModifiedPhoneNumbersCountRequest inValue = new GetModifiedPhoneNumbersCountRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.lastSynchronizationDateTime = lastSynchronizationDateTime;
@@ -35,7 +35,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// cached here. A null token is sent as given, and any rejection comes back from the
         /// service.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneTypeInfo NewPhoneTypeInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo NewPhoneTypeInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewPhoneTypeInfoRequest inValue = new NewPhoneTypeInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewPhoneTypeInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewPhoneTypeInfo(inValue);
@@ -55,7 +55,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// failure is therefore raised when the caller awaits the task, not when this method
         /// returns.
         /// </summary>
-        public System.Threading.Tasks.Task<NewPhoneTypeInfoResponse> NewPhoneTypeInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public System.Threading.Tasks.Task<NewPhoneTypeInfoResponse> NewPhoneTypeInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewPhoneTypeInfoRequest inValue = new NewPhoneTypeInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             // The request message must be fully filled in before this call, because the channel
@@ -73,7 +73,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// The int result is whatever the service returns for the add. This wrapper does not
         /// interpret it.
         /// </summary>
-        public int AddPhoneType(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneTypeInfo phoneType, bool isAutoClaim) {
+        public int AddPhoneType(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType, bool isAutoClaim) {
             AddPhoneTypeRequest inValue = new AddPhoneTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.phoneType = phoneType;
@@ -94,7 +94,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// Like the other async forms, this returns AddPhoneTypeResponse rather than the int. Read
         /// AddPhoneTypeResult after awaiting.
         /// </summary>
-        public System.Threading.Tasks.Task<AddPhoneTypeResponse> AddPhoneTypeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneTypeInfo phoneType, bool isAutoClaim) {
+        public System.Threading.Tasks.Task<AddPhoneTypeResponse> AddPhoneTypeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType, bool isAutoClaim) {
             AddPhoneTypeRequest inValue = new AddPhoneTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.phoneType = phoneType;
@@ -112,7 +112,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// that itemId exists or is positive, so zero or negative ids reach the service as they
         /// are.
         /// </summary>
-        public bool DeletePhoneType(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public bool DeletePhoneType(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeletePhoneTypeRequest inValue = new DeletePhoneTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -128,7 +128,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// The awaited DeletePhoneTypeResponse holds the bool in DeletePhoneTypeResult.
         /// </summary>
-        public System.Threading.Tasks.Task<DeletePhoneTypeResponse> DeletePhoneTypeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public System.Threading.Tasks.Task<DeletePhoneTypeResponse> DeletePhoneTypeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeletePhoneTypeRequest inValue = new DeletePhoneTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -144,7 +144,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// No null check is made on the returned PhoneTypeInfo. Whatever the service sends for an
         /// unknown itemId is passed on to the caller.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneTypeInfo GetSinglePhoneType(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo GetSinglePhoneType(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSinglePhoneTypeRequest inValue = new GetSinglePhoneTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -157,7 +157,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.GetSinglePhoneTypeAsync(request);
         }
         
-        public System.Threading.Tasks.Task<GetSinglePhoneTypeResponse> GetSinglePhoneTypeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public System.Threading.Tasks.Task<GetSinglePhoneTypeResponse> GetSinglePhoneTypeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSinglePhoneTypeRequest inValue = new GetSinglePhoneTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -174,7 +174,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// the list is decided by the service. The returned array may be null or empty depending on
         /// what the service sends.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.ViewPhoneTypeInfo[] GetPhoneTypes(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneType phoneType) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPhoneTypeInfo[] GetPhoneTypes(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneType phoneType) {
             GetPhoneTypesRequest inValue = new GetPhoneTypesRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.description = description;
@@ -194,7 +194,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// The task-based form returns GetPhoneTypesResponse. The array is in GetPhoneTypesResult.
         /// </summary>
-        public System.Threading.Tasks.Task<GetPhoneTypesResponse> GetPhoneTypesAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneType phoneType) {
+        public System.Threading.Tasks.Task<GetPhoneTypesResponse> GetPhoneTypesAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneType phoneType) {
             GetPhoneTypesRequest inValue = new GetPhoneTypesRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.description = description;
@@ -211,7 +211,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// Here phoneType is a full PhoneTypeInfo, not the PhoneType value used by GetPhoneTypes.
         /// Callers must build or fetch one before calling.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.ViewPhoneTypeInfo[] GetCompaniesPhoneTypes(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneTypeInfo phoneType) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPhoneTypeInfo[] GetCompaniesPhoneTypes(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType) {
             GetCompaniesPhoneTypesRequest inValue = new GetCompaniesPhoneTypesRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.phoneType = phoneType;
@@ -228,7 +228,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// The async form yields the response message, and the array is in
         /// GetCompaniesPhoneTypesResult.
         /// </summary>
-        public System.Threading.Tasks.Task<GetCompaniesPhoneTypesResponse> GetCompaniesPhoneTypesAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneTypeInfo phoneType) {
+        public System.Threading.Tasks.Task<GetCompaniesPhoneTypesResponse> GetCompaniesPhoneTypesAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType) {
             GetCompaniesPhoneTypesRequest inValue = new GetCompaniesPhoneTypesRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.phoneType = phoneType;
@@ -245,7 +245,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// order in the signature matches AddPhoneType for the first flag only, so keep the
         /// argument order straight when editing callers.
         /// </summary>
-        public int UpdatePhoneType(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneTypeInfo phoneType, bool isAutoClaim, bool isForceUpdate) {
+        public int UpdatePhoneType(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType, bool isAutoClaim, bool isForceUpdate) {
             UpdatePhoneTypeRequest inValue = new UpdatePhoneTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.phoneType = phoneType;
@@ -265,7 +265,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// Returns UpdatePhoneTypeResponse. The int is in UpdatePhoneTypeResult after awaiting.
         /// </summary>
-        public System.Threading.Tasks.Task<UpdatePhoneTypeResponse> UpdatePhoneTypeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneTypeInfo phoneType, bool isAutoClaim, bool isForceUpdate) {
+        public System.Threading.Tasks.Task<UpdatePhoneTypeResponse> UpdatePhoneTypeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType, bool isAutoClaim, bool isForceUpdate) {
             UpdatePhoneTypeRequest inValue = new UpdatePhoneTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.phoneType = phoneType;
@@ -283,7 +283,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// The record parameter here is named info, not phoneType, and it travels in the request's
         /// info field. There is no isAutoClaim flag on this call.
         /// </summary>
-        public int SmartUpdatePhoneType(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneTypeInfo info, bool isForceUpdate) {
+        public int SmartUpdatePhoneType(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo info, bool isForceUpdate) {
             SmartUpdatePhoneTypeRequest inValue = new SmartUpdatePhoneTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.info = info;
@@ -301,7 +301,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// The async form returns SmartUpdatePhoneTypeResponse. Read SmartUpdatePhoneTypeResult for
         /// the int.
         /// </summary>
-        public System.Threading.Tasks.Task<SmartUpdatePhoneTypeResponse> SmartUpdatePhoneTypeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneTypeInfo info, bool isForceUpdate) {
+        public System.Threading.Tasks.Task<SmartUpdatePhoneTypeResponse> SmartUpdatePhoneTypeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo info, bool isForceUpdate) {
             SmartUpdatePhoneTypeRequest inValue = new SmartUpdatePhoneTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.info = info;
@@ -318,7 +318,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// The result is an array of VerifyExceptionInfo produced by the service. This wrapper does
         /// not treat an empty or null array specially, so callers must handle both.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.VerifyExceptionInfo[] VerifyPhoneType(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneTypeInfo phoneType, bool isAddingRecord) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPhoneType(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType, bool isAddingRecord) {
             VerifyPhoneTypeRequest inValue = new VerifyPhoneTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.phoneType = phoneType;
@@ -338,7 +338,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// Returns VerifyPhoneTypeResponse. The array is in VerifyPhoneTypeResult.
         /// </summary>
-        public System.Threading.Tasks.Task<VerifyPhoneTypeResponse> VerifyPhoneTypeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.PhoneTypeInfo phoneType, bool isAddingRecord) {
+        public System.Threading.Tasks.Task<VerifyPhoneTypeResponse> VerifyPhoneTypeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType, bool isAddingRecord) {
             VerifyPhoneTypeRequest inValue = new VerifyPhoneTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.phoneType = phoneType;
@@ -355,7 +355,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// Only the token is sent, so the id list is scoped by whatever the token identifies on the
         /// service side.
         /// </summary>
-        public int[] GetAllPhoneTypeIds(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public int[] GetAllPhoneTypeIds(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             GetAllPhoneTypeIdsRequest inValue = new GetAllPhoneTypeIdsRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             GetAllPhoneTypeIdsResponse retVal = ((WebserviceMethodsSoap)(this)).GetAllPhoneTypeIds(inValue);
@@ -370,7 +370,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// The awaited response holds the ids in GetAllPhoneTypeIdsResult.
         /// </summary>
-        public System.Threading.Tasks.Task<GetAllPhoneTypeIdsResponse> GetAllPhoneTypeIdsAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public System.Threading.Tasks.Task<GetAllPhoneTypeIdsResponse> GetAllPhoneTypeIdsAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             GetAllPhoneTypeIdsRequest inValue = new GetAllPhoneTypeIdsRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             return ((WebserviceMethodsSoap)(this)).GetAllPhoneTypeIdsAsync(inValue);
@@ -386,7 +386,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// example, a Local value and a Utc value with the same clock digits can select different
         /// records.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypes.ModifiedPhoneTypeInfo[] GetModifiedPhoneTypes(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedPhoneTypeInfo[] GetModifiedPhoneTypes(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             GetModifiedPhoneTypesRequest inValue = new GetModifiedPhoneTypesRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             // The request field is named lastModifiedDateTime here, while the count calls use
@@ -404,7 +404,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// Returns GetModifiedPhoneTypesResponse. The array is in GetModifiedPhoneTypesResult.
         /// </summary>
-        public System.Threading.Tasks.Task<GetModifiedPhoneTypesResponse> GetModifiedPhoneTypesAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public System.Threading.Tasks.Task<GetModifiedPhoneTypesResponse> GetModifiedPhoneTypesAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             GetModifiedPhoneTypesRequest inValue = new GetModifiedPhoneTypesRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.lastModifiedDateTime = lastModifiedDateTime;
@@ -420,7 +420,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// The count is taken by a separate call from the list. Changes made between the two calls
         /// can make the count and the list disagree.
         /// </summary>
-        public int GetModifiedPhoneTypesCount(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public int GetModifiedPhoneTypesCount(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             GetModifiedPhoneTypesCountRequest inValue = new GetModifiedPhoneTypesCountRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.lastSynchronizationDateTime = lastSynchronizationDateTime;
@@ -436,7 +436,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// The async form returns GetModifiedPhoneTypesCountResponse, not the int.
         /// </summary>
-        public System.Threading.Tasks.Task<GetModifiedPhoneTypesCountResponse> GetModifiedPhoneTypesCountAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public System.Threading.Tasks.Task<GetModifiedPhoneTypesCountResponse> GetModifiedPhoneTypesCountAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             GetModifiedPhoneTypesCountRequest inValue = new GetModifiedPhoneTypesCountRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.lastSynchronizationDateTime = lastSynchronizationDateTime;
@@ -452,7 +452,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// The returned ProjectInfo is produced by the service, and nothing is stored on the
         /// service by this call. Adding it still needs AddProject.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.Projects.ProjectInfo NewProjectInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProjectInfo NewProjectInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewProjectInfoRequest inValue = new NewProjectInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewProjectInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewProjectInfo(inValue);
@@ -467,7 +467,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// The awaited response holds the record in NewProjectInfoResult.
         /// </summary>
-        public System.Threading.Tasks.Task<NewProjectInfoResponse> NewProjectInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public System.Threading.Tasks.Task<NewProjectInfoResponse> NewProjectInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewProjectInfoRequest inValue = new NewProjectInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             return ((WebserviceMethodsSoap)(this)).NewProjectInfoAsync(inValue);
@@ -481,7 +481,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// Gets a ProjectsFilter from the service, suitable for passing to GetProjects.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.Projects.ProjectsFilter NewProjectsFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProjectsFilter NewProjectsFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewProjectsFilterRequest inValue = new NewProjectsFilterRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewProjectsFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewProjectsFilter(inValue);
@@ -496,7 +496,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// Returns NewProjectsFilterResponse. The filter is in NewProjectsFilterResult.
         /// </summary>
-        public System.Threading.Tasks.Task<NewProjectsFilterResponse> NewProjectsFilterAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public System.Threading.Tasks.Task<NewProjectsFilterResponse> NewProjectsFilterAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewProjectsFilterRequest inValue = new NewProjectsFilterRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             return ((WebserviceMethodsSoap)(this)).NewProjectsFilterAsync(inValue);
@@ -511,7 +511,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// The project is sent as given, and the returned int is passed through uninterpreted.
         /// Unlike AddPhoneType, there is no auto-claim flag.
         /// </summary>
-        public int AddProject(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.Projects.ProjectInfo project) {
+        public int AddProject(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProjectInfo project) {
             AddProjectRequest inValue = new AddProjectRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.project = project;
@@ -527,7 +527,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// Returns AddProjectResponse. The int is in AddProjectResult.
         /// </summary>
-        public System.Threading.Tasks.Task<AddProjectResponse> AddProjectAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.Projects.ProjectInfo project) {
+        public System.Threading.Tasks.Task<AddProjectResponse> AddProjectAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProjectInfo project) {
             AddProjectRequest inValue = new AddProjectRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.project = project;
@@ -543,7 +543,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// As with DeletePhoneType, itemId is not checked on the client side, and the bool comes
         /// straight from the service.
         /// </summary>
-        public bool DeleteProject(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public bool DeleteProject(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeleteProjectRequest inValue = new DeleteProjectRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -559,7 +559,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// The awaited response holds the bool in DeleteProjectResult.
         /// </summary>
-        public System.Threading.Tasks.Task<DeleteProjectResponse> DeleteProjectAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public System.Threading.Tasks.Task<DeleteProjectResponse> DeleteProjectAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeleteProjectRequest inValue = new DeleteProjectRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -575,7 +575,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// A null filter is sent as null. The service decides whether that means no filter or an
         /// error.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.Projects.ViewProjectInfo[] GetProjects(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.Projects.ProjectsFilter filter) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProjectInfo[] GetProjects(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProjectsFilter filter) {
             GetProjectsRequest inValue = new GetProjectsRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.filter = filter;
@@ -591,7 +591,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// Returns GetProjectsResponse. The array is in GetProjectsResult.
         /// </summary>
-        public System.Threading.Tasks.Task<GetProjectsResponse> GetProjectsAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.Projects.ProjectsFilter filter) {
+        public System.Threading.Tasks.Task<GetProjectsResponse> GetProjectsAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProjectsFilter filter) {
             GetProjectsRequest inValue = new GetProjectsRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.filter = filter;
@@ -606,7 +606,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// No null check is made on the returned ProjectInfo for an unknown itemId.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.Projects.ProjectInfo GetSingleProject(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProjectInfo GetSingleProject(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleProjectRequest inValue = new GetSingleProjectRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -622,7 +622,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// <summary>
         /// The awaited response holds the record in GetSingleProjectResult.
         /// </summary>
-        public System.Threading.Tasks.Task<GetSingleProjectResponse> GetSingleProjectAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public System.Threading.Tasks.Task<GetSingleProjectResponse> GetSingleProjectAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleProjectRequest inValue = new GetSingleProjectRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -638,7 +638,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         /// Unlike UpdatePhoneType, this call takes only isForceUpdate. The int result is the
         /// service's and is returned unchanged.
         /// </summary>
-        public int UpdateProject(TelneLio.Elvotec.ApiExamples.svcElvotec_2.Generic.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.Projects.ProjectInfo project, bool isForceUpdate) {
+        public int UpdateProject(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProjectInfo project, bool isForceUpdate) {
             UpdateProjectRequest inValue = new UpdateProjectRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.project = project;

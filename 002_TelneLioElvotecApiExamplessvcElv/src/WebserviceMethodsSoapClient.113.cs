@@ -1,8 +1,6 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         
         public ExtraSavingRowInfo GetSingleExtraSavingRow(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleExtraSavingRowRequest inValue = new GetSingleExtraSavingRowRequest();

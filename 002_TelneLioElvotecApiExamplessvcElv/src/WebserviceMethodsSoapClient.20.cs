@@ -218,22 +218,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).AddReturnOfGoodsRowAsync(inValue);
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DeleteReturnOfGoodsRowResponse WebserviceMethodsSoap.DeleteReturnOfGoodsRow(DeleteReturnOfGoodsRowRequest request) {
-            return base.Channel.DeleteReturnOfGoodsRow(request);
-        }
         
-        /// <summary>
-        /// Deletes the row with the given itemId and returns the service's bool unchanged. Any
-        /// false result or fault has to be handled by the caller.
-        /// </summary>
-        public bool DeleteReturnOfGoodsRow(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            DeleteReturnOfGoodsRowRequest inValue = new DeleteReturnOfGoodsRowRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            DeleteReturnOfGoodsRowResponse retVal = ((WebserviceMethodsSoap)(this)).DeleteReturnOfGoodsRow(inValue);
-            return retVal.DeleteReturnOfGoodsRowResult;
-        }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DeleteReturnOfGoodsRowResponse> WebserviceMethodsSoap.DeleteReturnOfGoodsRowAsync(DeleteReturnOfGoodsRowRequest request) {
@@ -247,23 +232,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).DeleteReturnOfGoodsRowAsync(inValue);
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetReturnOfGoodsRowsResponse WebserviceMethodsSoap.GetReturnOfGoodsRows(GetReturnOfGoodsRowsRequest request) {
-            return base.Channel.GetReturnOfGoodsRows(request);
-        }
         
-        /// <summary>
-        /// Returns the rows that match the filter as view objects, which are a different type from
-        /// the ReturnOfGoodsRowInfo that GetSingleReturnOfGoodsRow returns. Whether an empty result
-        /// comes back as null or as an empty array is decided by the service.
-        /// </summary>
-        public ViewReturnOfGoodsRowInfo[] GetReturnOfGoodsRows(ElvotecAuthenticateToken ElvotecAuthenticateToken, ReturnOfGoodsRowsFilter filter) {
-            GetReturnOfGoodsRowsRequest inValue = new GetReturnOfGoodsRowsRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.filter = filter;
-            GetReturnOfGoodsRowsResponse retVal = ((WebserviceMethodsSoap)(this)).GetReturnOfGoodsRows(inValue);
-            return retVal.GetReturnOfGoodsRowsResult;
-        }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetReturnOfGoodsRowsResponse> WebserviceMethodsSoap.GetReturnOfGoodsRowsAsync(GetReturnOfGoodsRowsRequest request) {
@@ -277,18 +246,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).GetReturnOfGoodsRowsAsync(inValue);
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetSingleReturnOfGoodsRowResponse WebserviceMethodsSoap.GetSingleReturnOfGoodsRow(GetSingleReturnOfGoodsRowRequest request) {
-            return base.Channel.GetSingleReturnOfGoodsRow(request);
-        }
         
-        public ReturnOfGoodsRowInfo GetSingleReturnOfGoodsRow(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            GetSingleReturnOfGoodsRowRequest inValue = new GetSingleReturnOfGoodsRowRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            GetSingleReturnOfGoodsRowResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleReturnOfGoodsRow(inValue);
-            return retVal.GetSingleReturnOfGoodsRowResult;
-        }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetSingleReturnOfGoodsRowResponse> WebserviceMethodsSoap.GetSingleReturnOfGoodsRowAsync(GetSingleReturnOfGoodsRowRequest request) {
@@ -302,22 +260,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).GetSingleReturnOfGoodsRowAsync(inValue);
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetCompaniesWarrantiesResponse WebserviceMethodsSoap.GetCompaniesWarranties(GetCompaniesWarrantiesRequest request) {
-            return base.Channel.GetCompaniesWarranties(request);
-        }
         
-        /// <summary>
-        /// Sends a WarrantyInfo as the query and gets back an array of view objects. The argument
-        /// is a plain info object, not a dedicated filter type.
-        /// </summary>
-        public ViewWarrantyInfo[] GetCompaniesWarranties(ElvotecAuthenticateToken ElvotecAuthenticateToken, WarrantyInfo warranty) {
-            GetCompaniesWarrantiesRequest inValue = new GetCompaniesWarrantiesRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.warranty = warranty;
-            GetCompaniesWarrantiesResponse retVal = ((WebserviceMethodsSoap)(this)).GetCompaniesWarranties(inValue);
-            return retVal.GetCompaniesWarrantiesResult;
-        }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetCompaniesWarrantiesResponse> WebserviceMethodsSoap.GetCompaniesWarrantiesAsync(GetCompaniesWarrantiesRequest request) {
@@ -331,24 +274,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).GetCompaniesWarrantiesAsync(inValue);
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        VerifyWarrantyResponse WebserviceMethodsSoap.VerifyWarranty(VerifyWarrantyRequest request) {
-            return base.Channel.VerifyWarranty(request);
-        }
         
-        /// <summary>
-        /// Validates a warranty in the same way VerifyReturnOfGoodsReasonInfo validates a reason,
-        /// with isAddingRecord selecting between checking a new record and checking an existing
-        /// one.
-        /// </summary>
-        public VerifyExceptionInfo[] VerifyWarranty(ElvotecAuthenticateToken ElvotecAuthenticateToken, WarrantyInfo warranty, bool isAddingRecord) {
-            VerifyWarrantyRequest inValue = new VerifyWarrantyRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.warranty = warranty;
-            inValue.isAddingRecord = isAddingRecord;
-            VerifyWarrantyResponse retVal = ((WebserviceMethodsSoap)(this)).VerifyWarranty(inValue);
-            return retVal.VerifyWarrantyResult;
-        }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<VerifyWarrantyResponse> WebserviceMethodsSoap.VerifyWarrantyAsync(VerifyWarrantyRequest request) {
@@ -363,21 +289,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).VerifyWarrantyAsync(inValue);
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        NewWebshopClassificationInfoResponse WebserviceMethodsSoap.NewWebshopClassificationInfo(NewWebshopClassificationInfoRequest request) {
-            return base.Channel.NewWebshopClassificationInfo(request);
-        }
         
-        /// <summary>
-        /// Gets a new classification object from the service so that server-set fields are already
-        /// filled in. Only the token is sent.
-        /// </summary>
-        public WebshopClassificationInfo NewWebshopClassificationInfo(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            NewWebshopClassificationInfoRequest inValue = new NewWebshopClassificationInfoRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            NewWebshopClassificationInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewWebshopClassificationInfo(inValue);
-            return retVal.NewWebshopClassificationInfoResult;
-        }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<NewWebshopClassificationInfoResponse> WebserviceMethodsSoap.NewWebshopClassificationInfoAsync(NewWebshopClassificationInfoRequest request) {
@@ -390,17 +302,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).NewWebshopClassificationInfoAsync(inValue);
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        NewWebshopClassificationsFilterResponse WebserviceMethodsSoap.NewWebshopClassificationsFilter(NewWebshopClassificationsFilterRequest request) {
-            return base.Channel.NewWebshopClassificationsFilter(request);
-        }
         
-        public WebshopClassificationsFilter NewWebshopClassificationsFilter(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            NewWebshopClassificationsFilterRequest inValue = new NewWebshopClassificationsFilterRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            NewWebshopClassificationsFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewWebshopClassificationsFilter(inValue);
-            return retVal.NewWebshopClassificationsFilterResult;
-        }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<NewWebshopClassificationsFilterResponse> WebserviceMethodsSoap.NewWebshopClassificationsFilterAsync(NewWebshopClassificationsFilterRequest request) {
@@ -413,23 +315,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).NewWebshopClassificationsFilterAsync(inValue);
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AddWebshopClassificationResponse WebserviceMethodsSoap.AddWebshopClassification(AddWebshopClassificationRequest request) {
-            return base.Channel.AddWebshopClassification(request);
-        }
         
-        /// <summary>
-        /// Adds a classification and returns the int result from the service unchanged. isAutoClaim
-        /// is forwarded as given and is not interpreted here.
-        /// </summary>
-        public int AddWebshopClassification(ElvotecAuthenticateToken ElvotecAuthenticateToken, WebshopClassificationInfo webshopClassification, bool isAutoClaim) {
-            AddWebshopClassificationRequest inValue = new AddWebshopClassificationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.webshopClassification = webshopClassification;
-            inValue.isAutoClaim = isAutoClaim;
-            AddWebshopClassificationResponse retVal = ((WebserviceMethodsSoap)(this)).AddWebshopClassification(inValue);
-            return retVal.AddWebshopClassificationResult;
-        }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AddWebshopClassificationResponse> WebserviceMethodsSoap.AddWebshopClassificationAsync(AddWebshopClassificationRequest request) {
@@ -444,22 +330,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).AddWebshopClassificationAsync(inValue);
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DeleteWebshopClassificationResponse WebserviceMethodsSoap.DeleteWebshopClassification(DeleteWebshopClassificationRequest request) {
-            return base.Channel.DeleteWebshopClassification(request);
-        }
         
-        /// <summary>
-        /// Deletes the classification with the given itemId; the bool result comes straight from
-        /// the service.
-        /// </summary>
-        public bool DeleteWebshopClassification(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            DeleteWebshopClassificationRequest inValue = new DeleteWebshopClassificationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            DeleteWebshopClassificationResponse retVal = ((WebserviceMethodsSoap)(this)).DeleteWebshopClassification(inValue);
-            return retVal.DeleteWebshopClassificationResult;
-        }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DeleteWebshopClassificationResponse> WebserviceMethodsSoap.DeleteWebshopClassificationAsync(DeleteWebshopClassificationRequest request) {
@@ -473,22 +344,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).DeleteWebshopClassificationAsync(inValue);
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetSingleWebshopClassificationResponse WebserviceMethodsSoap.GetSingleWebshopClassification(GetSingleWebshopClassificationRequest request) {
-            return base.Channel.GetSingleWebshopClassification(request);
-        }
         
-        /// <summary>
-        /// Reads one classification by itemId. The result field is handed back unchanged, so a
-        /// missing id produces whatever the service sends.
-        /// </summary>
-        public WebshopClassificationInfo GetSingleWebshopClassification(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            GetSingleWebshopClassificationRequest inValue = new GetSingleWebshopClassificationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            GetSingleWebshopClassificationResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleWebshopClassification(inValue);
-            return retVal.GetSingleWebshopClassificationResult;
-        }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetSingleWebshopClassificationResponse> WebserviceMethodsSoap.GetSingleWebshopClassificationAsync(GetSingleWebshopClassificationRequest request) {
@@ -502,21 +358,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).GetSingleWebshopClassificationAsync(inValue);
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetWebshopClassificationsResponse WebserviceMethodsSoap.GetWebshopClassifications(GetWebshopClassificationsRequest request) {
-            return base.Channel.GetWebshopClassifications(request);
-        }
         
-        /// <summary>
-        /// Returns view objects for the classifications that match the filter. A filter from
-        /// NewWebshopClassificationsFilter fits this parameter.
-        /// </summary>
-        public ViewWebshopClassificationInfo[] GetWebshopClassifications(ElvotecAuthenticateToken ElvotecAuthenticateToken, WebshopClassificationsFilter filter) {
-            GetWebshopClassificationsRequest inValue = new GetWebshopClassificationsRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.filter = filter;
-            GetWebshopClassificationsResponse retVal = ((WebserviceMethodsSoap)(this)).GetWebshopClassifications(inValue);
-            return retVal.GetWebshopClassificationsResult;
-        }
     }
 }

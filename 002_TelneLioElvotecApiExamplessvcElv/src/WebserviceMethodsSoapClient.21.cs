@@ -29,31 +29,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).GetWebshopClassificationsAsync(inValue);
         }
         
-        /// <summary>
-        /// This explicit member, like every other one here, only forwards the prebuilt request to
-        /// the channel. Any packing of arguments happens in the public overload that follows it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        UpdateWebshopClassificationResponse WebserviceMethodsSoap.UpdateWebshopClassification(UpdateWebshopClassificationRequest request) {
-            return base.Channel.UpdateWebshopClassification(request);
-        }
         
-        /// <summary>
-        /// The request is rebuilt on every call and carries the token each time. The proxy keeps no
-        /// session credential, so a token that expires between calls fails only on the call that
-        /// sends it. The two flags travel as separate fields and are never combined into one value.
-        /// </summary>
-        public int UpdateWebshopClassification(ElvotecAuthenticateToken ElvotecAuthenticateToken, WebshopClassificationInfo webshopClassification, bool isAutoClaim, bool isForceUpdate) {
-            UpdateWebshopClassificationRequest inValue = new UpdateWebshopClassificationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.webshopClassification = webshopClassification;
-            inValue.isAutoClaim = isAutoClaim;
-            inValue.isForceUpdate = isForceUpdate;
-            // The blocking form unwraps the response and hands back only its int result. Any other
-            // member of the response message never reaches the caller.
-            UpdateWebshopClassificationResponse retVal = ((WebserviceMethodsSoap)(this)).UpdateWebshopClassification(inValue);
-            return retVal.UpdateWebshopClassificationResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<UpdateWebshopClassificationResponse> WebserviceMethodsSoap.UpdateWebshopClassificationAsync(UpdateWebshopClassificationRequest request) {
@@ -73,26 +49,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).UpdateWebshopClassificationAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        VerifyWebshopClassificationInfoResponse WebserviceMethodsSoap.VerifyWebshopClassificationInfo(VerifyWebshopClassificationInfoRequest request) {
-            return base.Channel.VerifyWebshopClassificationInfo(request);
-        }
         
-        /// <summary>
-        /// isAddingRecord tells the service whether to check the classification as a new record or
-        /// as an existing one. Verification returns an array of exception entries rather than
-        /// throwing, so callers have to inspect the array.
-        /// </summary>
-        public VerifyExceptionInfo[] VerifyWebshopClassificationInfo(ElvotecAuthenticateToken ElvotecAuthenticateToken, WebshopClassificationInfo webshopClassification, bool isAddingRecord) {
-            VerifyWebshopClassificationInfoRequest inValue = new VerifyWebshopClassificationInfoRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.webshopClassification = webshopClassification;
-            inValue.isAddingRecord = isAddingRecord;
-            // The response is unwrapped to its VerifyWebshopClassificationInfoResult array. The
-            // proxy passes that array through as it arrives, with no check or copy.
-            VerifyWebshopClassificationInfoResponse retVal = ((WebserviceMethodsSoap)(this)).VerifyWebshopClassificationInfo(inValue);
-            return retVal.VerifyWebshopClassificationInfoResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<VerifyWebshopClassificationInfoResponse> WebserviceMethodsSoap.VerifyWebshopClassificationInfoAsync(VerifyWebshopClassificationInfoRequest request) {
@@ -112,26 +69,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).VerifyWebshopClassificationInfoAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        SmartUpdateWebshopClassificationResponse WebserviceMethodsSoap.SmartUpdateWebshopClassification(SmartUpdateWebshopClassificationRequest request) {
-            return base.Channel.SmartUpdateWebshopClassification(request);
-        }
         
-        /// <summary>
-        /// This sends the classification under the parameter name info, where the plain update uses
-        /// webshopClassification. The request field names must match the service's message
-        /// contract, so neither name can be changed here alone.
-        /// </summary>
-        public int SmartUpdateWebshopClassification(ElvotecAuthenticateToken ElvotecAuthenticateToken, WebshopClassificationInfo info, bool isForceUpdate) {
-            SmartUpdateWebshopClassificationRequest inValue = new SmartUpdateWebshopClassificationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.info = info;
-            inValue.isForceUpdate = isForceUpdate;
-            SmartUpdateWebshopClassificationResponse retVal = ((WebserviceMethodsSoap)(this)).SmartUpdateWebshopClassification(inValue);
-            // Only the int result is returned. Its meaning is decided by the service and is not
-            // interpreted here.
-            return retVal.SmartUpdateWebshopClassificationResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<SmartUpdateWebshopClassificationResponse> WebserviceMethodsSoap.SmartUpdateWebshopClassificationAsync(SmartUpdateWebshopClassificationRequest request) {
@@ -150,22 +88,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).SmartUpdateWebshopClassificationAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        NewLocationClassInfoResponse WebserviceMethodsSoap.NewLocationClassInfo(NewLocationClassInfoRequest request) {
-            return base.Channel.NewLocationClassInfo(request);
-        }
         
-        /// <summary>
-        /// This takes no argument except the token. The service builds and returns a
-        /// LocationClassInfo, which callers can fill in and pass to AddLocationClass or
-        /// VerifyLocationClassInfo.
-        /// </summary>
-        public LocationClassInfo NewLocationClassInfo(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            NewLocationClassInfoRequest inValue = new NewLocationClassInfoRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            NewLocationClassInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewLocationClassInfo(inValue);
-            return retVal.NewLocationClassInfoResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<NewLocationClassInfoResponse> WebserviceMethodsSoap.NewLocationClassInfoAsync(NewLocationClassInfoRequest request) {
@@ -182,21 +105,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).NewLocationClassInfoAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        NewLocationClassesFilterResponse WebserviceMethodsSoap.NewLocationClassesFilter(NewLocationClassesFilterRequest request) {
-            return base.Channel.NewLocationClassesFilter(request);
-        }
         
-        /// <summary>
-        /// This returns a filter object built by the service. Callers can adjust it and pass it to
-        /// GetLocationClasses.
-        /// </summary>
-        public LocationClassesFilter NewLocationClassesFilter(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            NewLocationClassesFilterRequest inValue = new NewLocationClassesFilterRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            NewLocationClassesFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewLocationClassesFilter(inValue);
-            return retVal.NewLocationClassesFilterResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<NewLocationClassesFilterResponse> WebserviceMethodsSoap.NewLocationClassesFilterAsync(NewLocationClassesFilterRequest request) {
@@ -209,22 +118,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).NewLocationClassesFilterAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        AddLocationClassResponse WebserviceMethodsSoap.AddLocationClass(AddLocationClassRequest request) {
-            return base.Channel.AddLocationClass(request);
-        }
         
-        /// <summary>
-        /// The new location class goes out in a single request. The int returned is whatever
-        /// AddLocationClassResult holds in the response.
-        /// </summary>
-        public int AddLocationClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, LocationClassInfo locationClass) {
-            AddLocationClassRequest inValue = new AddLocationClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.locationClass = locationClass;
-            AddLocationClassResponse retVal = ((WebserviceMethodsSoap)(this)).AddLocationClass(inValue);
-            return retVal.AddLocationClassResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AddLocationClassResponse> WebserviceMethodsSoap.AddLocationClassAsync(AddLocationClassRequest request) {
@@ -242,22 +136,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).AddLocationClassAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        DeleteLocationClassResponse WebserviceMethodsSoap.DeleteLocationClass(DeleteLocationClassRequest request) {
-            return base.Channel.DeleteLocationClass(request);
-        }
         
-        /// <summary>
-        /// Only the numeric item id is sent, not the whole LocationClassInfo. The bool result comes
-        /// straight from DeleteLocationClassResult.
-        /// </summary>
-        public bool DeleteLocationClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            DeleteLocationClassRequest inValue = new DeleteLocationClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            DeleteLocationClassResponse retVal = ((WebserviceMethodsSoap)(this)).DeleteLocationClass(inValue);
-            return retVal.DeleteLocationClassResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DeleteLocationClassResponse> WebserviceMethodsSoap.DeleteLocationClassAsync(DeleteLocationClassRequest request) {
@@ -274,22 +153,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).DeleteLocationClassAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetLocationClassesResponse WebserviceMethodsSoap.GetLocationClasses(GetLocationClassesRequest request) {
-            return base.Channel.GetLocationClasses(request);
-        }
         
-        /// <summary>
-        /// The filter is sent as given, and the array in the response is returned unchanged,
-        /// including when it is empty.
-        /// </summary>
-        public ViewLocationClassInfo[] GetLocationClasses(ElvotecAuthenticateToken ElvotecAuthenticateToken, LocationClassesFilter filter) {
-            GetLocationClassesRequest inValue = new GetLocationClassesRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.filter = filter;
-            GetLocationClassesResponse retVal = ((WebserviceMethodsSoap)(this)).GetLocationClasses(inValue);
-            return retVal.GetLocationClassesResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetLocationClassesResponse> WebserviceMethodsSoap.GetLocationClassesAsync(GetLocationClassesRequest request) {
@@ -306,22 +170,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).GetLocationClassesAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetSingleLocationClassResponse WebserviceMethodsSoap.GetSingleLocationClass(GetSingleLocationClassRequest request) {
-            return base.Channel.GetSingleLocationClass(request);
-        }
         
-        /// <summary>
-        /// The item id is sent as is. The LocationClassInfo returned is the response's result
-        /// member, with no default filled in locally.
-        /// </summary>
-        public LocationClassInfo GetSingleLocationClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            GetSingleLocationClassRequest inValue = new GetSingleLocationClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            GetSingleLocationClassResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleLocationClass(inValue);
-            return retVal.GetSingleLocationClassResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetSingleLocationClassResponse> WebserviceMethodsSoap.GetSingleLocationClassAsync(GetSingleLocationClassRequest request) {
@@ -338,23 +187,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).GetSingleLocationClassAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        UpdateLocationClassResponse WebserviceMethodsSoap.UpdateLocationClass(UpdateLocationClassRequest request) {
-            return base.Channel.UpdateLocationClass(request);
-        }
         
-        /// <summary>
-        /// isForceUpdate is sent next to the record. Unlike the webshop classification update, this
-        /// call has no isAutoClaim flag.
-        /// </summary>
-        public int UpdateLocationClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, LocationClassInfo locationClass, bool isForceUpdate) {
-            UpdateLocationClassRequest inValue = new UpdateLocationClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.locationClass = locationClass;
-            inValue.isForceUpdate = isForceUpdate;
-            UpdateLocationClassResponse retVal = ((WebserviceMethodsSoap)(this)).UpdateLocationClass(inValue);
-            return retVal.UpdateLocationClassResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<UpdateLocationClassResponse> WebserviceMethodsSoap.UpdateLocationClassAsync(UpdateLocationClassRequest request) {
@@ -373,23 +206,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).UpdateLocationClassAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        VerifyLocationClassInfoResponse WebserviceMethodsSoap.VerifyLocationClassInfo(VerifyLocationClassInfoRequest request) {
-            return base.Channel.VerifyLocationClassInfo(request);
-        }
         
-        /// <summary>
-        /// This mirrors VerifyWebshopClassificationInfo for location classes and returns the same
-        /// VerifyExceptionInfo element type.
-        /// </summary>
-        public VerifyExceptionInfo[] VerifyLocationClassInfo(ElvotecAuthenticateToken ElvotecAuthenticateToken, LocationClassInfo locationClass, bool isAddingRecord) {
-            VerifyLocationClassInfoRequest inValue = new VerifyLocationClassInfoRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.locationClass = locationClass;
-            inValue.isAddingRecord = isAddingRecord;
-            VerifyLocationClassInfoResponse retVal = ((WebserviceMethodsSoap)(this)).VerifyLocationClassInfo(inValue);
-            return retVal.VerifyLocationClassInfoResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<VerifyLocationClassInfoResponse> WebserviceMethodsSoap.VerifyLocationClassInfoAsync(VerifyLocationClassInfoRequest request) {
@@ -407,21 +224,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).VerifyLocationClassInfoAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        NewTransportClassInfoResponse WebserviceMethodsSoap.NewTransportClassInfo(NewTransportClassInfoRequest request) {
-            return base.Channel.NewTransportClassInfo(request);
-        }
         
-        /// <summary>
-        /// This is the transport class counterpart of NewLocationClassInfo and also takes only the
-        /// token.
-        /// </summary>
-        public TransportClassInfo NewTransportClassInfo(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            NewTransportClassInfoRequest inValue = new NewTransportClassInfoRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            NewTransportClassInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewTransportClassInfo(inValue);
-            return retVal.NewTransportClassInfoResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<NewTransportClassInfoResponse> WebserviceMethodsSoap.NewTransportClassInfoAsync(NewTransportClassInfoRequest request) {
@@ -438,21 +241,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).NewTransportClassInfoAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        NewTransportClassesFilterResponse WebserviceMethodsSoap.NewTransportClassesFilter(NewTransportClassesFilterRequest request) {
-            return base.Channel.NewTransportClassesFilter(request);
-        }
         
-        /// <summary>
-        /// The filter comes from the service. Callers can pass it to GetTransportClasses after
-        /// setting its members.
-        /// </summary>
-        public TransportClassesFilter NewTransportClassesFilter(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            NewTransportClassesFilterRequest inValue = new NewTransportClassesFilterRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            NewTransportClassesFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewTransportClassesFilter(inValue);
-            return retVal.NewTransportClassesFilterResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<NewTransportClassesFilterResponse> WebserviceMethodsSoap.NewTransportClassesFilterAsync(NewTransportClassesFilterRequest request) {
@@ -468,21 +257,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).NewTransportClassesFilterAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        AddTransportClassResponse WebserviceMethodsSoap.AddTransportClass(AddTransportClassRequest request) {
-            return base.Channel.AddTransportClass(request);
-        }
         
-        /// <summary>
-        /// The int returned is AddTransportClassResult as the service sent it.
-        /// </summary>
-        public int AddTransportClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, TransportClassInfo transportClass) {
-            AddTransportClassRequest inValue = new AddTransportClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.transportClass = transportClass;
-            AddTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).AddTransportClass(inValue);
-            return retVal.AddTransportClassResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AddTransportClassResponse> WebserviceMethodsSoap.AddTransportClassAsync(AddTransportClassRequest request) {
@@ -500,21 +275,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).AddTransportClassAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        DeleteTransportClassResponse WebserviceMethodsSoap.DeleteTransportClass(DeleteTransportClassRequest request) {
-            return base.Channel.DeleteTransportClass(request);
-        }
         
-        /// <summary>
-        /// Deletion is by item id only. The bool result is passed through unchanged.
-        /// </summary>
-        public bool DeleteTransportClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            DeleteTransportClassRequest inValue = new DeleteTransportClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            DeleteTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).DeleteTransportClass(inValue);
-            return retVal.DeleteTransportClassResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DeleteTransportClassResponse> WebserviceMethodsSoap.DeleteTransportClassAsync(DeleteTransportClassRequest request) {
@@ -531,21 +292,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).DeleteTransportClassAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetSingleTransportClassResponse WebserviceMethodsSoap.GetSingleTransportClass(GetSingleTransportClassRequest request) {
-            return base.Channel.GetSingleTransportClass(request);
-        }
         
-        /// <summary>
-        /// The TransportClassInfo returned is taken directly from the response message.
-        /// </summary>
-        public TransportClassInfo GetSingleTransportClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            GetSingleTransportClassRequest inValue = new GetSingleTransportClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            GetSingleTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleTransportClass(inValue);
-            return retVal.GetSingleTransportClassResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetSingleTransportClassResponse> WebserviceMethodsSoap.GetSingleTransportClassAsync(GetSingleTransportClassRequest request) {
@@ -562,22 +309,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).GetSingleTransportClassAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetTransportClassesResponse WebserviceMethodsSoap.GetTransportClasses(GetTransportClassesRequest request) {
-            return base.Channel.GetTransportClasses(request);
-        }
         
-        /// <summary>
-        /// The filter is forwarded as given, and the array of ViewTransportClassInfo entries is
-        /// returned without change.
-        /// </summary>
-        public ViewTransportClassInfo[] GetTransportClasses(ElvotecAuthenticateToken ElvotecAuthenticateToken, TransportClassesFilter filter) {
-            GetTransportClassesRequest inValue = new GetTransportClassesRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.filter = filter;
-            GetTransportClassesResponse retVal = ((WebserviceMethodsSoap)(this)).GetTransportClasses(inValue);
-            return retVal.GetTransportClassesResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetTransportClassesResponse> WebserviceMethodsSoap.GetTransportClassesAsync(GetTransportClassesRequest request) {
@@ -594,23 +326,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).GetTransportClassesAsync(inValue);
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        UpdateTransportClassResponse WebserviceMethodsSoap.UpdateTransportClass(UpdateTransportClassRequest request) {
-            return base.Channel.UpdateTransportClass(request);
-        }
         
-        /// <summary>
-        /// This sends the record and isForceUpdate in one request and returns
-        /// UpdateTransportClassResult.
-        /// </summary>
-        public int UpdateTransportClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, TransportClassInfo transportClass, bool isForceUpdate) {
-            UpdateTransportClassRequest inValue = new UpdateTransportClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.transportClass = transportClass;
-            inValue.isForceUpdate = isForceUpdate;
-            UpdateTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).UpdateTransportClass(inValue);
-            return retVal.UpdateTransportClassResult;
-        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<UpdateTransportClassResponse> WebserviceMethodsSoap.UpdateTransportClassAsync(UpdateTransportClassRequest request) {
@@ -628,13 +344,5 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).UpdateTransportClassAsync(inValue);
         }
         
-        /// <summary>
-        /// This explicit member forwards the verify request for transport classes to the channel,
-        /// in the same way as the other verify calls.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        VerifyTransportClassInfoResponse WebserviceMethodsSoap.VerifyTransportClassInfo(VerifyTransportClassInfoRequest request) {
-            return base.Channel.VerifyTransportClassInfo(request);
-        }
     }
 }

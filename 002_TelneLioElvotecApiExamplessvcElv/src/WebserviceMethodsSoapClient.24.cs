@@ -1,9 +1,7 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap>, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap>, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap {
         
         public System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyDimensionTranslationInfoResponse> VerifyDimensionTranslationInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DimensionTranslationInfo dimensionTranslation, bool isAddingRecord) {
             TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyDimensionTranslationInfoRequest inValue = new TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyDimensionTranslationInfoRequest();

@@ -1,8 +1,6 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         
         public SaleOrderRowInfo GetSingleSaleOrderRow(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleSaleOrderRowRequest inValue = new GetSingleSaleOrderRowRequest();

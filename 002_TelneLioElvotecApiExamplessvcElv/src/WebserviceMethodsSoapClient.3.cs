@@ -1,8 +1,6 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap>, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap>, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap {
 
         /// <remarks/>
         public System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetReportsResponse> GetReportsAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, string description, ReportType reportType, int reportNumber, int subReportNumber, BooleanFilter isHideReports, bool showDerivedReports, int reportCategoryId) {

@@ -1,9 +1,7 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
 
         public System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.SmartGetPurchaseOrderResponse> SmartGetPurchaseOrderAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int supplierId, bool isReturnNewOrderOnMultipeResults) {
             TelneLio.Elvotec.ApiExamples.svcElvotec_2.SmartGetPurchaseOrderRequest inValue = new TelneLio.Elvotec.ApiExamples.svcElvotec_2.SmartGetPurchaseOrderRequest();

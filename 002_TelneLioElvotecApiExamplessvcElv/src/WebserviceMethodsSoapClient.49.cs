@@ -1,7 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         NewLocationLevel4InfoResponse WebserviceMethodsSoap.NewLocationLevel4Info(NewLocationLevel4InfoRequest request) {
             return base.Channel.NewLocationLevel4Info(request);

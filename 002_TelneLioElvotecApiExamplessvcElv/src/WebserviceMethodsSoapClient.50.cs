@@ -1,11 +1,9 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         
-        public PrintResponse PrintLocationLabels(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int locationLevel1Id, int locationLevel2Id, int locationLevel3Id, int locationLevel4Id, int locationlevel5Id, int amount, int labelDefinitionId, int thermalPrinterId, string note, bool isReturnPrinterData) {
+        public PrintResponse PrintLocationLabels(ElvotecAuthenticateToken ElvotecAuthenticateToken, int locationLevel1Id, int locationLevel2Id, int locationLevel3Id, int locationLevel4Id, int locationlevel5Id, int amount, int labelDefinitionId, int thermalPrinterId, string note, bool isReturnPrinterData) {
             PrintLocationLabelsRequest inValue = new PrintLocationLabelsRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.locationLevel1Id = locationLevel1Id;
@@ -27,7 +25,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.PrintLocationLabelsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<PrintLocationLabelsResponse> PrintLocationLabelsAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int locationLevel1Id, int locationLevel2Id, int locationLevel3Id, int locationLevel4Id, int locationlevel5Id, int amount, int labelDefinitionId, int thermalPrinterId, string note, bool isReturnPrinterData) {
+        public System.Threading.Tasks.Task<PrintLocationLabelsResponse> PrintLocationLabelsAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, int locationLevel1Id, int locationLevel2Id, int locationLevel3Id, int locationLevel4Id, int locationlevel5Id, int amount, int labelDefinitionId, int thermalPrinterId, string note, bool isReturnPrinterData) {
             PrintLocationLabelsRequest inValue = new PrintLocationLabelsRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.locationLevel1Id = locationLevel1Id;
@@ -48,7 +46,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewLocationStorageTypeInfo(request);
         }
         
-        public Elvotec.Logic.LocationStorageTypeInfo NewLocationStorageTypeInfo(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public LocationStorageTypeInfo NewLocationStorageTypeInfo(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewLocationStorageTypeInfoRequest inValue = new NewLocationStorageTypeInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewLocationStorageTypeInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewLocationStorageTypeInfo(inValue);
@@ -60,7 +58,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewLocationStorageTypeInfoAsync(request);
         }
         
-        public System.Threading.Tasks.Task<NewLocationStorageTypeInfoResponse> NewLocationStorageTypeInfoAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public System.Threading.Tasks.Task<NewLocationStorageTypeInfoResponse> NewLocationStorageTypeInfoAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewLocationStorageTypeInfoRequest inValue = new NewLocationStorageTypeInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             return ((WebserviceMethodsSoap)(this)).NewLocationStorageTypeInfoAsync(inValue);
@@ -71,7 +69,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewLocationStorageTypesFilter(request);
         }
         
-        public Elvotec.Logic.LocationStorageTypesFilter NewLocationStorageTypesFilter(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public LocationStorageTypesFilter NewLocationStorageTypesFilter(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewLocationStorageTypesFilterRequest inValue = new NewLocationStorageTypesFilterRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewLocationStorageTypesFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewLocationStorageTypesFilter(inValue);
@@ -83,7 +81,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewLocationStorageTypesFilterAsync(request);
         }
         
-        public System.Threading.Tasks.Task<NewLocationStorageTypesFilterResponse> NewLocationStorageTypesFilterAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public System.Threading.Tasks.Task<NewLocationStorageTypesFilterResponse> NewLocationStorageTypesFilterAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewLocationStorageTypesFilterRequest inValue = new NewLocationStorageTypesFilterRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             return ((WebserviceMethodsSoap)(this)).NewLocationStorageTypesFilterAsync(inValue);
@@ -94,7 +92,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.AddLocationStorageType(request);
         }
         
-        public int AddLocationStorageType(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.LocationStorageTypeInfo locationStorageType) {
+        public int AddLocationStorageType(ElvotecAuthenticateToken ElvotecAuthenticateToken, LocationStorageTypeInfo locationStorageType) {
             AddLocationStorageTypeRequest inValue = new AddLocationStorageTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.locationStorageType = locationStorageType;
@@ -107,7 +105,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.AddLocationStorageTypeAsync(request);
         }
         
-        public System.Threading.Tasks.Task<AddLocationStorageTypeResponse> AddLocationStorageTypeAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.LocationStorageTypeInfo locationStorageType) {
+        public System.Threading.Tasks.Task<AddLocationStorageTypeResponse> AddLocationStorageTypeAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, LocationStorageTypeInfo locationStorageType) {
             AddLocationStorageTypeRequest inValue = new AddLocationStorageTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.locationStorageType = locationStorageType;
@@ -119,7 +117,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.DeleteLocationStorageType(request);
         }
         
-        public bool DeleteLocationStorageType(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public bool DeleteLocationStorageType(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeleteLocationStorageTypeRequest inValue = new DeleteLocationStorageTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -132,7 +130,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.DeleteLocationStorageTypeAsync(request);
         }
         
-        public System.Threading.Tasks.Task<DeleteLocationStorageTypeResponse> DeleteLocationStorageTypeAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public System.Threading.Tasks.Task<DeleteLocationStorageTypeResponse> DeleteLocationStorageTypeAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeleteLocationStorageTypeRequest inValue = new DeleteLocationStorageTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -144,7 +142,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.GetLocationStorageTypes(request);
         }
         
-        public Elvotec.Logic.ViewLocationStorageTypeInfo[] GetLocationStorageTypes(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.LocationStorageTypesFilter filter) {
+        public ViewLocationStorageTypeInfo[] GetLocationStorageTypes(ElvotecAuthenticateToken ElvotecAuthenticateToken, LocationStorageTypesFilter filter) {
             GetLocationStorageTypesRequest inValue = new GetLocationStorageTypesRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.filter = filter;
@@ -157,7 +155,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.GetLocationStorageTypesAsync(request);
         }
         
-        public System.Threading.Tasks.Task<GetLocationStorageTypesResponse> GetLocationStorageTypesAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.LocationStorageTypesFilter filter) {
+        public System.Threading.Tasks.Task<GetLocationStorageTypesResponse> GetLocationStorageTypesAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, LocationStorageTypesFilter filter) {
             GetLocationStorageTypesRequest inValue = new GetLocationStorageTypesRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.filter = filter;
@@ -169,7 +167,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.GetSingleLocationStorageType(request);
         }
         
-        public Elvotec.Logic.LocationStorageTypeInfo GetSingleLocationStorageType(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public LocationStorageTypeInfo GetSingleLocationStorageType(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleLocationStorageTypeRequest inValue = new GetSingleLocationStorageTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -182,7 +180,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.GetSingleLocationStorageTypeAsync(request);
         }
         
-        public System.Threading.Tasks.Task<GetSingleLocationStorageTypeResponse> GetSingleLocationStorageTypeAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public System.Threading.Tasks.Task<GetSingleLocationStorageTypeResponse> GetSingleLocationStorageTypeAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleLocationStorageTypeRequest inValue = new GetSingleLocationStorageTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -194,7 +192,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.UpdateLocationStorageType(request);
         }
         
-        public int UpdateLocationStorageType(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.LocationStorageTypeInfo locationStorageType, bool isForceUpdate) {
+        public int UpdateLocationStorageType(ElvotecAuthenticateToken ElvotecAuthenticateToken, LocationStorageTypeInfo locationStorageType, bool isForceUpdate) {
             UpdateLocationStorageTypeRequest inValue = new UpdateLocationStorageTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.locationStorageType = locationStorageType;
@@ -208,7 +206,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.UpdateLocationStorageTypeAsync(request);
         }
         
-        public System.Threading.Tasks.Task<UpdateLocationStorageTypeResponse> UpdateLocationStorageTypeAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.LocationStorageTypeInfo locationStorageType, bool isForceUpdate) {
+        public System.Threading.Tasks.Task<UpdateLocationStorageTypeResponse> UpdateLocationStorageTypeAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, LocationStorageTypeInfo locationStorageType, bool isForceUpdate) {
             UpdateLocationStorageTypeRequest inValue = new UpdateLocationStorageTypeRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.locationStorageType = locationStorageType;
@@ -221,7 +219,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.VerifyLocationStorageTypeInfo(request);
         }
         
-        public Elvotec.Logic.VerifyExceptionInfo[] VerifyLocationStorageTypeInfo(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.LocationStorageTypeInfo locationStorageType, bool isAddingRecord) {
+        public VerifyExceptionInfo[] VerifyLocationStorageTypeInfo(ElvotecAuthenticateToken ElvotecAuthenticateToken, LocationStorageTypeInfo locationStorageType, bool isAddingRecord) {
             VerifyLocationStorageTypeInfoRequest inValue = new VerifyLocationStorageTypeInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.locationStorageType = locationStorageType;
@@ -235,7 +233,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.VerifyLocationStorageTypeInfoAsync(request);
         }
         
-        public System.Threading.Tasks.Task<VerifyLocationStorageTypeInfoResponse> VerifyLocationStorageTypeInfoAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.LocationStorageTypeInfo locationStorageType, bool isAddingRecord) {
+        public System.Threading.Tasks.Task<VerifyLocationStorageTypeInfoResponse> VerifyLocationStorageTypeInfoAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, LocationStorageTypeInfo locationStorageType, bool isAddingRecord) {
             VerifyLocationStorageTypeInfoRequest inValue = new VerifyLocationStorageTypeInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.locationStorageType = locationStorageType;
@@ -248,7 +246,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewMixedMatchInfo(request);
         }
         
-        public Elvotec.Logic.MixedMatchInfo NewMixedMatchInfo(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public MixedMatchInfo NewMixedMatchInfo(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewMixedMatchInfoRequest inValue = new NewMixedMatchInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewMixedMatchInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewMixedMatchInfo(inValue);
@@ -260,7 +258,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewMixedMatchInfoAsync(request);
         }
         
-        public System.Threading.Tasks.Task<NewMixedMatchInfoResponse> NewMixedMatchInfoAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public System.Threading.Tasks.Task<NewMixedMatchInfoResponse> NewMixedMatchInfoAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewMixedMatchInfoRequest inValue = new NewMixedMatchInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             return ((WebserviceMethodsSoap)(this)).NewMixedMatchInfoAsync(inValue);
@@ -271,7 +269,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewMixedMatchFilter(request);
         }
         
-        public Elvotec.Logic.MixedMatchFilter NewMixedMatchFilter(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public MixedMatchFilter NewMixedMatchFilter(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewMixedMatchFilterRequest inValue = new NewMixedMatchFilterRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewMixedMatchFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewMixedMatchFilter(inValue);
@@ -283,7 +281,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewMixedMatchFilterAsync(request);
         }
         
-        public System.Threading.Tasks.Task<NewMixedMatchFilterResponse> NewMixedMatchFilterAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public System.Threading.Tasks.Task<NewMixedMatchFilterResponse> NewMixedMatchFilterAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewMixedMatchFilterRequest inValue = new NewMixedMatchFilterRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             return ((WebserviceMethodsSoap)(this)).NewMixedMatchFilterAsync(inValue);
@@ -294,7 +292,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.GetSingleContainer(request);
         }
         
-        public Elvotec.Logic.ContainerInfo GetSingleContainer(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public ContainerInfo GetSingleContainer(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleContainerRequest inValue = new GetSingleContainerRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -307,7 +305,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.GetSingleContainerAsync(request);
         }
         
-        public System.Threading.Tasks.Task<GetSingleContainerResponse> GetSingleContainerAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public System.Threading.Tasks.Task<GetSingleContainerResponse> GetSingleContainerAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleContainerRequest inValue = new GetSingleContainerRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -319,7 +317,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.UpdateContainer(request);
         }
         
-        public int UpdateContainer(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.ContainerInfo container, bool isForceUpdate) {
+        public int UpdateContainer(ElvotecAuthenticateToken ElvotecAuthenticateToken, ContainerInfo container, bool isForceUpdate) {
             UpdateContainerRequest inValue = new UpdateContainerRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.container = container;
@@ -333,7 +331,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.UpdateContainerAsync(request);
         }
         
-        public System.Threading.Tasks.Task<UpdateContainerResponse> UpdateContainerAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.ContainerInfo container, bool isForceUpdate) {
+        public System.Threading.Tasks.Task<UpdateContainerResponse> UpdateContainerAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, ContainerInfo container, bool isForceUpdate) {
             UpdateContainerRequest inValue = new UpdateContainerRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.container = container;
@@ -346,7 +344,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.VerifyContainerInfo(request);
         }
         
-        public Elvotec.Logic.VerifyExceptionInfo[] VerifyContainerInfo(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.ContainerInfo container, bool isAddingRecord) {
+        public VerifyExceptionInfo[] VerifyContainerInfo(ElvotecAuthenticateToken ElvotecAuthenticateToken, ContainerInfo container, bool isAddingRecord) {
             VerifyContainerInfoRequest inValue = new VerifyContainerInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.container = container;
@@ -360,7 +358,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.VerifyContainerInfoAsync(request);
         }
         
-        public System.Threading.Tasks.Task<VerifyContainerInfoResponse> VerifyContainerInfoAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.ContainerInfo container, bool isAddingRecord) {
+        public System.Threading.Tasks.Task<VerifyContainerInfoResponse> VerifyContainerInfoAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, ContainerInfo container, bool isAddingRecord) {
             VerifyContainerInfoRequest inValue = new VerifyContainerInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.container = container;
@@ -373,7 +371,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewDimensionInfo(request);
         }
         
-        public Elvotec.Logic.DimensionInfo NewDimensionInfo(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public DimensionInfo NewDimensionInfo(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewDimensionInfoRequest inValue = new NewDimensionInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewDimensionInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewDimensionInfo(inValue);
@@ -385,7 +383,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewDimensionInfoAsync(request);
         }
         
-        public System.Threading.Tasks.Task<NewDimensionInfoResponse> NewDimensionInfoAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public System.Threading.Tasks.Task<NewDimensionInfoResponse> NewDimensionInfoAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewDimensionInfoRequest inValue = new NewDimensionInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             return ((WebserviceMethodsSoap)(this)).NewDimensionInfoAsync(inValue);
@@ -396,7 +394,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.AddDimension(request);
         }
         
-        public int AddDimension(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.DimensionInfo dimension, bool isAutoClaim) {
+        public int AddDimension(ElvotecAuthenticateToken ElvotecAuthenticateToken, DimensionInfo dimension, bool isAutoClaim) {
             AddDimensionRequest inValue = new AddDimensionRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.dimension = dimension;
@@ -410,7 +408,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.AddDimensionAsync(request);
         }
         
-        public System.Threading.Tasks.Task<AddDimensionResponse> AddDimensionAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, Elvotec.Logic.DimensionInfo dimension, bool isAutoClaim) {
+        public System.Threading.Tasks.Task<AddDimensionResponse> AddDimensionAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, DimensionInfo dimension, bool isAutoClaim) {
             AddDimensionRequest inValue = new AddDimensionRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.dimension = dimension;
@@ -423,7 +421,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.DeleteDimension(request);
         }
         
-        public bool DeleteDimension(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public bool DeleteDimension(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeleteDimensionRequest inValue = new DeleteDimensionRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -436,7 +434,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.DeleteDimensionAsync(request);
         }
         
-        public System.Threading.Tasks.Task<DeleteDimensionResponse> DeleteDimensionAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public System.Threading.Tasks.Task<DeleteDimensionResponse> DeleteDimensionAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeleteDimensionRequest inValue = new DeleteDimensionRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -448,7 +446,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.GetSingleDimension(request);
         }
         
-        public Elvotec.Logic.DimensionInfo GetSingleDimension(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DimensionInfo GetSingleDimension(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleDimensionRequest inValue = new GetSingleDimensionRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -461,7 +459,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.GetSingleDimensionAsync(request);
         }
         
-        public System.Threading.Tasks.Task<GetSingleDimensionResponse> GetSingleDimensionAsync(Elvotec.Logic.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public System.Threading.Tasks.Task<GetSingleDimensionResponse> GetSingleDimensionAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleDimensionRequest inValue = new GetSingleDimensionRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;

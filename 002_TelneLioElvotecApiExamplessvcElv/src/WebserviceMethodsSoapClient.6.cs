@@ -2,9 +2,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         
         /// <remarks/>
         public ViewPurchaseInfo[] ConvertPurchaseInfo(ElvotecAuthenticateToken ElvotecAuthenticateToken, PurchaseInfo[] purchases) {

@@ -1,9 +1,7 @@
 #pragma warning disable 1591
 
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         
         public VerifyExceptionInfo[] VerifyBarcodeLabelExtension(ElvotecAuthenticateToken ElvotecAuthenticateToken, BarcodeLabelExtensionInfo barcodeLabelExtension, bool isAddingRecord) {
             VerifyBarcodeLabelExtensionRequest inValue = new VerifyBarcodeLabelExtensionRequest();

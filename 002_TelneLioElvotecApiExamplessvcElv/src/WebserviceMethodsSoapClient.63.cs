@@ -1,7 +1,5 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         public System.Threading.Tasks.Task<SmartUpdateCashRegisterGroupResponse> SmartUpdateCashRegisterGroupAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, CashRegisterGroupInfo cashRegisterGroup, bool isForceUpdate) {
             SmartUpdateCashRegisterGroupRequest inValue = new SmartUpdateCashRegisterGroupRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;

@@ -2,9 +2,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap>, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap>, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap {
         
         public ViewPosTransactionInfo[] GetPosTransactions(ElvotecAuthenticateToken ElvotecAuthenticateToken, PosTransactionsFilter filter, int offset, int recordCount, string orderBy) {
             GetPosTransactionsRequest inValue = new GetPosTransactionsRequest();

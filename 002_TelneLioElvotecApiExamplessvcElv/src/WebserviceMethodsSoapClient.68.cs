@@ -1,9 +1,7 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         public System.Threading.Tasks.Task<NewCashPaymentDelaysFilterResponse> NewCashPaymentDelaysFilterAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewCashPaymentDelaysFilterRequest inValue = new NewCashPaymentDelaysFilterRequest();

@@ -1,8 +1,6 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<VerifyLabelClassInfoResponse> WebserviceMethodsSoap.VerifyLabelClassInfoAsync(VerifyLabelClassInfoRequest request) {
             return base.Channel.VerifyLabelClassInfoAsync(request);

@@ -2,9 +2,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<UpdateInvoiceRequestRowResponse> UpdateInvoiceRequestRowAsync(ElvotecAuthenticateToken ElvotecAuthenticateToken, InvoiceRequestRowInfo creditInvoiceRow, bool isForceUpdate) {

@@ -3,9 +3,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     /// WebserviceMethodsSoapClient is a client's proxy for the WebserviceMethodsSoap service. 
     /// Implementation of communication is entirely based on Windows Communication Framework.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
+        public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         /// <summary>
         /// Initializes a new instance of the WebserviceMethodsSoapClient class for a given endpoint 
         /// configuration.

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
     /// <summary>
     /// Wrapped request for UpdatePurchaseToExchange: the header carries the token and the body
@@ -17,7 +17,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// with the body members and a null token simply leaves the header out of the message.
         /// </summary>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posvendor.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <summary>
         /// Body members are written in Order sequence inside the UpdatePurchaseToExchange wrapper
@@ -25,7 +25,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// and can break the match with its contract.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=1)]
         public int exchangeProductId;
@@ -49,7 +49,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// Fields are only assigned here, not checked; a null purchase or token is passed on as
         /// given and any rejection comes from the service.
         /// </summary>
-        public UpdatePurchaseToExchangeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase, int exchangeProductId, bool isForceUpdate) {
+        public UpdatePurchaseToExchangeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase, int exchangeProductId, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchase = purchase;
             this.exchangeProductId = exchangeProductId;
@@ -89,10 +89,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class SmartUpdatePurchaseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posvendor.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=1)]
         public bool isForceUpdate;
@@ -100,7 +100,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdatePurchaseRequest() {
         }
         
-        public SmartUpdatePurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase, bool isForceUpdate) {
+        public SmartUpdatePurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchase = purchase;
             this.isForceUpdate = isForceUpdate;
@@ -118,15 +118,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesPurchasesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posvendor.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase;
         
         public GetCompaniesPurchasesRequest() {
         }
         
-        public GetCompaniesPurchasesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase) {
+        public GetCompaniesPurchasesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchase = purchase;
         }
@@ -143,12 +143,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// arrive as an empty array or as null, so callers should handle both.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPurchaseInfo[] GetCompaniesPurchasesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPurchaseInfo[] GetCompaniesPurchasesResult;
         
         public GetCompaniesPurchasesResponse() {
         }
         
-        public GetCompaniesPurchasesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPurchaseInfo[] GetCompaniesPurchasesResult) {
+        public GetCompaniesPurchasesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPurchaseInfo[] GetCompaniesPurchasesResult) {
             this.GetCompaniesPurchasesResult = GetCompaniesPurchasesResult;
         }
     }
@@ -164,7 +164,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCollectionParentPurchasesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posvendor.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
         public int productId;
@@ -172,7 +172,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetCollectionParentPurchasesRequest() {
         }
         
-        public GetCollectionParentPurchasesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId) {
+        public GetCollectionParentPurchasesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
         }
@@ -189,7 +189,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCollectionPartsPurchasesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posvendor.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
         public int productId;
@@ -197,7 +197,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetCollectionPartsPurchasesRequest() {
         }
         
-        public GetCollectionPartsPurchasesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId) {
+        public GetCollectionPartsPurchasesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
         }
@@ -214,10 +214,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyPurchaseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posvendor.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=1)]
         public bool isAddingRecord;
@@ -225,7 +225,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyPurchaseRequest() {
         }
         
-        public VerifyPurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase, bool isAddingRecord) {
+        public VerifyPurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchase = purchase;
             this.isAddingRecord = isAddingRecord;
@@ -243,13 +243,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyPurchaseWithProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posvendor.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=2)]
         public bool isAddingRecord;
@@ -257,7 +257,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyPurchaseWithProductRequest() {
         }
         
-        public VerifyPurchaseWithProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo info, bool isAddingRecord) {
+        public VerifyPurchaseWithProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo info, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.product = product;
             this.info = info;
@@ -276,12 +276,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// array carries no findings.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPurchaseWithProductResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPurchaseWithProductResult;
         
         public VerifyPurchaseWithProductResponse() {
         }
         
-        public VerifyPurchaseWithProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPurchaseWithProductResult) {
+        public VerifyPurchaseWithProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPurchaseWithProductResult) {
             this.VerifyPurchaseWithProductResult = VerifyPurchaseWithProductResult;
         }
     }
@@ -297,7 +297,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetDefaultPurchaseRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posvendor.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
         public int productId;
@@ -311,7 +311,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetDefaultPurchaseRowRequest() {
         }
         
-        public GetDefaultPurchaseRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, bool isPreferredSupplierOnly, int supplierId) {
+        public GetDefaultPurchaseRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, bool isPreferredSupplierOnly, int supplierId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.isPreferredSupplierOnly = isPreferredSupplierOnly;
@@ -330,7 +330,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetLowestSingleUnitPurchasePriceExclVatRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posvendor.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
         public int productId;
@@ -344,7 +344,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetLowestSingleUnitPurchasePriceExclVatRequest() {
         }
         
-        public GetLowestSingleUnitPurchasePriceExclVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, bool isGetSingleConsumerUnitPrice, int supplierId) {
+        public GetLowestSingleUnitPurchasePriceExclVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, bool isGetSingleConsumerUnitPrice, int supplierId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.isGetSingleConsumerUnitPrice = isGetSingleConsumerUnitPrice;
@@ -386,10 +386,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateReturnOfGoodsRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posvendor.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsRowInfo returnOfGoodsRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsRowInfo returnOfGoodsRow;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=1)]
         public bool isForceUpdate;
@@ -397,7 +397,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateReturnOfGoodsRowRequest() {
         }
         
-        public UpdateReturnOfGoodsRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsRowInfo returnOfGoodsRow, bool isForceUpdate) {
+        public UpdateReturnOfGoodsRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsRowInfo returnOfGoodsRow, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.returnOfGoodsRow = returnOfGoodsRow;
             this.isForceUpdate = isForceUpdate;
@@ -436,10 +436,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyReturnOfGoodsRowInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posvendor.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsRowInfo returnOfGoodsRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsRowInfo returnOfGoodsRow;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=1)]
         public bool isAddingRecord;
@@ -447,7 +447,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyReturnOfGoodsRowInfoRequest() {
         }
         
-        public VerifyReturnOfGoodsRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsRowInfo returnOfGoodsRow, bool isAddingRecord) {
+        public VerifyReturnOfGoodsRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsRowInfo returnOfGoodsRow, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.returnOfGoodsRow = returnOfGoodsRow;
             this.isAddingRecord = isAddingRecord;
@@ -465,12 +465,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewSerialNumbersFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SerialNumbersFilter NewSerialNumbersFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumbersFilter NewSerialNumbersFilterResult;
         
         public NewSerialNumbersFilterResponse() {
         }
         
-        public NewSerialNumbersFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SerialNumbersFilter NewSerialNumbersFilterResult) {
+        public NewSerialNumbersFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumbersFilter NewSerialNumbersFilterResult) {
             this.NewSerialNumbersFilterResult = NewSerialNumbersFilterResult;
         }
     }
@@ -486,15 +486,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddSerialNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posvendor.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SerialNumberInfo serialNumber;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumberInfo serialNumber;
         
         public AddSerialNumberRequest() {
         }
         
-        public AddSerialNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SerialNumberInfo serialNumber) {
+        public AddSerialNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumberInfo serialNumber) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.serialNumber = serialNumber;
         }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdatePhoneNumber", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -6,10 +6,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdatePhoneNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneNumberInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneNumberInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -17,7 +17,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdatePhoneNumberRequest() {
         }
         
-        public SmartUpdatePhoneNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneNumberInfo info, bool isForceUpdate) {
+        public SmartUpdatePhoneNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneNumberInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
@@ -48,10 +48,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyPhoneNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneNumberInfo phoneNumber;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneNumberInfo phoneNumber;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -59,7 +59,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyPhoneNumberRequest() {
         }
         
-        public VerifyPhoneNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneNumberInfo phoneNumber, bool isAddingRecord) {
+        public VerifyPhoneNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneNumberInfo phoneNumber, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.phoneNumber = phoneNumber;
             this.isAddingRecord = isAddingRecord;
@@ -73,12 +73,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyPhoneNumberResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPhoneNumberResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPhoneNumberResult;
         
         public VerifyPhoneNumberResponse() {
         }
         
-        public VerifyPhoneNumberResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPhoneNumberResult) {
+        public VerifyPhoneNumberResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPhoneNumberResult) {
             this.VerifyPhoneNumberResult = VerifyPhoneNumberResult;
         }
     }
@@ -90,12 +90,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetAllPhoneNumberIdsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetAllPhoneNumberIdsRequest() {
         }
         
-        public GetAllPhoneNumberIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetAllPhoneNumberIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -124,7 +124,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedPhoneNumbersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public System.DateTime lastModifiedDateTime;
@@ -132,7 +132,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedPhoneNumbersRequest() {
         }
         
-        public GetModifiedPhoneNumbersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public GetModifiedPhoneNumbersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
         }
@@ -145,12 +145,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedPhoneNumbersResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedPhoneNumberInfo[] GetModifiedPhoneNumbersResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedPhoneNumberInfo[] GetModifiedPhoneNumbersResult;
         
         public GetModifiedPhoneNumbersResponse() {
         }
         
-        public GetModifiedPhoneNumbersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedPhoneNumberInfo[] GetModifiedPhoneNumbersResult) {
+        public GetModifiedPhoneNumbersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedPhoneNumberInfo[] GetModifiedPhoneNumbersResult) {
             this.GetModifiedPhoneNumbersResult = GetModifiedPhoneNumbersResult;
         }
     }
@@ -162,7 +162,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedPhoneNumbersCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public System.DateTime lastSynchronizationDateTime;
@@ -170,7 +170,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedPhoneNumbersCountRequest() {
         }
         
-        public GetModifiedPhoneNumbersCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public GetModifiedPhoneNumbersCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
         }
@@ -200,12 +200,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewPhoneTypeInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewPhoneTypeInfoRequest() {
         }
         
-        public NewPhoneTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewPhoneTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -217,12 +217,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewPhoneTypeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo NewPhoneTypeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo NewPhoneTypeInfoResult;
         
         public NewPhoneTypeInfoResponse() {
         }
         
-        public NewPhoneTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo NewPhoneTypeInfoResult) {
+        public NewPhoneTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo NewPhoneTypeInfoResult) {
             this.NewPhoneTypeInfoResult = NewPhoneTypeInfoResult;
         }
     }
@@ -234,10 +234,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddPhoneTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo phoneType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -245,7 +245,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddPhoneTypeRequest() {
         }
         
-        public AddPhoneTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo phoneType, bool isAutoClaim) {
+        public AddPhoneTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.phoneType = phoneType;
             this.isAutoClaim = isAutoClaim;
@@ -276,7 +276,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeletePhoneTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -284,7 +284,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeletePhoneTypeRequest() {
         }
         
-        public DeletePhoneTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeletePhoneTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -314,7 +314,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSinglePhoneTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -322,7 +322,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSinglePhoneTypeRequest() {
         }
         
-        public GetSinglePhoneTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSinglePhoneTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -335,12 +335,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSinglePhoneTypeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo GetSinglePhoneTypeResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo GetSinglePhoneTypeResult;
         
         public GetSinglePhoneTypeResponse() {
         }
         
-        public GetSinglePhoneTypeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo GetSinglePhoneTypeResult) {
+        public GetSinglePhoneTypeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo GetSinglePhoneTypeResult) {
             this.GetSinglePhoneTypeResult = GetSinglePhoneTypeResult;
         }
     }
@@ -352,18 +352,18 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetPhoneTypesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public string description;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneType phoneType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneType phoneType;
         
         public GetPhoneTypesRequest() {
         }
         
-        public GetPhoneTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneType phoneType) {
+        public GetPhoneTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneType phoneType) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.description = description;
             this.phoneType = phoneType;
@@ -377,12 +377,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetPhoneTypesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPhoneTypeInfo[] GetPhoneTypesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPhoneTypeInfo[] GetPhoneTypesResult;
         
         public GetPhoneTypesResponse() {
         }
         
-        public GetPhoneTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPhoneTypeInfo[] GetPhoneTypesResult) {
+        public GetPhoneTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPhoneTypeInfo[] GetPhoneTypesResult) {
             this.GetPhoneTypesResult = GetPhoneTypesResult;
         }
     }
@@ -394,15 +394,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesPhoneTypesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo phoneType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType;
         
         public GetCompaniesPhoneTypesRequest() {
         }
         
-        public GetCompaniesPhoneTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo phoneType) {
+        public GetCompaniesPhoneTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.phoneType = phoneType;
         }
@@ -415,12 +415,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesPhoneTypesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPhoneTypeInfo[] GetCompaniesPhoneTypesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPhoneTypeInfo[] GetCompaniesPhoneTypesResult;
         
         public GetCompaniesPhoneTypesResponse() {
         }
         
-        public GetCompaniesPhoneTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPhoneTypeInfo[] GetCompaniesPhoneTypesResult) {
+        public GetCompaniesPhoneTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPhoneTypeInfo[] GetCompaniesPhoneTypesResult) {
             this.GetCompaniesPhoneTypesResult = GetCompaniesPhoneTypesResult;
         }
     }
@@ -432,10 +432,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdatePhoneTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo phoneType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -446,7 +446,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdatePhoneTypeRequest() {
         }
         
-        public UpdatePhoneTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo phoneType, bool isAutoClaim, bool isForceUpdate) {
+        public UpdatePhoneTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.phoneType = phoneType;
             this.isAutoClaim = isAutoClaim;
@@ -478,10 +478,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdatePhoneTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -489,7 +489,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdatePhoneTypeRequest() {
         }
         
-        public SmartUpdatePhoneTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo info, bool isForceUpdate) {
+        public SmartUpdatePhoneTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
@@ -520,10 +520,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyPhoneTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo phoneType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -531,7 +531,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyPhoneTypeRequest() {
         }
         
-        public VerifyPhoneTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PhoneTypeInfo phoneType, bool isAddingRecord) {
+        public VerifyPhoneTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PhoneTypeInfo phoneType, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.phoneType = phoneType;
             this.isAddingRecord = isAddingRecord;
@@ -545,12 +545,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyPhoneTypeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPhoneTypeResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPhoneTypeResult;
         
         public VerifyPhoneTypeResponse() {
         }
         
-        public VerifyPhoneTypeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPhoneTypeResult) {
+        public VerifyPhoneTypeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPhoneTypeResult) {
             this.VerifyPhoneTypeResult = VerifyPhoneTypeResult;
         }
     }
@@ -562,12 +562,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetAllPhoneTypeIdsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetAllPhoneTypeIdsRequest() {
         }
         
-        public GetAllPhoneTypeIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetAllPhoneTypeIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }

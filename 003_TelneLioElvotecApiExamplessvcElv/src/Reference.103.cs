@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSupplierConditionValue", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.Diagnostics.DebuggerStepThrough()]
@@ -8,10 +8,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyDebtorRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo debtor;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo debtor;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -19,7 +19,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyDebtorRequest() {
         }
         
-        public VerifyDebtorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo debtor, bool isAddingRecord) {
+        public VerifyDebtorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo debtor, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.debtor = debtor;
             this.isAddingRecord = isAddingRecord;
@@ -33,12 +33,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyDebtorResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyDebtorResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyDebtorResult;
         
         public VerifyDebtorResponse() {
         }
         
-        public VerifyDebtorResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyDebtorResult) {
+        public VerifyDebtorResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyDebtorResult) {
             this.VerifyDebtorResult = VerifyDebtorResult;
         }
     }
@@ -50,14 +50,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetDebtorsExportStreamRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> modifiedSinceDate;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorsExportFileType fileType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorsExportFileType fileType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=2)]
         public string fileExtension;
@@ -65,7 +65,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetDebtorsExportStreamRequest() {
         }
         
-        public GetDebtorsExportStreamRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.Nullable<System.DateTime> modifiedSinceDate, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorsExportFileType fileType, string fileExtension) {
+        public GetDebtorsExportStreamRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.Nullable<System.DateTime> modifiedSinceDate, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorsExportFileType fileType, string fileExtension) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.modifiedSinceDate = modifiedSinceDate;
             this.fileType = fileType;
@@ -102,12 +102,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewEmailAddressInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewEmailAddressInfoRequest() {
         }
         
-        public NewEmailAddressInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewEmailAddressInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -119,12 +119,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewEmailAddressInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailAddressInfo NewEmailAddressInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailAddressInfo NewEmailAddressInfoResult;
         
         public NewEmailAddressInfoResponse() {
         }
         
-        public NewEmailAddressInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailAddressInfo NewEmailAddressInfoResult) {
+        public NewEmailAddressInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailAddressInfo NewEmailAddressInfoResult) {
             this.NewEmailAddressInfoResult = NewEmailAddressInfoResult;
         }
     }
@@ -136,36 +136,20 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddEmailAddressRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailAddressInfo emailAddress;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailAddressInfo emailAddress;
         
         public AddEmailAddressRequest() {
         }
         
-        public AddEmailAddressRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailAddressInfo emailAddress) {
+        public AddEmailAddressRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailAddressInfo emailAddress) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.emailAddress = emailAddress;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddEmailAddressResponse", WrapperNamespace="http://service.example/api", IsWrapped=true)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class AddEmailAddressResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public int AddEmailAddressResult;
-        
-        public AddEmailAddressResponse() {
-        }
-        
-        public AddEmailAddressResponse(int AddEmailAddressResult) {
-            this.AddEmailAddressResult = AddEmailAddressResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -174,7 +158,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteEmailAddressRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
         public int itemId;
@@ -182,28 +166,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteEmailAddressRequest() {
         }
         
-        public DeleteEmailAddressRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteEmailAddressRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteEmailAddressResponse", WrapperNamespace="http://service.example/api", IsWrapped=true)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class DeleteEmailAddressResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public bool DeleteEmailAddressResult;
-        
-        public DeleteEmailAddressResponse() {
-        }
-        
-        public DeleteEmailAddressResponse(bool DeleteEmailAddressResult) {
-            this.DeleteEmailAddressResult = DeleteEmailAddressResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -212,7 +180,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleEmailAddressRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
         public int itemId;
@@ -220,7 +188,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleEmailAddressRequest() {
         }
         
-        public GetSingleEmailAddressRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleEmailAddressRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -233,12 +201,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleEmailAddressResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailAddressInfo GetSingleEmailAddressResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailAddressInfo GetSingleEmailAddressResult;
         
         public GetSingleEmailAddressResponse() {
         }
         
-        public GetSingleEmailAddressResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailAddressInfo GetSingleEmailAddressResult) {
+        public GetSingleEmailAddressResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailAddressInfo GetSingleEmailAddressResult) {
             this.GetSingleEmailAddressResult = GetSingleEmailAddressResult;
         }
     }
@@ -250,7 +218,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetEmailAddressesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
         public int customerId;
@@ -259,12 +227,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public string email;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isDefaultOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isDefaultOnly;
         
         public GetEmailAddressesRequest() {
         }
         
-        public GetEmailAddressesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int customerId, string email, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isDefaultOnly) {
+        public GetEmailAddressesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int customerId, string email, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isDefaultOnly) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.customerId = customerId;
             this.email = email;
@@ -279,12 +247,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetEmailAddressesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewEmailAddressInfo[] GetEmailAddressesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewEmailAddressInfo[] GetEmailAddressesResult;
         
         public GetEmailAddressesResponse() {
         }
         
-        public GetEmailAddressesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewEmailAddressInfo[] GetEmailAddressesResult) {
+        public GetEmailAddressesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewEmailAddressInfo[] GetEmailAddressesResult) {
             this.GetEmailAddressesResult = GetEmailAddressesResult;
         }
     }
@@ -296,10 +264,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateEmailAddressRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailAddressInfo emailAddress;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailAddressInfo emailAddress;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -307,29 +275,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateEmailAddressRequest() {
         }
         
-        public UpdateEmailAddressRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailAddressInfo emailAddress, bool isForceUpdate) {
+        public UpdateEmailAddressRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailAddressInfo emailAddress, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.emailAddress = emailAddress;
             this.isForceUpdate = isForceUpdate;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateEmailAddressResponse", WrapperNamespace="http://service.example/api", IsWrapped=true)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class UpdateEmailAddressResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public int UpdateEmailAddressResult;
-        
-        public UpdateEmailAddressResponse() {
-        }
-        
-        public UpdateEmailAddressResponse(int UpdateEmailAddressResult) {
-            this.UpdateEmailAddressResult = UpdateEmailAddressResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -338,10 +290,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateEmailAddressRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailAddressInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailAddressInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -349,29 +301,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateEmailAddressRequest() {
         }
         
-        public SmartUpdateEmailAddressRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailAddressInfo info, bool isForceUpdate) {
+        public SmartUpdateEmailAddressRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailAddressInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateEmailAddressResponse", WrapperNamespace="http://service.example/api", IsWrapped=true)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class SmartUpdateEmailAddressResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public int SmartUpdateEmailAddressResult;
-        
-        public SmartUpdateEmailAddressResponse() {
-        }
-        
-        public SmartUpdateEmailAddressResponse(int SmartUpdateEmailAddressResult) {
-            this.SmartUpdateEmailAddressResult = SmartUpdateEmailAddressResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -380,10 +316,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyEmailAddressRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailAddressInfo emailAddress;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailAddressInfo emailAddress;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -391,7 +327,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyEmailAddressRequest() {
         }
         
-        public VerifyEmailAddressRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailAddressInfo emailAddress, bool isAddingRecord) {
+        public VerifyEmailAddressRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailAddressInfo emailAddress, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.emailAddress = emailAddress;
             this.isAddingRecord = isAddingRecord;
@@ -405,12 +341,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyEmailAddressResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyEmailAddressResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyEmailAddressResult;
         
         public VerifyEmailAddressResponse() {
         }
         
-        public VerifyEmailAddressResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyEmailAddressResult) {
+        public VerifyEmailAddressResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyEmailAddressResult) {
             this.VerifyEmailAddressResult = VerifyEmailAddressResult;
         }
     }
@@ -422,12 +358,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewExtraSavingInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewExtraSavingInfoRequest() {
         }
         
-        public NewExtraSavingInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewExtraSavingInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -439,12 +375,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewExtraSavingInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExtraSavingInfo NewExtraSavingInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExtraSavingInfo NewExtraSavingInfoResult;
         
         public NewExtraSavingInfoResponse() {
         }
         
-        public NewExtraSavingInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExtraSavingInfo NewExtraSavingInfoResult) {
+        public NewExtraSavingInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExtraSavingInfo NewExtraSavingInfoResult) {
             this.NewExtraSavingInfoResult = NewExtraSavingInfoResult;
         }
     }
@@ -456,12 +392,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewExtraSavingsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewExtraSavingsFilterRequest() {
         }
         
-        public NewExtraSavingsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewExtraSavingsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -473,12 +409,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewExtraSavingsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExtraSavingsFilter NewExtraSavingsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExtraSavingsFilter NewExtraSavingsFilterResult;
         
         public NewExtraSavingsFilterResponse() {
         }
         
-        public NewExtraSavingsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExtraSavingsFilter NewExtraSavingsFilterResult) {
+        public NewExtraSavingsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExtraSavingsFilter NewExtraSavingsFilterResult) {
             this.NewExtraSavingsFilterResult = NewExtraSavingsFilterResult;
         }
     }
@@ -490,36 +426,20 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddExtraSavingRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExtraSavingInfo extraSaving;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExtraSavingInfo extraSaving;
         
         public AddExtraSavingRequest() {
         }
         
-        public AddExtraSavingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExtraSavingInfo extraSaving) {
+        public AddExtraSavingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExtraSavingInfo extraSaving) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.extraSaving = extraSaving;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddExtraSavingResponse", WrapperNamespace="http://service.example/api", IsWrapped=true)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class AddExtraSavingResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public int AddExtraSavingResult;
-        
-        public AddExtraSavingResponse() {
-        }
-        
-        public AddExtraSavingResponse(int AddExtraSavingResult) {
-            this.AddExtraSavingResult = AddExtraSavingResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -528,7 +448,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteExtraSavingRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
         public int itemId;
@@ -536,28 +456,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteExtraSavingRequest() {
         }
         
-        public DeleteExtraSavingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteExtraSavingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteExtraSavingResponse", WrapperNamespace="http://service.example/api", IsWrapped=true)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class DeleteExtraSavingResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public bool DeleteExtraSavingResult;
-        
-        public DeleteExtraSavingResponse() {
-        }
-        
-        public DeleteExtraSavingResponse(bool DeleteExtraSavingResult) {
-            this.DeleteExtraSavingResult = DeleteExtraSavingResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -566,15 +470,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetExtraSavingsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExtraSavingsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExtraSavingsFilter filter;
         
         public GetExtraSavingsRequest() {
         }
         
-        public GetExtraSavingsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExtraSavingsFilter filter) {
+        public GetExtraSavingsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExtraSavingsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -587,12 +491,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetExtraSavingsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExtraSavingInfo[] GetExtraSavingsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExtraSavingInfo[] GetExtraSavingsResult;
         
         public GetExtraSavingsResponse() {
         }
         
-        public GetExtraSavingsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExtraSavingInfo[] GetExtraSavingsResult) {
+        public GetExtraSavingsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExtraSavingInfo[] GetExtraSavingsResult) {
             this.GetExtraSavingsResult = GetExtraSavingsResult;
         }
     }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleLoyaltyCardResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -6,12 +6,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleLoyaltyCardResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardInfo GetSingleLoyaltyCardResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardInfo GetSingleLoyaltyCardResult;
         
         public GetSingleLoyaltyCardResponse() {
         }
         
-        public GetSingleLoyaltyCardResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardInfo GetSingleLoyaltyCardResult) {
+        public GetSingleLoyaltyCardResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardInfo GetSingleLoyaltyCardResult) {
             this.GetSingleLoyaltyCardResult = GetSingleLoyaltyCardResult;
         }
     }
@@ -23,7 +23,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleLoyaltyCardByCardNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public long cardNumber;
@@ -31,7 +31,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleLoyaltyCardByCardNumberRequest() {
         }
         
-        public GetSingleLoyaltyCardByCardNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, long cardNumber) {
+        public GetSingleLoyaltyCardByCardNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, long cardNumber) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cardNumber = cardNumber;
         }
@@ -44,12 +44,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleLoyaltyCardByCardNumberResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewLoyaltyCardInfo GetSingleLoyaltyCardByCardNumberResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLoyaltyCardInfo GetSingleLoyaltyCardByCardNumberResult;
         
         public GetSingleLoyaltyCardByCardNumberResponse() {
         }
         
-        public GetSingleLoyaltyCardByCardNumberResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewLoyaltyCardInfo GetSingleLoyaltyCardByCardNumberResult) {
+        public GetSingleLoyaltyCardByCardNumberResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLoyaltyCardInfo GetSingleLoyaltyCardByCardNumberResult) {
             this.GetSingleLoyaltyCardByCardNumberResult = GetSingleLoyaltyCardByCardNumberResult;
         }
     }
@@ -61,10 +61,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetLoyaltyCardsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public int offset;
@@ -81,7 +81,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetLoyaltyCardsRequest() {
         }
         
-        public GetLoyaltyCardsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardsFilter filter, int offset, int maxRecords, string orderBy, int skipItemId) {
+        public GetLoyaltyCardsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardsFilter filter, int offset, int maxRecords, string orderBy, int skipItemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;
@@ -98,12 +98,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetLoyaltyCardsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewLoyaltyCardInfo[] GetLoyaltyCardsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLoyaltyCardInfo[] GetLoyaltyCardsResult;
         
         public GetLoyaltyCardsResponse() {
         }
         
-        public GetLoyaltyCardsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewLoyaltyCardInfo[] GetLoyaltyCardsResult) {
+        public GetLoyaltyCardsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLoyaltyCardInfo[] GetLoyaltyCardsResult) {
             this.GetLoyaltyCardsResult = GetLoyaltyCardsResult;
         }
     }
@@ -115,10 +115,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetLoyaltyCardsCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public int skipItemId;
@@ -126,7 +126,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetLoyaltyCardsCountRequest() {
         }
         
-        public GetLoyaltyCardsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardsFilter filter, int skipItemId) {
+        public GetLoyaltyCardsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardsFilter filter, int skipItemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.skipItemId = skipItemId;
@@ -157,10 +157,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateLoyaltyCardRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isForceUpdate;
@@ -168,29 +168,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateLoyaltyCardRequest() {
         }
         
-        public UpdateLoyaltyCardRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardInfo info, bool isForceUpdate) {
+        public UpdateLoyaltyCardRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateLoyaltyCardResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class UpdateLoyaltyCardResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public int UpdateLoyaltyCardResult;
-        
-        public UpdateLoyaltyCardResponse() {
-        }
-        
-        public UpdateLoyaltyCardResponse(int UpdateLoyaltyCardResult) {
-            this.UpdateLoyaltyCardResult = UpdateLoyaltyCardResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateLoyaltyCard", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
@@ -199,10 +183,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateLoyaltyCardRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isForceUpdate;
@@ -210,7 +194,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateLoyaltyCardRequest() {
         }
         
-        public SmartUpdateLoyaltyCardRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardInfo info, bool isForceUpdate) {
+        public SmartUpdateLoyaltyCardRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
@@ -241,10 +225,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyLoyaltyCardRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardInfo loyaltyCard;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardInfo loyaltyCard;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isAddingRecord;
@@ -252,7 +236,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyLoyaltyCardRequest() {
         }
         
-        public VerifyLoyaltyCardRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardInfo loyaltyCard, bool isAddingRecord) {
+        public VerifyLoyaltyCardRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardInfo loyaltyCard, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.loyaltyCard = loyaltyCard;
             this.isAddingRecord = isAddingRecord;
@@ -266,12 +250,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyLoyaltyCardResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyLoyaltyCardResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyLoyaltyCardResult;
         
         public VerifyLoyaltyCardResponse() {
         }
         
-        public VerifyLoyaltyCardResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyLoyaltyCardResult) {
+        public VerifyLoyaltyCardResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyLoyaltyCardResult) {
             this.VerifyLoyaltyCardResult = VerifyLoyaltyCardResult;
         }
     }
@@ -283,12 +267,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetUniqueLoyaltyCardNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetUniqueLoyaltyCardNumberRequest() {
         }
         
-        public GetUniqueLoyaltyCardNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetUniqueLoyaltyCardNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -317,7 +301,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GenerateLoyaltyCardsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int storeId;
@@ -340,7 +324,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GenerateLoyaltyCardsRequest() {
         }
         
-        public GenerateLoyaltyCardsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, long cardNumberFrom, long cardNumberTo, int loyaltyCardTypeId, int startPoints, decimal startPrice) {
+        public GenerateLoyaltyCardsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, long cardNumberFrom, long cardNumberTo, int loyaltyCardTypeId, int startPoints, decimal startPrice) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.cardNumberFrom = cardNumberFrom;
@@ -351,22 +335,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GenerateLoyaltyCardsResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class GenerateLoyaltyCardsResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public int GenerateLoyaltyCardsResult;
-        
-        public GenerateLoyaltyCardsResponse() {
-        }
-        
-        public GenerateLoyaltyCardsResponse(int GenerateLoyaltyCardsResult) {
-            this.GenerateLoyaltyCardsResult = GenerateLoyaltyCardsResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="TransferLoyaltyCards", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
@@ -375,7 +343,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class TransferLoyaltyCardsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int storeId;
@@ -415,7 +383,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public TransferLoyaltyCardsRequest() {
         }
         
-        public TransferLoyaltyCardsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, long cardNumber, int loyaltyCardTypeId, System.Nullable<decimal> minimumLoyaltyPriceBalance, int minimumLoyaltyPointsBalance, System.Nullable<decimal> priceTransfer, int pointsTransfer, int giftCardTypeId, int giftCardDefinitionId, long giftcardPrefix, bool isGeneratePincodes) {
+        public TransferLoyaltyCardsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, long cardNumber, int loyaltyCardTypeId, System.Nullable<decimal> minimumLoyaltyPriceBalance, int minimumLoyaltyPointsBalance, System.Nullable<decimal> priceTransfer, int pointsTransfer, int giftCardTypeId, int giftCardDefinitionId, long giftcardPrefix, bool isGeneratePincodes) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.cardNumber = cardNumber;
@@ -431,22 +399,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="TransferLoyaltyCardsResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class TransferLoyaltyCardsResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public int TransferLoyaltyCardsResult;
-        
-        public TransferLoyaltyCardsResponse() {
-        }
-        
-        public TransferLoyaltyCardsResponse(int TransferLoyaltyCardsResult) {
-            this.TransferLoyaltyCardsResult = TransferLoyaltyCardsResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="NewLoyaltyCardTypeInfo", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
@@ -455,12 +407,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewLoyaltyCardTypeInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewLoyaltyCardTypeInfoRequest() {
         }
         
-        public NewLoyaltyCardTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewLoyaltyCardTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -472,12 +424,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewLoyaltyCardTypeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo NewLoyaltyCardTypeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo NewLoyaltyCardTypeInfoResult;
         
         public NewLoyaltyCardTypeInfoResponse() {
         }
         
-        public NewLoyaltyCardTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo NewLoyaltyCardTypeInfoResult) {
+        public NewLoyaltyCardTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo NewLoyaltyCardTypeInfoResult) {
             this.NewLoyaltyCardTypeInfoResult = NewLoyaltyCardTypeInfoResult;
         }
     }
@@ -489,10 +441,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddLoyaltyCardTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo loyaltyCardType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo loyaltyCardType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isAutoClaim;
@@ -500,7 +452,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddLoyaltyCardTypeRequest() {
         }
         
-        public AddLoyaltyCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo loyaltyCardType, bool isAutoClaim) {
+        public AddLoyaltyCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo loyaltyCardType, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.loyaltyCardType = loyaltyCardType;
             this.isAutoClaim = isAutoClaim;
@@ -531,7 +483,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteLoyaltyCardTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -539,26 +491,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteLoyaltyCardTypeRequest() {
         }
         
-        public DeleteLoyaltyCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteLoyaltyCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteLoyaltyCardTypeResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class DeleteLoyaltyCardTypeResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public bool DeleteLoyaltyCardTypeResult;
-        
-        public DeleteLoyaltyCardTypeResponse() {
-        }
-        
-        public DeleteLoyaltyCardTypeResponse(bool DeleteLoyaltyCardTypeResult) {
-            this.DeleteLoyaltyCardTypeResult = DeleteLoyaltyCardTypeResult;
-        }
-    }
 }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleLoyaltyCardType", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -6,7 +6,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleLoyaltyCardTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public int itemId;
@@ -14,7 +14,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleLoyaltyCardTypeRequest() {
         }
         
-        public GetSingleLoyaltyCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int 
+        public GetSingleLoyaltyCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int 
                     itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
@@ -28,12 +28,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleLoyaltyCardTypeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo GetSingleLoyaltyCardTypeResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo GetSingleLoyaltyCardTypeResult;
         
         public GetSingleLoyaltyCardTypeResponse() {
         }
         
-        public GetSingleLoyaltyCardTypeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo GetSingleLoyaltyCardTypeResult) {
+        public GetSingleLoyaltyCardTypeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo GetSingleLoyaltyCardTypeResult) {
             this.GetSingleLoyaltyCardTypeResult = GetSingleLoyaltyCardTypeResult;
         }
     }
@@ -45,19 +45,19 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetLoyaltyCardTypesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public string description;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypes loyaltyCardType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypes loyaltyCardType;
         
         public GetLoyaltyCardTypesRequest() {
         }
         
-        public GetLoyaltyCardTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
-                    string description, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypes loyaltyCardType) {
+        public GetLoyaltyCardTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
+                    string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypes loyaltyCardType) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.description = description;
             this.loyaltyCardType = loyaltyCardType;
@@ -71,16 +71,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesLoyaltyCardTypesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo loyaltyCardType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo loyaltyCardType;
         
         public GetCompaniesLoyaltyCardTypesRequest() {
         }
         
-        public GetCompaniesLoyaltyCardTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
-                    TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo loyaltyCardType) {
+        public GetCompaniesLoyaltyCardTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
+                    TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo loyaltyCardType) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.loyaltyCardType = loyaltyCardType;
         }
@@ -93,10 +93,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateLoyaltyCardTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo loyaltyCardType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo loyaltyCardType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
         public bool isAutoClaim;
@@ -107,8 +107,8 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateLoyaltyCardTypeRequest() {
         }
         
-        public UpdateLoyaltyCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
-                    TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo loyaltyCardType, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateLoyaltyCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
+                    TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo loyaltyCardType, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.loyaltyCardType = loyaltyCardType;
             this.isAutoClaim = isAutoClaim;
@@ -140,10 +140,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateLoyaltyCardTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo info;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
         public bool isForceUpdate;
@@ -151,8 +151,8 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateLoyaltyCardTypeRequest() {
         }
         
-        public SmartUpdateLoyaltyCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
-                    TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo info, bool isForceUpdate) {
+        public SmartUpdateLoyaltyCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
+                    TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
@@ -183,10 +183,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyLoyaltyCardTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo loyaltyCardType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo loyaltyCardType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
         public bool isAddingRecord;
@@ -194,8 +194,8 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyLoyaltyCardTypeRequest() {
         }
         
-        public VerifyLoyaltyCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
-                    TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTypeInfo loyaltyCardType, bool isAddingRecord) {
+        public VerifyLoyaltyCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
+                    TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTypeInfo loyaltyCardType, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.loyaltyCardType = loyaltyCardType;
             this.isAddingRecord = isAddingRecord;
@@ -209,12 +209,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyLoyaltyCardTypeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyLoyaltyCardTypeResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyLoyaltyCardTypeResult;
         
         public VerifyLoyaltyCardTypeResponse() {
         }
         
-        public VerifyLoyaltyCardTypeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyLoyaltyCardTypeResult) {
+        public VerifyLoyaltyCardTypeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyLoyaltyCardTypeResult) {
             this.VerifyLoyaltyCardTypeResult = VerifyLoyaltyCardTypeResult;
         }
     }
@@ -226,12 +226,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewLoyaltyCardTransactionsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewLoyaltyCardTransactionsFilterRequest() {
         }
         
-        public NewLoyaltyCardTransactionsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewLoyaltyCardTransactionsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -243,16 +243,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddLoyaltyCardTransactionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTransactionInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTransactionInfo info;
         
         public AddLoyaltyCardTransactionRequest() {
         }
         
-        public AddLoyaltyCardTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
-                    TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTransactionInfo info) {
+        public AddLoyaltyCardTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
+                    TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTransactionInfo info) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
         }
@@ -282,10 +282,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetLoyaltyCardTransactionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTransactionsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTransactionsFilter filter;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
         public int offset;
@@ -299,8 +299,8 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetLoyaltyCardTransactionsRequest() {
         }
         
-        public GetLoyaltyCardTransactionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
-                    TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTransactionsFilter filter, int offset, int maxRecords, string orderBy) {
+        public GetLoyaltyCardTransactionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
+                    TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTransactionsFilter filter, int offset, int maxRecords, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;
@@ -316,12 +316,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetLoyaltyCardTransactionsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewLoyaltyCardTransactionInfo[] GetLoyaltyCardTransactionsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLoyaltyCardTransactionInfo[] GetLoyaltyCardTransactionsResult;
         
         public GetLoyaltyCardTransactionsResponse() {
         }
         
-        public GetLoyaltyCardTransactionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewLoyaltyCardTransactionInfo[] GetLoyaltyCardTransactionsResult) 
+        public GetLoyaltyCardTransactionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLoyaltyCardTransactionInfo[] GetLoyaltyCardTransactionsResult) 
                 {
             this.GetLoyaltyCardTransactionsResult = GetLoyaltyCardTransactionsResult;
         }
@@ -334,10 +334,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateLoyaltyCardTransactionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTransactionInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTransactionInfo info;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
         public bool isForceUpdate;
@@ -345,8 +345,8 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateLoyaltyCardTransactionRequest() {
         }
         
-        public SmartUpdateLoyaltyCardTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
-                    TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTransactionInfo info, bool isForceUpdate) {
+        public SmartUpdateLoyaltyCardTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
+                    TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTransactionInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
@@ -377,10 +377,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyLoyaltyCardTransactionInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTransactionInfo loyaltyCardTransaction;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTransactionInfo loyaltyCardTransaction;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
         public bool isAddingRecord;
@@ -388,8 +388,8 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyLoyaltyCardTransactionInfoRequest() {
         }
         
-        public VerifyLoyaltyCardTransactionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
-                    TelneLio.Elvotec.ApiExamples.svcElvotec_3.LoyaltyCardTransactionInfo loyaltyCardTransaction, bool isAddingRecord) {
+        public VerifyLoyaltyCardTransactionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, 
+                    TelneLio.Elvotec.ApiExamples.svcElvotec_2.LoyaltyCardTransactionInfo loyaltyCardTransaction, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.loyaltyCardTransaction = loyaltyCardTransaction;
             this.isAddingRecord = isAddingRecord;
@@ -403,12 +403,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyLoyaltyCardTransactionInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyLoyaltyCardTransactionInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyLoyaltyCardTransactionInfoResult;
         
         public VerifyLoyaltyCardTransactionInfoResponse() {
         }
         
-        public VerifyLoyaltyCardTransactionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyLoyaltyCardTransactionInfoResult) 
+        public VerifyLoyaltyCardTransactionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyLoyaltyCardTransactionInfoResult) 
                 {
             this.VerifyLoyaltyCardTransactionInfoResult = VerifyLoyaltyCardTransactionInfoResult;
         }
@@ -421,12 +421,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewNoteTypeInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewNoteTypeInfoRequest() {
         }
         
-        public NewNoteTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewNoteTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -438,12 +438,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewNoteTypeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.NoteTypeInfo NewNoteTypeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.NoteTypeInfo NewNoteTypeInfoResult;
         
         public NewNoteTypeInfoResponse() {
         }
         
-        public NewNoteTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.NoteTypeInfo NewNoteTypeInfoResult) {
+        public NewNoteTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NoteTypeInfo NewNoteTypeInfoResult) {
             this.NewNoteTypeInfoResult = NewNoteTypeInfoResult;
         }
     }
@@ -455,12 +455,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewNoteTypesFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewNoteTypesFilterRequest() {
         }
         
-        public NewNoteTypesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewNoteTypesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -472,12 +472,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewNoteTypesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.NoteTypesFilter NewNoteTypesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.NoteTypesFilter NewNoteTypesFilterResult;
         
         public NewNoteTypesFilterResponse() {
         }
         
-        public NewNoteTypesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.NoteTypesFilter NewNoteTypesFilterResult) {
+        public NewNoteTypesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NoteTypesFilter NewNoteTypesFilterResult) {
             this.NewNoteTypesFilterResult = NewNoteTypesFilterResult;
         }
     }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     /// <remarks/>
@@ -9,10 +9,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCustomerContactRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerContactInfo customerContact;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerContactInfo customerContact;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=1)]
         public bool isAddingRecord;
@@ -20,7 +20,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCustomerContactRequest() {
         }
         
-        public VerifyCustomerContactRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerContactInfo customerContact, bool isAddingRecord) {
+        public VerifyCustomerContactRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerContactInfo customerContact, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.customerContact = customerContact;
             this.isAddingRecord = isAddingRecord;
@@ -35,12 +35,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCustomerContactResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCustomerContactResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCustomerContactResult;
         
         public VerifyCustomerContactResponse() {
         }
         
-        public VerifyCustomerContactResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCustomerContactResult) {
+        public VerifyCustomerContactResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCustomerContactResult) {
             this.VerifyCustomerContactResult = VerifyCustomerContactResult;
         }
     }
@@ -53,12 +53,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCustomerGroupInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCustomerGroupInfoRequest() {
         }
         
-        public NewCustomerGroupInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCustomerGroupInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -71,12 +71,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCustomerGroupInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerGroupInfo NewCustomerGroupInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerGroupInfo NewCustomerGroupInfoResult;
         
         public NewCustomerGroupInfoResponse() {
         }
         
-        public NewCustomerGroupInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerGroupInfo NewCustomerGroupInfoResult) {
+        public NewCustomerGroupInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerGroupInfo NewCustomerGroupInfoResult) {
             this.NewCustomerGroupInfoResult = NewCustomerGroupInfoResult;
         }
     }
@@ -89,15 +89,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCustomerGroupRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerGroupInfo customerGroup;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerGroupInfo customerGroup;
         
         public AddCustomerGroupRequest() {
         }
         
-        public AddCustomerGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerGroupInfo customerGroup) {
+        public AddCustomerGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerGroupInfo customerGroup) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.customerGroup = customerGroup;
         }
@@ -129,7 +129,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteCustomerGroupRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
         public int itemId;
@@ -137,7 +137,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCustomerGroupRequest() {
         }
         
-        public DeleteCustomerGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCustomerGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -169,15 +169,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCustomerGroupsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerGroupsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerGroupsFilter filter;
         
         public GetCustomerGroupsRequest() {
         }
         
-        public GetCustomerGroupsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerGroupsFilter filter) {
+        public GetCustomerGroupsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerGroupsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -191,12 +191,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCustomerGroupsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCustomerGroupInfo[] GetCustomerGroupsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCustomerGroupInfo[] GetCustomerGroupsResult;
         
         public GetCustomerGroupsResponse() {
         }
         
-        public GetCustomerGroupsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCustomerGroupInfo[] GetCustomerGroupsResult) {
+        public GetCustomerGroupsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCustomerGroupInfo[] GetCustomerGroupsResult) {
             this.GetCustomerGroupsResult = GetCustomerGroupsResult;
         }
     }
@@ -209,7 +209,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCustomerGroupRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
         public int itemId;
@@ -217,7 +217,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCustomerGroupRequest() {
         }
         
-        public GetSingleCustomerGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCustomerGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -231,10 +231,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateCustomerGroupRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerGroupInfo customerGroup;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerGroupInfo customerGroup;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=1)]
         public bool isForceUpdate;
@@ -242,7 +242,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCustomerGroupRequest() {
         }
         
-        public UpdateCustomerGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerGroupInfo customerGroup, bool isForceUpdate) {
+        public UpdateCustomerGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerGroupInfo customerGroup, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.customerGroup = customerGroup;
             this.isForceUpdate = isForceUpdate;
@@ -275,10 +275,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateCustomerGroupRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerGroupInfo customerGroup;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerGroupInfo customerGroup;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=1)]
         public bool isForceUpdate;
@@ -286,7 +286,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateCustomerGroupRequest() {
         }
         
-        public SmartUpdateCustomerGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerGroupInfo customerGroup, bool isForceUpdate) {
+        public SmartUpdateCustomerGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerGroupInfo customerGroup, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.customerGroup = customerGroup;
             this.isForceUpdate = isForceUpdate;
@@ -301,10 +301,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCustomerGroupInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerGroupInfo customerGroup;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerGroupInfo customerGroup;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=1)]
         public bool isAddingRecord;
@@ -312,7 +312,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCustomerGroupInfoRequest() {
         }
         
-        public VerifyCustomerGroupInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerGroupInfo customerGroup, bool isAddingRecord) {
+        public VerifyCustomerGroupInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerGroupInfo customerGroup, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.customerGroup = customerGroup;
             this.isAddingRecord = isAddingRecord;
@@ -327,12 +327,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCustomerInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCustomerInfoRequest() {
         }
         
-        public NewCustomerInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCustomerInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -345,12 +345,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCustomerInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerInfo NewCustomerInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerInfo NewCustomerInfoResult;
         
         public NewCustomerInfoResponse() {
         }
         
-        public NewCustomerInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerInfo NewCustomerInfoResult) {
+        public NewCustomerInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerInfo NewCustomerInfoResult) {
             this.NewCustomerInfoResult = NewCustomerInfoResult;
         }
     }
@@ -363,12 +363,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCustomersFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCustomersFilterRequest() {
         }
         
-        public NewCustomersFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCustomersFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -381,10 +381,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCustomerRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerInfo customer;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerInfo customer;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=1)]
         public bool isAutoClaim;
@@ -392,7 +392,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddCustomerRequest() {
         }
         
-        public AddCustomerRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerInfo customer, bool isAutoClaim) {
+        public AddCustomerRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerInfo customer, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.customer = customer;
             this.isAutoClaim = isAutoClaim;
@@ -425,7 +425,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteCustomerRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
         public int itemId;
@@ -433,7 +433,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCustomerRequest() {
         }
         
-        public DeleteCustomerRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCustomerRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -447,7 +447,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCustomerRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
         public int itemId;
@@ -455,7 +455,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCustomerRequest() {
         }
         
-        public GetSingleCustomerRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCustomerRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -469,10 +469,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCustomersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomersFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomersFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-backend.example/api", Order=1)]
         public int offset;
@@ -486,7 +486,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetCustomersRequest() {
         }
         
-        public GetCustomersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomersFilter filter, int offset, int recordCount, string orderBy) {
+        public GetCustomersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomersFilter filter, int offset, int recordCount, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -7,7 +7,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public int itemId;
@@ -15,7 +15,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteProductRequest() {
         }
         
-        public DeleteProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -28,7 +28,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public int itemId;
@@ -36,7 +36,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleProductRequest() {
         }
         
-        public GetSingleProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -49,7 +49,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleViewProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public int productId;
@@ -63,7 +63,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleViewProductRequest() {
         }
         
-        public GetSingleViewProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int countryId, int storeId) {
+        public GetSingleViewProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int countryId, int storeId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.countryId = countryId;
@@ -78,12 +78,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleViewProductResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductInfo GetSingleViewProductResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductInfo GetSingleViewProductResult;
         
         public GetSingleViewProductResponse() {
         }
         
-        public GetSingleViewProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductInfo GetSingleViewProductResult) {
+        public GetSingleViewProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductInfo GetSingleViewProductResult) {
             this.GetSingleViewProductResult = GetSingleViewProductResult;
         }
     }
@@ -95,10 +95,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetProductActiveDiscountInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductInfo product;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductInfo product;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
         public int countryId;
@@ -112,7 +112,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetProductActiveDiscountInfoRequest() {
         }
         
-        public GetProductActiveDiscountInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductInfo product, int countryId, int storeId, bool isAlsoReturnAmounts) {
+        public GetProductActiveDiscountInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductInfo product, int countryId, int storeId, bool isAlsoReturnAmounts) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.product = product;
             this.countryId = countryId;
@@ -128,10 +128,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetProductsRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
         public int offset;
@@ -145,7 +145,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetProductsRequest1() {
         }
         
-        public GetProductsRequest1(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter, int offset, int recordCount, string orderBy) {
+        public GetProductsRequest1(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter, int offset, int recordCount, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;
@@ -161,15 +161,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetProductsPagedRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GetProductsRequest request;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetProductsRequest request;
         
         public GetProductsPagedRequest() {
         }
         
-        public GetProductsPagedRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GetProductsRequest request) {
+        public GetProductsPagedRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetProductsRequest request) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.request = request;
         }
@@ -182,12 +182,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewGetProductsRequestRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewGetProductsRequestRequest() {
         }
         
-        public NewGetProductsRequestRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewGetProductsRequestRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -199,10 +199,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetProductsOverloadRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
         public int offset;
@@ -214,12 +214,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public string orderBy;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=4)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFieldsToReturnType returnFieldsType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFieldsToReturnType returnFieldsType;
         
         public GetProductsOverloadRequest() {
         }
         
-        public GetProductsOverloadRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter, int offset, int recordCount, string orderBy, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFieldsToReturnType returnFieldsType) {
+        public GetProductsOverloadRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter, int offset, int recordCount, string orderBy, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFieldsToReturnType returnFieldsType) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;
@@ -236,12 +236,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetProductsOverloadResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductInfo[] GetProductsOverloadResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductInfo[] GetProductsOverloadResult;
         
         public GetProductsOverloadResponse() {
         }
         
-        public GetProductsOverloadResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductInfo[] GetProductsOverloadResult) {
+        public GetProductsOverloadResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductInfo[] GetProductsOverloadResult) {
             this.GetProductsOverloadResult = GetProductsOverloadResult;
         }
     }
@@ -253,15 +253,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetProductsCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter;
         
         public GetProductsCountRequest() {
         }
         
-        public GetProductsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter) {
+        public GetProductsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -274,16 +274,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetProductsForZeroStockRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isMaintainStock;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isMaintainStock;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isStockAdjustment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isStockAdjustment;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=3)]
         public System.DateTime stockAdjustmentDateFrom;
@@ -303,7 +303,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetProductsForZeroStockRequest() {
         }
         
-        public GetProductsForZeroStockRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isMaintainStock, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isStockAdjustment, System.DateTime stockAdjustmentDateFrom, System.DateTime stockAdjustmentDateTo, int offset, int recordCount, string orderBy) {
+        public GetProductsForZeroStockRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isMaintainStock, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isStockAdjustment, System.DateTime stockAdjustmentDateFrom, System.DateTime stockAdjustmentDateTo, int offset, int recordCount, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.isMaintainStock = isMaintainStock;
@@ -323,16 +323,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetProductsForZeroStockCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isMaintainStock;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isMaintainStock;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isStockAdjustment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isStockAdjustment;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=3)]
         public System.DateTime stockAdjustmentDateFrom;
@@ -343,7 +343,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetProductsForZeroStockCountRequest() {
         }
         
-        public GetProductsForZeroStockCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isMaintainStock, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isStockAdjustment, System.DateTime stockAdjustmentDateFrom, System.DateTime stockAdjustmentDateTo) {
+        public GetProductsForZeroStockCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isMaintainStock, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isStockAdjustment, System.DateTime stockAdjustmentDateFrom, System.DateTime stockAdjustmentDateTo) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.isMaintainStock = isMaintainStock;
@@ -360,10 +360,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
         public bool isAutoClaim;
@@ -374,7 +374,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateProductRequest() {
         }
         
-        public UpdateProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.product = product;
             this.isAutoClaim = isAutoClaim;
@@ -406,10 +406,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateProductToExchangeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -417,29 +417,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateProductToExchangeRequest() {
         }
         
-        public UpdateProductToExchangeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product, bool isForceUpdate) {
+        public UpdateProductToExchangeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.product = product;
             this.isForceUpdate = isForceUpdate;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProductToExchangeResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
-    public class UpdateProductToExchangeResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public int UpdateProductToExchangeResult;
-        
-        public UpdateProductToExchangeResponse() {
-        }
-        
-        public UpdateProductToExchangeResponse(int UpdateProductToExchangeResult) {
-            this.UpdateProductToExchangeResult = UpdateProductToExchangeResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -448,15 +432,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateProductExtendedRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExtendedProductInfo extendedProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExtendedProductInfo extendedProduct;
         
         public UpdateProductExtendedRequest() {
         }
         
-        public UpdateProductExtendedRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExtendedProductInfo extendedProduct) {
+        public UpdateProductExtendedRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExtendedProductInfo extendedProduct) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.extendedProduct = extendedProduct;
         }

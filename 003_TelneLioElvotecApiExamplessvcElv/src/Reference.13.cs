@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -8,7 +8,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class SmartDeriveProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int productId;
@@ -16,7 +16,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartDeriveProductRequest() {
         }
         
-        public SmartDeriveProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId) {
+        public SmartDeriveProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
         }
@@ -29,7 +29,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetGrossProfitPercentageRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int productId;
@@ -43,7 +43,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetGrossProfitPercentageRequest() {
         }
         
-        public GetGrossProfitPercentageRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int countryId, decimal grossPrice) {
+        public GetGrossProfitPercentageRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int countryId, decimal grossPrice) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.countryId = countryId;
@@ -51,23 +51,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGrossProfitPercentageResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class GetGrossProfitPercentageResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<decimal> GetGrossProfitPercentageResult;
-        
-        public GetGrossProfitPercentageResponse() {
-        }
-        
-        public GetGrossProfitPercentageResponse(System.Nullable<decimal> GetGrossProfitPercentageResult) {
-            this.GetGrossProfitPercentageResult = GetGrossProfitPercentageResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -76,7 +59,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetGrossProfitPriceRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int productId;
@@ -90,7 +73,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetGrossProfitPriceRequest() {
         }
         
-        public GetGrossProfitPriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int countryId, decimal grossPrice) {
+        public GetGrossProfitPriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int countryId, decimal grossPrice) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.countryId = countryId;
@@ -98,23 +81,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGrossProfitPriceResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class GetGrossProfitPriceResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<decimal> GetGrossProfitPriceResult;
-        
-        public GetGrossProfitPriceResponse() {
-        }
-        
-        public GetGrossProfitPriceResponse(System.Nullable<decimal> GetGrossProfitPriceResult) {
-            this.GetGrossProfitPriceResult = GetGrossProfitPriceResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -123,7 +89,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetGrossProfitRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int productId;
@@ -137,7 +103,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetGrossProfitRequest() {
         }
         
-        public GetGrossProfitRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int countryId, decimal grossPrice) {
+        public GetGrossProfitRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int countryId, decimal grossPrice) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.countryId = countryId;
@@ -145,22 +111,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGrossProfitResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class GetGrossProfitResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProfitInfo GetGrossProfitResult;
-        
-        public GetGrossProfitResponse() {
-        }
-        
-        public GetGrossProfitResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProfitInfo GetGrossProfitResult) {
-            this.GetGrossProfitResult = GetGrossProfitResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -169,25 +119,25 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddProductsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo[] products;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo[] products;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo[] productCountryVats;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo[] productCountryVats;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreProductInfo[] storeProducts;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreProductInfo[] storeProducts;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=3)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreTypeProductInfo[] storeTypeProducts;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo[] storeTypeProducts;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=4)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo[] barcodes;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo[] barcodes;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=5)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo[] purchaseInfos;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo[] purchaseInfos;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=6)]
         public bool isAutoClaim;
@@ -195,7 +145,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddProductsRequest() {
         }
         
-        public AddProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo[] products, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo[] productCountryVats, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreProductInfo[] storeProducts, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreTypeProductInfo[] storeTypeProducts, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo[] barcodes, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo[] purchaseInfos, bool isAutoClaim) {
+        public AddProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo[] products, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo[] productCountryVats, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreProductInfo[] storeProducts, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo[] storeTypeProducts, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo[] barcodes, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo[] purchaseInfos, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.products = products;
             this.productCountryVats = productCountryVats;
@@ -214,15 +164,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class OrderProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.OrderProductDetails orderDetails;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.OrderProductDetails orderDetails;
         
         public OrderProductRequest() {
         }
         
-        public OrderProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.OrderProductDetails orderDetails) {
+        public OrderProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.OrderProductDetails orderDetails) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.orderDetails = orderDetails;
         }
@@ -235,36 +185,20 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesProductsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product;
         
         public GetCompaniesProductsRequest() {
         }
         
-        public GetCompaniesProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product) {
+        public GetCompaniesProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.product = product;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesProductsResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class GetCompaniesProductsResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductInfo[] GetCompaniesProductsResult;
-        
-        public GetCompaniesProductsResponse() {
-        }
-        
-        public GetCompaniesProductsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductInfo[] GetCompaniesProductsResult) {
-            this.GetCompaniesProductsResult = GetCompaniesProductsResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -273,16 +207,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class SmartUpdateProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo[] barcodes;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo[] barcodes;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo[] purchases;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo[] purchases;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=3)]
         public int vatId;
@@ -296,7 +230,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateProductRequest() {
         }
         
-        public SmartUpdateProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo[] barcodes, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo[] purchases, int vatId, bool isAutoDetermineProductNumber, bool isForceUpdate) {
+        public SmartUpdateProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo[] barcodes, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo[] purchases, int vatId, bool isAutoDetermineProductNumber, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.product = product;
             this.barcodes = barcodes;
@@ -307,22 +241,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateProductResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class SmartUpdateProductResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public int SmartUpdateProductResult;
-        
-        public SmartUpdateProductResponse() {
-        }
-        
-        public SmartUpdateProductResponse(int SmartUpdateProductResult) {
-            this.SmartUpdateProductResult = SmartUpdateProductResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -331,16 +249,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class SmartUpdateProduct2Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo[] barcodes;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo[] barcodes;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo[] purchases;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo[] purchases;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=3)]
         public int vatId;
@@ -361,7 +279,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateProduct2Request() {
         }
         
-        public SmartUpdateProduct2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo[] barcodes, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo[] purchases, int vatId, System.Nullable<decimal> storeGrossPrice, bool isNoUpdateCompanyProduct, bool isAutoDetermineProductNumber, bool isForceUpdate) {
+        public SmartUpdateProduct2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo[] barcodes, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo[] purchases, int vatId, System.Nullable<decimal> storeGrossPrice, bool isNoUpdateCompanyProduct, bool isAutoDetermineProductNumber, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.product = product;
             this.barcodes = barcodes;
@@ -374,40 +292,24 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateProduct2Response", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class SmartUpdateProduct2Response {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public int SmartUpdateProduct2Result;
-        
-        public SmartUpdateProduct2Response() {
-        }
-        
-        public SmartUpdateProduct2Response(int SmartUpdateProduct2Result) {
-            this.SmartUpdateProduct2Result = SmartUpdateProduct2Result;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateExchange", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class SmartUpdateExchangeRequest {
+    public partial class SmartUpdateExchangeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo[] barcodes;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo[] barcodes;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=3)]
         public string vatCode;
@@ -424,7 +326,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateExchangeRequest() {
         }
         
-        public SmartUpdateExchangeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo[] barcodes, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase, string vatCode, bool isTestImport, int exchangePurchaseId, int bookMarkId) {
+        public SmartUpdateExchangeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo[] barcodes, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase, string vatCode, bool isTestImport, int exchangePurchaseId, int bookMarkId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.product = product;
             this.barcodes = barcodes;
@@ -464,13 +366,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo productCountryVat;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo productCountryVat;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=2)]
         public bool isAddingRecord;
@@ -478,7 +380,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyProductRequest() {
         }
         
-        public VerifyProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo productCountryVat, bool isAddingRecord) {
+        public VerifyProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo productCountryVat, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.product = product;
             this.productCountryVat = productCountryVat;
@@ -486,20 +388,4 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyProductResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class VerifyProductResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProductResult;
-        
-        public VerifyProductResponse() {
-        }
-        
-        public VerifyProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProductResult) {
-            this.VerifyProductResult = VerifyProductResult;
-        }
-    }
 }

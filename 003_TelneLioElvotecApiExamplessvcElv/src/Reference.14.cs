@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="PrintProductLabel", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
@@ -8,7 +8,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class PrintProductLabelRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int productId;
@@ -50,7 +50,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public PrintProductLabelRequest() {
         }
         
-        public PrintProductLabelRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int barcodeId, int amount, bool isPrintStockAmount, bool isPrintPrices, System.Nullable<decimal> grossPrice, string note, int labelClassId, int labelDefinitionId, int thermalPrinterId, bool isPrintFashionSeries, bool isReturnPrinterData) {
+        public PrintProductLabelRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int barcodeId, int amount, bool isPrintStockAmount, bool isPrintPrices, System.Nullable<decimal> grossPrice, string note, int labelClassId, int labelDefinitionId, int thermalPrinterId, bool isPrintFashionSeries, bool isReturnPrinterData) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.barcodeId = barcodeId;
@@ -67,22 +67,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="PrintProductLabelResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class PrintProductLabelResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrintResponse PrintProductLabelResult;
-        
-        public PrintProductLabelResponse() {
-        }
-        
-        public PrintProductLabelResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrintResponse PrintProductLabelResult) {
-            this.PrintProductLabelResult = PrintProductLabelResult;
-        }
-    }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="BulkUpdateProductsBlockedPriceIndicator", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -91,10 +75,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class BulkUpdateProductsBlockedPriceIndicatorRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isNewBlockPricesValue;
@@ -102,29 +86,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public BulkUpdateProductsBlockedPriceIndicatorRequest() {
         }
         
-        public BulkUpdateProductsBlockedPriceIndicatorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter, bool isNewBlockPricesValue) {
+        public BulkUpdateProductsBlockedPriceIndicatorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter, bool isNewBlockPricesValue) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productsFilter = productsFilter;
             this.isNewBlockPricesValue = isNewBlockPricesValue;
         }
     }
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="BulkUpdateProductsBlockedPriceIndicatorResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class BulkUpdateProductsBlockedPriceIndicatorResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int BulkUpdateProductsBlockedPriceIndicatorResult;
-        
-        public BulkUpdateProductsBlockedPriceIndicatorResponse() {
-        }
-        
-        public BulkUpdateProductsBlockedPriceIndicatorResponse(int BulkUpdateProductsBlockedPriceIndicatorResult) {
-            this.BulkUpdateProductsBlockedPriceIndicatorResult = BulkUpdateProductsBlockedPriceIndicatorResult;
-        }
-    }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="BulkUpdateProductsAssortment", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -133,10 +101,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class BulkUpdateProductsAssortmentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public int newAssortmentId;
@@ -144,7 +112,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public BulkUpdateProductsAssortmentRequest() {
         }
         
-        public BulkUpdateProductsAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter, int newAssortmentId) {
+        public BulkUpdateProductsAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter, int newAssortmentId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productsFilter = productsFilter;
             this.newAssortmentId = newAssortmentId;
@@ -158,10 +126,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class BulkUpdateProductsMultiplePricingIndicatorRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isNewMultiplePricingValue;
@@ -169,7 +137,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public BulkUpdateProductsMultiplePricingIndicatorRequest() {
         }
         
-        public BulkUpdateProductsMultiplePricingIndicatorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter, bool isNewMultiplePricingValue) {
+        public BulkUpdateProductsMultiplePricingIndicatorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter, bool isNewMultiplePricingValue) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productsFilter = productsFilter;
             this.isNewMultiplePricingValue = isNewMultiplePricingValue;
@@ -183,15 +151,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class BulkUpdateProductsPriceRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter;
         
         public BulkUpdateProductsPriceRequest() {
         }
         
-        public BulkUpdateProductsPriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter) {
+        public BulkUpdateProductsPriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productsFilter = productsFilter;
         }
@@ -204,10 +172,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class BulkUpdateProductsCancelledIndicatorRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isNewCancelledValue;
@@ -215,7 +183,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public BulkUpdateProductsCancelledIndicatorRequest() {
         }
         
-        public BulkUpdateProductsCancelledIndicatorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter, bool isNewCancelledValue) {
+        public BulkUpdateProductsCancelledIndicatorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter, bool isNewCancelledValue) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productsFilter = productsFilter;
             this.isNewCancelledValue = isNewCancelledValue;
@@ -246,10 +214,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class BulkUpdateProductsPreferredSupplierRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public int newPreferredSupplierId;
@@ -257,7 +225,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public BulkUpdateProductsPreferredSupplierRequest() {
         }
         
-        public BulkUpdateProductsPreferredSupplierRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter, int newPreferredSupplierId) {
+        public BulkUpdateProductsPreferredSupplierRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter, int newPreferredSupplierId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productsFilter = productsFilter;
             this.newPreferredSupplierId = newPreferredSupplierId;
@@ -271,10 +239,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class BulkUpdateProductsZeroStockRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public System.DateTime zeroDateTime;
@@ -292,7 +260,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public System.DateTime stockAdjustmentDateTo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=6)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SetStockToZeroType stockToZeroType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SetStockToZeroType stockToZeroType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=7)]
         public int locationlevel1Id;
@@ -312,7 +280,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public BulkUpdateProductsZeroStockRequest() {
         }
         
-        public BulkUpdateProductsZeroStockRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter, System.DateTime zeroDateTime, bool isOnlyZeroIfNoStockAdjustment, int storeId, System.DateTime stockAdjustmentDateFrom, System.DateTime stockAdjustmentDateTo, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SetStockToZeroType stockToZeroType, int locationlevel1Id, int locationlevel2Id, int locationlevel3Id, int locationlevel4Id, int locationlevel5Id) {
+        public BulkUpdateProductsZeroStockRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter, System.DateTime zeroDateTime, bool isOnlyZeroIfNoStockAdjustment, int storeId, System.DateTime stockAdjustmentDateFrom, System.DateTime stockAdjustmentDateTo, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SetStockToZeroType stockToZeroType, int locationlevel1Id, int locationlevel2Id, int locationlevel3Id, int locationlevel4Id, int locationlevel5Id) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productsFilter = productsFilter;
             this.zeroDateTime = zeroDateTime;
@@ -353,10 +321,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class BulkProductsToProductListRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public int productListId;
@@ -364,7 +332,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public BulkProductsToProductListRequest() {
         }
         
-        public BulkProductsToProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter productsFilter, int productListId) {
+        public BulkProductsToProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter productsFilter, int productListId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productsFilter = productsFilter;
             this.productListId = productListId;
@@ -378,7 +346,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class CalculateSalePricesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int preferredSupplierId;
@@ -392,7 +360,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public CalculateSalePricesRequest() {
         }
         
-        public CalculateSalePricesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int preferredSupplierId, int productCategoryId, bool testCalculation) {
+        public CalculateSalePricesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int preferredSupplierId, int productCategoryId, bool testCalculation) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.preferredSupplierId = preferredSupplierId;
             this.productCategoryId = productCategoryId;
@@ -407,7 +375,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetDeletedProductIdsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public System.DateTime deletedDateTimeFrom;
@@ -415,7 +383,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetDeletedProductIdsRequest() {
         }
         
-        public GetDeletedProductIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime deletedDateTimeFrom) {
+        public GetDeletedProductIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime deletedDateTimeFrom) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.deletedDateTimeFrom = deletedDateTimeFrom;
         }

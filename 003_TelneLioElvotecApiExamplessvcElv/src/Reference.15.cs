@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedProducts", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
@@ -8,7 +8,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetModifiedProductsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public System.DateTime lastSynchronizationDateTime;
@@ -43,7 +43,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedProductsRequest() {
         }
         
-        public GetModifiedProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime, int supplierId, int preferredSupplierId, int brandId, int classificationLevel1Id, int productCategoryId, int cashRegisterGroupId, bool isIncludePurchaseAndBarcode, int offset, int recordCount) {
+        public GetModifiedProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime, int supplierId, int preferredSupplierId, int brandId, int classificationLevel1Id, int productCategoryId, int cashRegisterGroupId, bool isIncludePurchaseAndBarcode, int offset, int recordCount) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
             this.supplierId = supplierId;
@@ -65,7 +65,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetModifiedProductsCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public System.DateTime lastSynchronizationDateTime;
@@ -76,7 +76,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedProductsCountRequest() {
         }
         
-        public GetModifiedProductsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime, bool isIncludePurchaseAndBarcode) {
+        public GetModifiedProductsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime, bool isIncludePurchaseAndBarcode) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
             this.isIncludePurchaseAndBarcode = isIncludePurchaseAndBarcode;
@@ -107,7 +107,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetExportProductsStreamRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int classificationGroupId;
@@ -131,10 +131,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public int supplierId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=7)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isWebshopProducts;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isWebshopProducts;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=8)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=9)]
         public System.DateTime lastModifiedSinceDateTime;
@@ -148,7 +148,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetExportProductsStreamRequest() {
         }
         
-        public GetExportProductsStreamRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int classificationGroupId, int classification1Id, int productCategoryId, int cashRegisterGroupId, int brandId, int preferredSupplierId, int supplierId, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isWebshopProducts, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly, System.DateTime lastModifiedSinceDateTime, string fileExtension, int records) {
+        public GetExportProductsStreamRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int classificationGroupId, int classification1Id, int productCategoryId, int cashRegisterGroupId, int brandId, int preferredSupplierId, int supplierId, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isWebshopProducts, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly, System.DateTime lastModifiedSinceDateTime, string fileExtension, int records) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationGroupId = classificationGroupId;
             this.classification1Id = classification1Id;
@@ -198,7 +198,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetProductExportDocumentStreamRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int freeBinaryId;
@@ -223,7 +223,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetProductExportDocumentStreamRequest() {
         }
         
-        public GetProductExportDocumentStreamRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int freeBinaryId, int[] productIds, string freeText, System.Nullable<decimal> productPcePrice, System.Nullable<decimal> discountPcePrice, string fileExtension) {
+        public GetProductExportDocumentStreamRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int freeBinaryId, int[] productIds, string freeText, System.Nullable<decimal> productPcePrice, System.Nullable<decimal> discountPcePrice, string fileExtension) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.freeBinaryId = freeBinaryId;
             this.productIds = productIds;
@@ -263,7 +263,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateGrossPriceRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int productId;
@@ -274,7 +274,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateGrossPriceRequest() {
         }
         
-        public UpdateGrossPriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, decimal grossPrice) {
+        public UpdateGrossPriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, decimal grossPrice) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.grossPrice = grossPrice;
@@ -305,12 +305,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPurchaseInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewPurchaseInfoRequest() {
         }
         
-        public NewPurchaseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewPurchaseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -322,12 +322,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPurchasesFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewPurchasesFilterRequest() {
         }
         
-        public NewPurchasesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewPurchasesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -339,12 +339,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPurchasesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchasesFilter NewPurchasesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchasesFilter NewPurchasesFilterResult;
         
         public NewPurchasesFilterResponse() {
         }
         
-        public NewPurchasesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchasesFilter NewPurchasesFilterResult) {
+        public NewPurchasesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchasesFilter NewPurchasesFilterResult) {
             this.NewPurchasesFilterResult = NewPurchasesFilterResult;
         }
     }
@@ -356,10 +356,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddPurchaseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=1)]
         public bool isAutoClaim;
@@ -367,7 +367,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddPurchaseRequest() {
         }
         
-        public AddPurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase, bool isAutoClaim) {
+        public AddPurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchase = purchase;
             this.isAutoClaim = isAutoClaim;
@@ -381,7 +381,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeletePurchaseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int itemId;
@@ -392,7 +392,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeletePurchaseRequest() {
         }
         
-        public DeletePurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
+        public DeletePurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
             this.isDeleteDerivedRecord = isDeleteDerivedRecord;
@@ -406,10 +406,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPurchasesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchasesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchasesFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=1)]
         public int offset;
@@ -420,7 +420,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetPurchasesRequest() {
         }
         
-        public GetPurchasesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchasesFilter filter, int offset, int maxRecords) {
+        public GetPurchasesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchasesFilter filter, int offset, int maxRecords) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;
@@ -435,12 +435,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPurchasesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPurchaseInfo[] GetPurchasesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPurchaseInfo[] GetPurchasesResult;
         
         public GetPurchasesResponse() {
         }
         
-        public GetPurchasesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPurchaseInfo[] GetPurchasesResult) {
+        public GetPurchasesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPurchaseInfo[] GetPurchasesResult) {
             this.GetPurchasesResult = GetPurchasesResult;
         }
     }
@@ -452,7 +452,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePurchaseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int itemId;
@@ -460,7 +460,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSinglePurchaseRequest() {
         }
         
-        public GetSinglePurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSinglePurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -473,10 +473,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdatePurchaseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=1)]
         public bool isAutoClaim;
@@ -487,7 +487,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdatePurchaseRequest() {
         }
         
-        public UpdatePurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo purchase, bool isAutoClaim, bool isForceUpdate) {
+        public UpdatePurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo purchase, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchase = purchase;
             this.isAutoClaim = isAutoClaim;

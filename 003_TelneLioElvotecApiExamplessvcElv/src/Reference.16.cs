@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     /// <remarks/>
@@ -9,7 +9,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteSerialNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -19,7 +19,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
         
         /// <remarks/>
-        public DeleteSerialNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteSerialNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -33,17 +33,17 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSerialNumbersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SerialNumbersFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumbersFilter filter;
         
         /// <remarks/>
         public GetSerialNumbersRequest() {
         }
         
         /// <remarks/>
-        public GetSerialNumbersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SerialNumbersFilter filter) {
+        public GetSerialNumbersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumbersFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -57,14 +57,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSerialNumbersResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSerialNumberInfo[] GetSerialNumbersResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSerialNumberInfo[] GetSerialNumbersResult;
         
         /// <remarks/>
         public GetSerialNumbersResponse() {
         }
         
         /// <remarks/>
-        public GetSerialNumbersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSerialNumberInfo[] GetSerialNumbersResult) {
+        public GetSerialNumbersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSerialNumberInfo[] GetSerialNumbersResult) {
             this.GetSerialNumbersResult = GetSerialNumbersResult;
         }
     }
@@ -77,7 +77,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleSerialNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -87,7 +87,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
         
         /// <remarks/>
-        public GetSingleSerialNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleSerialNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -101,14 +101,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleSerialNumberResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SerialNumberInfo GetSingleSerialNumberResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumberInfo GetSingleSerialNumberResult;
         
         /// <remarks/>
         public GetSingleSerialNumberResponse() {
         }
         
         /// <remarks/>
-        public GetSingleSerialNumberResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SerialNumberInfo GetSingleSerialNumberResult) {
+        public GetSingleSerialNumberResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumberInfo GetSingleSerialNumberResult) {
             this.GetSingleSerialNumberResult = GetSingleSerialNumberResult;
         }
     }
@@ -121,10 +121,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateSerialNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SerialNumberInfo serialNumber;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumberInfo serialNumber;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -134,7 +134,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
         
         /// <remarks/>
-        public UpdateSerialNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SerialNumberInfo serialNumber, bool isForceUpdate) {
+        public UpdateSerialNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumberInfo serialNumber, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.serialNumber = serialNumber;
             this.isForceUpdate = isForceUpdate;
@@ -149,10 +149,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifySerialNumberInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SerialNumberInfo serialNumber;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumberInfo serialNumber;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -162,7 +162,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
         
         /// <remarks/>
-        public VerifySerialNumberInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SerialNumberInfo serialNumber, bool isAddingRecord) {
+        public VerifySerialNumberInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumberInfo serialNumber, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.serialNumber = serialNumber;
             this.isAddingRecord = isAddingRecord;
@@ -177,14 +177,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewSubBrandInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         public NewSubBrandInfoRequest() {
         }
         
         /// <remarks/>
-        public NewSubBrandInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewSubBrandInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -197,14 +197,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewSubBrandInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SubBrandInfo NewSubBrandInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SubBrandInfo NewSubBrandInfoResult;
         
         /// <remarks/>
         public NewSubBrandInfoResponse() {
         }
         
         /// <remarks/>
-        public NewSubBrandInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SubBrandInfo NewSubBrandInfoResult) {
+        public NewSubBrandInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SubBrandInfo NewSubBrandInfoResult) {
             this.NewSubBrandInfoResult = NewSubBrandInfoResult;
         }
     }
@@ -217,14 +217,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewSubBrandsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SubBrandsFilter NewSubBrandsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SubBrandsFilter NewSubBrandsFilterResult;
         
         /// <remarks/>
         public NewSubBrandsFilterResponse() {
         }
         
         /// <remarks/>
-        public NewSubBrandsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SubBrandsFilter NewSubBrandsFilterResult) {
+        public NewSubBrandsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SubBrandsFilter NewSubBrandsFilterResult) {
             this.NewSubBrandsFilterResult = NewSubBrandsFilterResult;
         }
     }
@@ -237,17 +237,17 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddSubBrandRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SubBrandInfo subBrand;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SubBrandInfo subBrand;
         
         /// <remarks/>
         public AddSubBrandRequest() {
         }
         
         /// <remarks/>
-        public AddSubBrandRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SubBrandInfo subBrand) {
+        public AddSubBrandRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SubBrandInfo subBrand) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.subBrand = subBrand;
         }
@@ -261,7 +261,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteSubBrandRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -271,7 +271,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
         
         /// <remarks/>
-        public DeleteSubBrandRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteSubBrandRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -285,7 +285,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleSubBrandRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -295,43 +295,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
         
         /// <remarks/>
-        public GetSingleSubBrandRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleSubBrandRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
     }
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSubBrands", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetSubBrandsRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SubBrandsFilter filter;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public int skipItemId;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
-        public int includeItemId;
-        
-        /// <remarks/>
-        public GetSubBrandsRequest() {
-        }
-        
-        /// <remarks/>
-        public GetSubBrandsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SubBrandsFilter filter, int skipItemId, int includeItemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.filter = filter;
-            this.skipItemId = skipItemId;
-            this.includeItemId = includeItemId;
-        }
-    }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -341,14 +310,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSubBrandsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSubBrandInfo[] GetSubBrandsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSubBrandInfo[] GetSubBrandsResult;
         
         /// <remarks/>
         public GetSubBrandsResponse() {
         }
         
         /// <remarks/>
-        public GetSubBrandsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSubBrandInfo[] GetSubBrandsResult) {
+        public GetSubBrandsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSubBrandInfo[] GetSubBrandsResult) {
             this.GetSubBrandsResult = GetSubBrandsResult;
         }
     }
@@ -361,10 +330,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateSubBrandRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SubBrandInfo subBrand;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SubBrandInfo subBrand;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -374,7 +343,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
         
         /// <remarks/>
-        public UpdateSubBrandRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SubBrandInfo subBrand, bool isForceUpdate) {
+        public UpdateSubBrandRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SubBrandInfo subBrand, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.subBrand = subBrand;
             this.isForceUpdate = isForceUpdate;
@@ -409,10 +378,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifySubBrandInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SubBrandInfo subBrand;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SubBrandInfo subBrand;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -422,7 +391,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
         
         /// <remarks/>
-        public VerifySubBrandInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SubBrandInfo subBrand, bool isAddingRecord) {
+        public VerifySubBrandInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SubBrandInfo subBrand, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.subBrand = subBrand;
             this.isAddingRecord = isAddingRecord;
@@ -437,14 +406,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetUniqueSubBrandCodeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         public GetUniqueSubBrandCodeRequest() {
         }
         
         /// <remarks/>
-        public GetUniqueSubBrandCodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetUniqueSubBrandCodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -457,14 +426,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewWebshopInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         public NewWebshopInfoRequest() {
         }
         
         /// <remarks/>
-        public NewWebshopInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewWebshopInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateBarcode", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
@@ -11,11 +11,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo barcode;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo barcode;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
@@ -24,7 +24,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateBarcodeRequest() {
         }
         
-        public SmartUpdateBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo barcode, bool isForceUpdate) {
+        public SmartUpdateBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo barcode, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.barcode = barcode;
             this.isForceUpdate = isForceUpdate;
@@ -40,7 +40,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
@@ -58,7 +58,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartGetBarcodeRequest() {
         }
         
-        public SmartGetBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, System.Nullable<decimal> price, bool isGenerateIfNotExisting) {
+        public SmartGetBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, System.Nullable<decimal> price, bool isGenerateIfNotExisting) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.price = price;
@@ -75,16 +75,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo[] barcodes;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo[] barcodes;
         
         public ConvertBarcodeRequest() {
         }
         
-        public ConvertBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo[] barcodes) {
+        public ConvertBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo[] barcodes) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.barcodes = barcodes;
         }
@@ -99,11 +99,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo barcode;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo barcode;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
@@ -112,7 +112,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyBarcodeRequest() {
         }
         
-        public VerifyBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo barcode, bool isAddingRecord) {
+        public VerifyBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo barcode, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.barcode = barcode;
             this.isAddingRecord = isAddingRecord;
@@ -128,12 +128,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyBarcodeResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyBarcodeResult;
         
         public VerifyBarcodeResponse() {
         }
         
-        public VerifyBarcodeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyBarcodeResult) {
+        public VerifyBarcodeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyBarcodeResult) {
             this.VerifyBarcodeResult = VerifyBarcodeResult;
         }
     }
@@ -147,15 +147,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo barcode;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo barcode;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
@@ -164,7 +164,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyBarcodeWithProductRequest() {
         }
         
-        public VerifyBarcodeWithProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeInfo barcode, bool isAddingRecord) {
+        public VerifyBarcodeWithProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeInfo barcode, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.product = product;
             this.barcode = barcode;
@@ -181,12 +181,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyBarcodeWithProductResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyBarcodeWithProductResult;
         
         public VerifyBarcodeWithProductResponse() {
         }
         
-        public VerifyBarcodeWithProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyBarcodeWithProductResult) {
+        public VerifyBarcodeWithProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyBarcodeWithProductResult) {
             this.VerifyBarcodeWithProductResult = VerifyBarcodeWithProductResult;
         }
     }
@@ -200,16 +200,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isPriceBarcodesOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isPriceBarcodesOnly;
         
         public GetAllBarcodeIdsRequest() {
         }
         
-        public GetAllBarcodeIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isPriceBarcodesOnly) {
+        public GetAllBarcodeIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isPriceBarcodesOnly) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.isPriceBarcodesOnly = isPriceBarcodesOnly;
         }
@@ -224,7 +224,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
@@ -233,7 +233,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetDeletedBarcodeIdsRequest() {
         }
         
-        public GetDeletedBarcodeIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime deletedDateTimeFrom) {
+        public GetDeletedBarcodeIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime deletedDateTimeFrom) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.deletedDateTimeFrom = deletedDateTimeFrom;
         }
@@ -267,7 +267,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
@@ -275,7 +275,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isPriceBarcodesOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isPriceBarcodesOnly;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
@@ -288,7 +288,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedBarcodesRequest() {
         }
         
-        public GetModifiedBarcodesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isPriceBarcodesOnly, int offset, int recordCount) {
+        public GetModifiedBarcodesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isPriceBarcodesOnly, int offset, int recordCount) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
             this.isPriceBarcodesOnly = isPriceBarcodesOnly;
@@ -306,7 +306,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
@@ -314,12 +314,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isPriceBarcodesOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isPriceBarcodesOnly;
         
         public GetModifiedBarcodesCountRequest() {
         }
         
-        public GetModifiedBarcodesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isPriceBarcodesOnly) {
+        public GetModifiedBarcodesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isPriceBarcodesOnly) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
             this.isPriceBarcodesOnly = isPriceBarcodesOnly;
@@ -335,12 +335,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCalculationFactorInfoRequest() {
         }
         
-        public NewCalculationFactorInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCalculationFactorInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -354,12 +354,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCalculationFactorsFilterRequest() {
         }
         
-        public NewCalculationFactorsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCalculationFactorsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -373,12 +373,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CalculationFactorsFilter NewCalculationFactorsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CalculationFactorsFilter NewCalculationFactorsFilterResult;
         
         public NewCalculationFactorsFilterResponse() {
         }
         
-        public NewCalculationFactorsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CalculationFactorsFilter NewCalculationFactorsFilterResult) {
+        public NewCalculationFactorsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CalculationFactorsFilter NewCalculationFactorsFilterResult) {
             this.NewCalculationFactorsFilterResult = NewCalculationFactorsFilterResult;
         }
     }
@@ -392,16 +392,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CalculationFactorInfo calculationFactor;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CalculationFactorInfo calculationFactor;
         
         public AddCalculationFactorRequest() {
         }
         
-        public AddCalculationFactorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CalculationFactorInfo calculationFactor) {
+        public AddCalculationFactorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CalculationFactorInfo calculationFactor) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.calculationFactor = calculationFactor;
         }
@@ -416,7 +416,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
@@ -425,7 +425,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCalculationFactorRequest() {
         }
         
-        public DeleteCalculationFactorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCalculationFactorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }

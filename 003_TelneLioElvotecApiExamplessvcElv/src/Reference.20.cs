@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleExternalProduct", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
@@ -8,7 +8,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleExternalProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -16,7 +16,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleExternalProductRequest() {
         }
         
-        public GetSingleExternalProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleExternalProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -29,7 +29,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetExternalProductsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public string code;
@@ -61,7 +61,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetExternalProductsRequest() {
         }
         
-        public GetExternalProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string code, string searchText, string description, string note1, int classificationLevel1Id, int classificationLevel2Id, int classificationLevel3Id, int classificationLevel4Id, int classificationLevel5Id) {
+        public GetExternalProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string code, string searchText, string description, string note1, int classificationLevel1Id, int classificationLevel2Id, int classificationLevel3Id, int classificationLevel4Id, int classificationLevel5Id) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.code = code;
             this.searchText = searchText;
@@ -82,12 +82,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetExternalProductsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExternalProductInfo[] GetExternalProductsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExternalProductInfo[] GetExternalProductsResult;
         
         public GetExternalProductsResponse() {
         }
         
-        public GetExternalProductsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExternalProductInfo[] GetExternalProductsResult) {
+        public GetExternalProductsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExternalProductInfo[] GetExternalProductsResult) {
             this.GetExternalProductsResult = GetExternalProductsResult;
         }
     }
@@ -99,15 +99,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesExternalProductsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExternalProductInfo externalProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExternalProductInfo externalProduct;
         
         public GetCompaniesExternalProductsRequest() {
         }
         
-        public GetCompaniesExternalProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExternalProductInfo externalProduct) {
+        public GetCompaniesExternalProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExternalProductInfo externalProduct) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.externalProduct = externalProduct;
         }
@@ -120,12 +120,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesExternalProductsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExternalProductInfo[] GetCompaniesExternalProductsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExternalProductInfo[] GetCompaniesExternalProductsResult;
         
         public GetCompaniesExternalProductsResponse() {
         }
         
-        public GetCompaniesExternalProductsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExternalProductInfo[] GetCompaniesExternalProductsResult) {
+        public GetCompaniesExternalProductsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExternalProductInfo[] GetCompaniesExternalProductsResult) {
             this.GetCompaniesExternalProductsResult = GetCompaniesExternalProductsResult;
         }
     }
@@ -137,15 +137,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetExternalProductsWithFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExternalProductFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExternalProductFilter filter;
         
         public GetExternalProductsWithFilterRequest() {
         }
         
-        public GetExternalProductsWithFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExternalProductFilter filter) {
+        public GetExternalProductsWithFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExternalProductFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -158,12 +158,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetExternalProductsWithFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExternalProductInfo[] GetExternalProductsWithFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExternalProductInfo[] GetExternalProductsWithFilterResult;
         
         public GetExternalProductsWithFilterResponse() {
         }
         
-        public GetExternalProductsWithFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExternalProductInfo[] GetExternalProductsWithFilterResult) {
+        public GetExternalProductsWithFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExternalProductInfo[] GetExternalProductsWithFilterResult) {
             this.GetExternalProductsWithFilterResult = GetExternalProductsWithFilterResult;
         }
     }
@@ -175,10 +175,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateExternalProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExternalProductInfo externalProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExternalProductInfo externalProduct;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
         public bool isAutoClaim;
@@ -189,7 +189,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateExternalProductRequest() {
         }
         
-        public UpdateExternalProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExternalProductInfo externalProduct, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateExternalProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExternalProductInfo externalProduct, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.externalProduct = externalProduct;
             this.isAutoClaim = isAutoClaim;
@@ -221,10 +221,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class SmartUpdateExternalProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExternalProductInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExternalProductInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
         public bool isForceUpdate;
@@ -232,7 +232,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateExternalProductRequest() {
         }
         
-        public SmartUpdateExternalProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExternalProductInfo info, bool isForceUpdate) {
+        public SmartUpdateExternalProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExternalProductInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
@@ -263,7 +263,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetModifiedExternalProductsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public System.DateTime lastModifiedDateTime;
@@ -271,7 +271,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedExternalProductsRequest() {
         }
         
-        public GetModifiedExternalProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public GetModifiedExternalProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
         }
@@ -284,12 +284,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetModifiedExternalProductsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedExternalProductInfo[] GetModifiedExternalProductsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedExternalProductInfo[] GetModifiedExternalProductsResult;
         
         public GetModifiedExternalProductsResponse() {
         }
         
-        public GetModifiedExternalProductsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedExternalProductInfo[] GetModifiedExternalProductsResult) {
+        public GetModifiedExternalProductsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedExternalProductInfo[] GetModifiedExternalProductsResult) {
             this.GetModifiedExternalProductsResult = GetModifiedExternalProductsResult;
         }
     }
@@ -301,10 +301,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyExternalProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExternalProductInfo externalProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExternalProductInfo externalProduct;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
         public bool isAddingRecord;
@@ -312,7 +312,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyExternalProductRequest() {
         }
         
-        public VerifyExternalProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExternalProductInfo externalProduct, bool isAddingRecord) {
+        public VerifyExternalProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExternalProductInfo externalProduct, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.externalProduct = externalProduct;
             this.isAddingRecord = isAddingRecord;
@@ -326,12 +326,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewFifoStockValueInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewFifoStockValueInfoRequest() {
         }
         
-        public NewFifoStockValueInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewFifoStockValueInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -343,12 +343,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewFifoStockValueInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.FifoStockValueInfo NewFifoStockValueInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.FifoStockValueInfo NewFifoStockValueInfoResult;
         
         public NewFifoStockValueInfoResponse() {
         }
         
-        public NewFifoStockValueInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.FifoStockValueInfo NewFifoStockValueInfoResult) {
+        public NewFifoStockValueInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.FifoStockValueInfo NewFifoStockValueInfoResult) {
             this.NewFifoStockValueInfoResult = NewFifoStockValueInfoResult;
         }
     }
@@ -360,15 +360,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddFifoStockValueRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.FifoStockValueInfo fifoStockValue;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.FifoStockValueInfo fifoStockValue;
         
         public AddFifoStockValueRequest() {
         }
         
-        public AddFifoStockValueRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.FifoStockValueInfo fifoStockValue) {
+        public AddFifoStockValueRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.FifoStockValueInfo fifoStockValue) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.fifoStockValue = fifoStockValue;
         }
@@ -398,7 +398,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteFifoStockValueRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -406,7 +406,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteFifoStockValueRequest() {
         }
         
-        public DeleteFifoStockValueRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteFifoStockValueRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -436,7 +436,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteFifoStockValuesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int storeId;
@@ -450,7 +450,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteFifoStockValuesRequest() {
         }
         
-        public DeleteFifoStockValuesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productId, int batchNumber) {
+        public DeleteFifoStockValuesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productId, int batchNumber) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.productId = productId;
@@ -465,15 +465,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetFifoStockValuesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.FifoStockValuesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.FifoStockValuesFilter filter;
         
         public GetFifoStockValuesRequest() {
         }
         
-        public GetFifoStockValuesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.FifoStockValuesFilter filter) {
+        public GetFifoStockValuesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.FifoStockValuesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }

@@ -1,11 +1,11 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleFifoStockValue", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public class GetSingleFifoStockValueRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public int itemId;
@@ -13,7 +13,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleFifoStockValueRequest() {
         }
         
-        public GetSingleFifoStockValueRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleFifoStockValueRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -26,47 +26,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleFifoStockValueResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.FifoStockValueInfo GetSingleFifoStockValueResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.FifoStockValueInfo GetSingleFifoStockValueResult;
         
         public GetSingleFifoStockValueResponse() {
         }
         
-        public GetSingleFifoStockValueResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.FifoStockValueInfo GetSingleFifoStockValueResult) {
+        public GetSingleFifoStockValueResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.FifoStockValueInfo GetSingleFifoStockValueResult) {
             this.GetSingleFifoStockValueResult = GetSingleFifoStockValueResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="CalculateFifoStockValue", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
-    public class CalculateFifoStockValueRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public int storeId;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
-        public int productId;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=2)]
-        public System.DateTime stockDate;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=3)]
-        public int batchNumber;
-        
-        public CalculateFifoStockValueRequest() {
-        }
-        
-        public CalculateFifoStockValueRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productId, System.DateTime stockDate, int batchNumber) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.storeId = storeId;
-            this.productId = productId;
-            this.stockDate = stockDate;
-            this.batchNumber = batchNumber;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -86,101 +55,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="CalculateFifoStockValueBatchNumber", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
-    public class CalculateFifoStockValueBatchNumberRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public int storeId;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
-        public int productId;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=2)]
-        public System.DateTime stockDate;
-        
-        public CalculateFifoStockValueBatchNumberRequest() {
-        }
-        
-        public CalculateFifoStockValueBatchNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productId, System.DateTime stockDate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.storeId = storeId;
-            this.productId = productId;
-            this.stockDate = stockDate;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateFifoStockValue", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
-    public class UpdateFifoStockValueRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.FifoStockValueInfo fifoStockValue;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
-        public bool isForceUpdate;
-        
-        public UpdateFifoStockValueRequest() {
-        }
-        
-        public UpdateFifoStockValueRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.FifoStockValueInfo fifoStockValue, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.fifoStockValue = fifoStockValue;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyFifoStockValueInfo", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
-    public class VerifyFifoStockValueInfoRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.FifoStockValueInfo fifoStockValue;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
-        public bool isAddingRecord;
-        
-        public VerifyFifoStockValueInfoRequest() {
-        }
-        
-        public VerifyFifoStockValueInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.FifoStockValueInfo fifoStockValue, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.fifoStockValue = fifoStockValue;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPromotionVouchers", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
-    public class GetPromotionVouchersRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVouchersFilter filter;
-        
-        public GetPromotionVouchersRequest() {
-        }
-        
-        public GetPromotionVouchersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVouchersFilter filter) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.filter = filter;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -189,35 +66,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPromotionVouchersResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPromotionVoucherInfo[] GetPromotionVouchersResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPromotionVoucherInfo[] GetPromotionVouchersResult;
         
         public GetPromotionVouchersResponse() {
         }
         
-        public GetPromotionVouchersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPromotionVoucherInfo[] GetPromotionVouchersResult) {
+        public GetPromotionVouchersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPromotionVoucherInfo[] GetPromotionVouchersResult) {
             this.GetPromotionVouchersResult = GetPromotionVouchersResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSinglePromotionVoucher", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
-    public class GetSinglePromotionVoucherRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public int itemId;
-        
-        public GetSinglePromotionVoucherRequest() {
-        }
-        
-        public GetSinglePromotionVoucherRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -226,63 +84,17 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePromotionVoucherResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherInfo GetSinglePromotionVoucherResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionVoucherInfo GetSinglePromotionVoucherResult;
         
         public GetSinglePromotionVoucherResponse() {
         }
         
-        public GetSinglePromotionVoucherResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherInfo GetSinglePromotionVoucherResult) {
+        public GetSinglePromotionVoucherResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionVoucherInfo GetSinglePromotionVoucherResult) {
             this.GetSinglePromotionVoucherResult = GetSinglePromotionVoucherResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdatePromotionVoucher", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
-    public class UpdatePromotionVoucherRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherInfo promotionVoucher;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
-        public bool isForceUpdate;
-        
-        public UpdatePromotionVoucherRequest() {
-        }
-        
-        public UpdatePromotionVoucherRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherInfo promotionVoucher, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.promotionVoucher = promotionVoucher;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyPromotionVoucherInfo", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
-    public class VerifyPromotionVoucherInfoRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherInfo promotionVoucher;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=1)]
-        public bool isAddingRecord;
-        
-        public VerifyPromotionVoucherInfoRequest() {
-        }
-        
-        public VerifyPromotionVoucherInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherInfo promotionVoucher, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.promotionVoucher = promotionVoucher;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -291,55 +103,17 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyPromotionVoucherInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPromotionVoucherInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPromotionVoucherInfoResult;
         
         public VerifyPromotionVoucherInfoResponse() {
         }
         
-        public VerifyPromotionVoucherInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPromotionVoucherInfoResult) {
+        public VerifyPromotionVoucherInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPromotionVoucherInfoResult) {
             this.VerifyPromotionVoucherInfoResult = VerifyPromotionVoucherInfoResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedPromotionVouchers", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
-    public class GetModifiedPromotionVouchersRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public System.DateTime lastModifiedDateTime;
-        
-        public GetModifiedPromotionVouchersRequest() {
-        }
-        
-        public GetModifiedPromotionVouchersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.lastModifiedDateTime = lastModifiedDateTime;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedPromotionVouchersCount", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
-    public class GetModifiedPromotionVouchersCountRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public System.DateTime lastSynchronizationDateTime;
-        
-        public GetModifiedPromotionVouchersCountRequest() {
-        }
-        
-        public GetModifiedPromotionVouchersCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.lastSynchronizationDateTime = lastSynchronizationDateTime;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -347,12 +121,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="NewPromotionVoucherTypeInfo", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public class NewPromotionVoucherTypeInfoRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewPromotionVoucherTypeInfoRequest() {
         }
         
-        public NewPromotionVoucherTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewPromotionVoucherTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -364,12 +138,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPromotionVoucherTypeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherTypeInfo NewPromotionVoucherTypeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionVoucherTypeInfo NewPromotionVoucherTypeInfoResult;
         
         public NewPromotionVoucherTypeInfoResponse() {
         }
         
-        public NewPromotionVoucherTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherTypeInfo NewPromotionVoucherTypeInfoResult) {
+        public NewPromotionVoucherTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionVoucherTypeInfo NewPromotionVoucherTypeInfoResult) {
             this.NewPromotionVoucherTypeInfoResult = NewPromotionVoucherTypeInfoResult;
         }
     }
@@ -381,33 +155,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPromotionVoucherTypesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherTypesFilter NewPromotionVoucherTypesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionVoucherTypesFilter NewPromotionVoucherTypesFilterResult;
         
         public NewPromotionVoucherTypesFilterResponse() {
         }
         
-        public NewPromotionVoucherTypesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherTypesFilter NewPromotionVoucherTypesFilterResult) {
+        public NewPromotionVoucherTypesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionVoucherTypesFilter NewPromotionVoucherTypesFilterResult) {
             this.NewPromotionVoucherTypesFilterResult = NewPromotionVoucherTypesFilterResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPromotionVoucherType", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
-    public class AddPromotionVoucherTypeRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shop-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherTypeInfo promotionVoucherType;
-        
-        public AddPromotionVoucherTypeRequest() {
-        }
-        
-        public AddPromotionVoucherTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherTypeInfo promotionVoucherType) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.promotionVoucherType = promotionVoucherType;
-        }
-    }
 }

@@ -1,23 +1,7 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPromotionVoucherTypeResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public partial class AddPromotionVoucherTypeResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int AddPromotionVoucherTypeResult;
-        
-        public AddPromotionVoucherTypeResponse() {
-        }
-        
-        public AddPromotionVoucherTypeResponse(int AddPromotionVoucherTypeResult) {
-            this.AddPromotionVoucherTypeResult = AddPromotionVoucherTypeResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -26,7 +10,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeletePromotionVoucherTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -34,7 +18,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeletePromotionVoucherTypeRequest() {
         }
         
-        public DeletePromotionVoucherTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeletePromotionVoucherTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -47,15 +31,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetPromotionVoucherTypesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherTypesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionVoucherTypesFilter filter;
         
         public GetPromotionVoucherTypesRequest() {
         }
         
-        public GetPromotionVoucherTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherTypesFilter filter) {
+        public GetPromotionVoucherTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionVoucherTypesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -68,12 +52,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetPromotionVoucherTypesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPromotionVoucherTypeInfo[] GetPromotionVoucherTypesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPromotionVoucherTypeInfo[] GetPromotionVoucherTypesResult;
         
         public GetPromotionVoucherTypesResponse() {
         }
         
-        public GetPromotionVoucherTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPromotionVoucherTypeInfo[] GetPromotionVoucherTypesResult) {
+        public GetPromotionVoucherTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPromotionVoucherTypeInfo[] GetPromotionVoucherTypesResult) {
             this.GetPromotionVoucherTypesResult = GetPromotionVoucherTypesResult;
         }
     }
@@ -85,7 +69,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSinglePromotionVoucherTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -93,7 +77,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSinglePromotionVoucherTypeRequest() {
         }
         
-        public GetSinglePromotionVoucherTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSinglePromotionVoucherTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -106,10 +90,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdatePromotionVoucherTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherTypeInfo promotionVoucherType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionVoucherTypeInfo promotionVoucherType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -117,7 +101,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdatePromotionVoucherTypeRequest() {
         }
         
-        public UpdatePromotionVoucherTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherTypeInfo promotionVoucherType, bool isForceUpdate) {
+        public UpdatePromotionVoucherTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionVoucherTypeInfo promotionVoucherType, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.promotionVoucherType = promotionVoucherType;
             this.isForceUpdate = isForceUpdate;
@@ -148,10 +132,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyPromotionVoucherTypeInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherTypeInfo promotionVoucherType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionVoucherTypeInfo promotionVoucherType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -159,7 +143,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyPromotionVoucherTypeInfoRequest() {
         }
         
-        public VerifyPromotionVoucherTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionVoucherTypeInfo promotionVoucherType, bool isAddingRecord) {
+        public VerifyPromotionVoucherTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionVoucherTypeInfo promotionVoucherType, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.promotionVoucherType = promotionVoucherType;
             this.isAddingRecord = isAddingRecord;
@@ -173,12 +157,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyPromotionVoucherTypeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPromotionVoucherTypeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPromotionVoucherTypeInfoResult;
         
         public VerifyPromotionVoucherTypeInfoResponse() {
         }
         
-        public VerifyPromotionVoucherTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPromotionVoucherTypeInfoResult) {
+        public VerifyPromotionVoucherTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPromotionVoucherTypeInfoResult) {
             this.VerifyPromotionVoucherTypeInfoResult = VerifyPromotionVoucherTypeInfoResult;
         }
     }
@@ -190,7 +174,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedPromotionVoucherTypesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public System.DateTime lastModifiedDateTime;
@@ -198,7 +182,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedPromotionVoucherTypesRequest() {
         }
         
-        public GetModifiedPromotionVoucherTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public GetModifiedPromotionVoucherTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
         }
@@ -211,12 +195,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedPromotionVoucherTypesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedPromotionVoucherTypeInfo[] GetModifiedPromotionVoucherTypesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedPromotionVoucherTypeInfo[] GetModifiedPromotionVoucherTypesResult;
         
         public GetModifiedPromotionVoucherTypesResponse() {
         }
         
-        public GetModifiedPromotionVoucherTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedPromotionVoucherTypeInfo[] GetModifiedPromotionVoucherTypesResult) {
+        public GetModifiedPromotionVoucherTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedPromotionVoucherTypeInfo[] GetModifiedPromotionVoucherTypesResult) {
             this.GetModifiedPromotionVoucherTypesResult = GetModifiedPromotionVoucherTypesResult;
         }
     }
@@ -228,7 +212,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedPromotionVoucherTypesCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public System.DateTime lastSynchronizationDateTime;
@@ -236,7 +220,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedPromotionVoucherTypesCountRequest() {
         }
         
-        public GetModifiedPromotionVoucherTypesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public GetModifiedPromotionVoucherTypesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
         }
@@ -249,12 +233,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewTimeProfileInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewTimeProfileInfoRequest() {
         }
         
-        public NewTimeProfileInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewTimeProfileInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -266,15 +250,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddTimeProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeProfileInfo timeProfile;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeProfileInfo timeProfile;
         
         public AddTimeProfileRequest() {
         }
         
-        public AddTimeProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeProfileInfo timeProfile) {
+        public AddTimeProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeProfileInfo timeProfile) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.timeProfile = timeProfile;
         }
@@ -287,7 +271,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteTimeProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -295,7 +279,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteTimeProfileRequest() {
         }
         
-        public DeleteTimeProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteTimeProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -308,7 +292,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleTimeProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -316,7 +300,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleTimeProfileRequest() {
         }
         
-        public GetSingleTimeProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleTimeProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -329,15 +313,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetTimeProfilesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeProfilesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeProfilesFilter filter;
         
         public GetTimeProfilesRequest() {
         }
         
-        public GetTimeProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeProfilesFilter filter) {
+        public GetTimeProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeProfilesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -350,10 +334,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateTimeProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeProfileInfo timeProfile;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeProfileInfo timeProfile;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -361,7 +345,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateTimeProfileRequest() {
         }
         
-        public UpdateTimeProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeProfileInfo timeProfile, bool isForceUpdate) {
+        public UpdateTimeProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeProfileInfo timeProfile, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.timeProfile = timeProfile;
             this.isForceUpdate = isForceUpdate;

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -8,12 +8,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewReturnOfGoodsReasonInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewReturnOfGoodsReasonInfoRequest() {
         }
         
-        public NewReturnOfGoodsReasonInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewReturnOfGoodsReasonInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -25,12 +25,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewReturnOfGoodsReasonsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewReturnOfGoodsReasonsFilterRequest() {
         }
         
-        public NewReturnOfGoodsReasonsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewReturnOfGoodsReasonsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -42,12 +42,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewReturnOfGoodsReasonsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsReasonsFilter NewReturnOfGoodsReasonsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsReasonsFilter NewReturnOfGoodsReasonsFilterResult;
         
         public NewReturnOfGoodsReasonsFilterResponse() {
         }
         
-        public NewReturnOfGoodsReasonsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsReasonsFilter NewReturnOfGoodsReasonsFilterResult) {
+        public NewReturnOfGoodsReasonsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsReasonsFilter NewReturnOfGoodsReasonsFilterResult) {
             this.NewReturnOfGoodsReasonsFilterResult = NewReturnOfGoodsReasonsFilterResult;
         }
     }
@@ -59,15 +59,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddReturnOfGoodsReasonRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsReasonInfo returnOfGoodsReason;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsReasonInfo returnOfGoodsReason;
         
         public AddReturnOfGoodsReasonRequest() {
         }
         
-        public AddReturnOfGoodsReasonRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsReasonInfo returnOfGoodsReason) {
+        public AddReturnOfGoodsReasonRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsReasonInfo returnOfGoodsReason) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.returnOfGoodsReason = returnOfGoodsReason;
         }
@@ -80,7 +80,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteReturnOfGoodsReasonRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -88,7 +88,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteReturnOfGoodsReasonRequest() {
         }
         
-        public DeleteReturnOfGoodsReasonRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteReturnOfGoodsReasonRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -118,15 +118,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetReturnOfGoodsReasonsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsReasonsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsReasonsFilter filter;
         
         public GetReturnOfGoodsReasonsRequest() {
         }
         
-        public GetReturnOfGoodsReasonsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsReasonsFilter filter) {
+        public GetReturnOfGoodsReasonsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsReasonsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -139,7 +139,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleReturnOfGoodsReasonRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -147,7 +147,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleReturnOfGoodsReasonRequest() {
         }
         
-        public GetSingleReturnOfGoodsReasonRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleReturnOfGoodsReasonRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -160,10 +160,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateReturnOfGoodsReasonRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsReasonInfo returnOfGoodsReason;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsReasonInfo returnOfGoodsReason;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -171,7 +171,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateReturnOfGoodsReasonRequest() {
         }
         
-        public UpdateReturnOfGoodsReasonRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsReasonInfo returnOfGoodsReason, bool isForceUpdate) {
+        public UpdateReturnOfGoodsReasonRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsReasonInfo returnOfGoodsReason, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.returnOfGoodsReason = returnOfGoodsReason;
             this.isForceUpdate = isForceUpdate;
@@ -185,10 +185,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyReturnOfGoodsReasonInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsReasonInfo returnOfGoodsReason;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsReasonInfo returnOfGoodsReason;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -196,7 +196,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyReturnOfGoodsReasonInfoRequest() {
         }
         
-        public VerifyReturnOfGoodsReasonInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsReasonInfo returnOfGoodsReason, bool isAddingRecord) {
+        public VerifyReturnOfGoodsReasonInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsReasonInfo returnOfGoodsReason, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.returnOfGoodsReason = returnOfGoodsReason;
             this.isAddingRecord = isAddingRecord;
@@ -210,12 +210,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyReturnOfGoodsReasonInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyReturnOfGoodsReasonInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyReturnOfGoodsReasonInfoResult;
         
         public VerifyReturnOfGoodsReasonInfoResponse() {
         }
         
-        public VerifyReturnOfGoodsReasonInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyReturnOfGoodsReasonInfoResult) {
+        public VerifyReturnOfGoodsReasonInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyReturnOfGoodsReasonInfoResult) {
             this.VerifyReturnOfGoodsReasonInfoResult = VerifyReturnOfGoodsReasonInfoResult;
         }
     }
@@ -227,12 +227,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewReturnOfGoodsRowInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewReturnOfGoodsRowInfoRequest() {
         }
         
-        public NewReturnOfGoodsRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewReturnOfGoodsRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -244,10 +244,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddReturnOfGoodsRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsRowInfo returnOfGoodsRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsRowInfo returnOfGoodsRow;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool alsoCreateInvoiceRequestRow;
@@ -255,7 +255,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddReturnOfGoodsRowRequest() {
         }
         
-        public AddReturnOfGoodsRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsRowInfo returnOfGoodsRow, bool alsoCreateInvoiceRequestRow) {
+        public AddReturnOfGoodsRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsRowInfo returnOfGoodsRow, bool alsoCreateInvoiceRequestRow) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.returnOfGoodsRow = returnOfGoodsRow;
             this.alsoCreateInvoiceRequestRow = alsoCreateInvoiceRequestRow;
@@ -286,7 +286,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteReturnOfGoodsRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -294,7 +294,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteReturnOfGoodsRowRequest() {
         }
         
-        public DeleteReturnOfGoodsRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteReturnOfGoodsRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -307,15 +307,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetReturnOfGoodsRowsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsRowsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsRowsFilter filter;
         
         public GetReturnOfGoodsRowsRequest() {
         }
         
-        public GetReturnOfGoodsRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsRowsFilter filter) {
+        public GetReturnOfGoodsRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsRowsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -328,12 +328,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetReturnOfGoodsRowsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewReturnOfGoodsRowInfo[] GetReturnOfGoodsRowsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReturnOfGoodsRowInfo[] GetReturnOfGoodsRowsResult;
         
         public GetReturnOfGoodsRowsResponse() {
         }
         
-        public GetReturnOfGoodsRowsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewReturnOfGoodsRowInfo[] GetReturnOfGoodsRowsResult) {
+        public GetReturnOfGoodsRowsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReturnOfGoodsRowInfo[] GetReturnOfGoodsRowsResult) {
             this.GetReturnOfGoodsRowsResult = GetReturnOfGoodsRowsResult;
         }
     }
@@ -345,7 +345,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleReturnOfGoodsRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -353,7 +353,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleReturnOfGoodsRowRequest() {
         }
         
-        public GetSingleReturnOfGoodsRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleReturnOfGoodsRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -366,15 +366,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesWarrantiesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.WarrantyInfo warranty;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WarrantyInfo warranty;
         
         public GetCompaniesWarrantiesRequest() {
         }
         
-        public GetCompaniesWarrantiesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WarrantyInfo warranty) {
+        public GetCompaniesWarrantiesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WarrantyInfo warranty) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.warranty = warranty;
         }

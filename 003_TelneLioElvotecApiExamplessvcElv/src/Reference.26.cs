@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -6,7 +6,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleLocationClassRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://api-host.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
         public int itemId;
@@ -14,7 +14,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleLocationClassRequest() {
         }
         
-        public GetSingleLocationClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleLocationClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -27,10 +27,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateLocationClassRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://api-host.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LocationClassInfo locationClass;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassInfo locationClass;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=1)]
         public bool isForceUpdate;
@@ -38,7 +38,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateLocationClassRequest() {
         }
         
-        public UpdateLocationClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LocationClassInfo locationClass, bool isForceUpdate) {
+        public UpdateLocationClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassInfo locationClass, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.locationClass = locationClass;
             this.isForceUpdate = isForceUpdate;
@@ -69,10 +69,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyLocationClassInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://api-host.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LocationClassInfo locationClass;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassInfo locationClass;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=1)]
         public bool isAddingRecord;
@@ -80,7 +80,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyLocationClassInfoRequest() {
         }
         
-        public VerifyLocationClassInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LocationClassInfo locationClass, bool isAddingRecord) {
+        public VerifyLocationClassInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassInfo locationClass, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.locationClass = locationClass;
             this.isAddingRecord = isAddingRecord;
@@ -94,12 +94,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyLocationClassInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyLocationClassInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyLocationClassInfoResult;
 
         public VerifyLocationClassInfoResponse() {
         }
 
-        public VerifyLocationClassInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyLocationClassInfoResult) {
+        public VerifyLocationClassInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyLocationClassInfoResult) {
             this.VerifyLocationClassInfoResult = VerifyLocationClassInfoResult;
         }
     }
@@ -111,15 +111,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddTransportClassRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://api-host.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassInfo transportClass;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo transportClass;
 
         public AddTransportClassRequest() {
         }
         
-        public AddTransportClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassInfo transportClass) {
+        public AddTransportClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo transportClass) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.transportClass = transportClass;
         }
@@ -132,7 +132,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteTransportClassRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://api-host.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
         public int itemId;
@@ -140,7 +140,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteTransportClassRequest() {
         }
         
-        public DeleteTransportClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteTransportClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -153,7 +153,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleTransportClassRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://api-host.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
         public int itemId;
@@ -161,7 +161,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleTransportClassRequest() {
         }
         
-        public GetSingleTransportClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleTransportClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -174,15 +174,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetTransportClassesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://api-host.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassesFilter filter;
 
         public GetTransportClassesRequest() {
         }
         
-        public GetTransportClassesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassesFilter filter) {
+        public GetTransportClassesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -195,10 +195,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateTransportClassRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://api-host.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassInfo transportClass;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo transportClass;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=1)]
         public bool isForceUpdate;
@@ -206,7 +206,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateTransportClassRequest() {
         }
         
-        public UpdateTransportClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassInfo transportClass, bool isForceUpdate) {
+        public UpdateTransportClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo transportClass, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.transportClass = transportClass;
             this.isForceUpdate = isForceUpdate;
@@ -220,10 +220,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyTransportClassInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://api-host.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassInfo transportClass;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo transportClass;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=1)]
         public bool isAddingRecord;
@@ -231,7 +231,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyTransportClassInfoRequest() {
         }
         
-        public VerifyTransportClassInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassInfo transportClass, bool isAddingRecord) {
+        public VerifyTransportClassInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo transportClass, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.transportClass = transportClass;
             this.isAddingRecord = isAddingRecord;
@@ -245,12 +245,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewBrandTranslationInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationInfo NewBrandTranslationInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo NewBrandTranslationInfoResult;
 
         public NewBrandTranslationInfoResponse() {
         }
 
-        public NewBrandTranslationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationInfo NewBrandTranslationInfoResult) {
+        public NewBrandTranslationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo NewBrandTranslationInfoResult) {
             this.NewBrandTranslationInfoResult = NewBrandTranslationInfoResult;
         }
     }
@@ -262,12 +262,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewBrandTranslationsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationsFilter NewBrandTranslationsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationsFilter NewBrandTranslationsFilterResult;
 
         public NewBrandTranslationsFilterResponse() {
         }
 
-        public NewBrandTranslationsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationsFilter NewBrandTranslationsFilterResult) {
+        public NewBrandTranslationsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationsFilter NewBrandTranslationsFilterResult) {
             this.NewBrandTranslationsFilterResult = NewBrandTranslationsFilterResult;
         }
     }
@@ -279,15 +279,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddBrandTranslationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://api-host.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationInfo brandTranslation;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo brandTranslation;
 
         public AddBrandTranslationRequest() {
         }
         
-        public AddBrandTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationInfo brandTranslation) {
+        public AddBrandTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo brandTranslation) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.brandTranslation = brandTranslation;
         }
@@ -300,7 +300,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteBrandTranslationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://api-host.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
         public int itemId;
@@ -308,7 +308,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteBrandTranslationRequest() {
         }
         
-        public DeleteBrandTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteBrandTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -321,15 +321,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetBrandTranslationsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://api-host.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationsFilter filter;
 
         public GetBrandTranslationsRequest() {
         }
         
-        public GetBrandTranslationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationsFilter filter) {
+        public GetBrandTranslationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -342,12 +342,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetBrandTranslationsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api-host.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewBrandTranslationInfo[] GetBrandTranslationsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewBrandTranslationInfo[] GetBrandTranslationsResult;
 
         public GetBrandTranslationsResponse() {
         }
 
-        public GetBrandTranslationsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewBrandTranslationInfo[] GetBrandTranslationsResult) {
+        public GetBrandTranslationsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewBrandTranslationInfo[] GetBrandTranslationsResult) {
             this.GetBrandTranslationsResult = GetBrandTranslationsResult;
         }
     }

@@ -1,23 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateSupplierTranslation", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class SmartUpdateSupplierTranslationRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SupplierTranslationInfo info;
-        
-        public SmartUpdateSupplierTranslationRequest() {
-        }
-        
-        public SmartUpdateSupplierTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SupplierTranslationInfo info) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.info = info;
-        }
-    }
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddVatTranslation", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -25,15 +6,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class AddVatTranslationRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatTranslationInfo vatTranslation;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatTranslationInfo vatTranslation;
         
         public AddVatTranslationRequest() {
         }
         
-        public AddVatTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatTranslationInfo vatTranslation) {
+        public AddVatTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatTranslationInfo vatTranslation) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.vatTranslation = vatTranslation;
         }
@@ -61,7 +42,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class DeleteVatTranslationRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -69,7 +50,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteVatTranslationRequest() {
         }
         
-        public DeleteVatTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteVatTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -97,7 +78,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetSingleVatTranslationRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -105,7 +86,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleVatTranslationRequest() {
         }
         
-        public GetSingleVatTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleVatTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -117,15 +98,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetVatTranslationsRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatTranslationsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatTranslationsFilter filter;
         
         public GetVatTranslationsRequest() {
         }
         
-        public GetVatTranslationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatTranslationsFilter filter) {
+        public GetVatTranslationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatTranslationsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -137,10 +118,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class UpdateVatTranslationRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatTranslationInfo vatTranslation;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatTranslationInfo vatTranslation;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -148,7 +129,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateVatTranslationRequest() {
         }
         
-        public UpdateVatTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatTranslationInfo vatTranslation, bool isForceUpdate) {
+        public UpdateVatTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatTranslationInfo vatTranslation, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.vatTranslation = vatTranslation;
             this.isForceUpdate = isForceUpdate;
@@ -177,10 +158,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class VerifyVatTranslationInfoRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatTranslationInfo vatTranslation;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatTranslationInfo vatTranslation;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -188,7 +169,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyVatTranslationInfoRequest() {
         }
         
-        public VerifyVatTranslationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatTranslationInfo vatTranslation, bool isAddingRecord) {
+        public VerifyVatTranslationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatTranslationInfo vatTranslation, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.vatTranslation = vatTranslation;
             this.isAddingRecord = isAddingRecord;
@@ -201,15 +182,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class SmartUpdateVatTranslationRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatTranslationInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatTranslationInfo info;
         
         public SmartUpdateVatTranslationRequest() {
         }
         
-        public SmartUpdateVatTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatTranslationInfo info) {
+        public SmartUpdateVatTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatTranslationInfo info) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
         }
@@ -221,12 +202,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class NewDimensionTranslationInfoResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DimensionTranslationInfo NewDimensionTranslationInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DimensionTranslationInfo NewDimensionTranslationInfoResult;
         
         public NewDimensionTranslationInfoResponse() {
         }
         
-        public NewDimensionTranslationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.DimensionTranslationInfo NewDimensionTranslationInfoResult) {
+        public NewDimensionTranslationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.DimensionTranslationInfo NewDimensionTranslationInfoResult) {
             this.NewDimensionTranslationInfoResult = NewDimensionTranslationInfoResult;
         }
     }
@@ -237,12 +218,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class NewDimensionTranslationsFilterResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DimensionTranslationsFilter NewDimensionTranslationsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DimensionTranslationsFilter NewDimensionTranslationsFilterResult;
         
         public NewDimensionTranslationsFilterResponse() {
         }
         
-        public NewDimensionTranslationsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.DimensionTranslationsFilter NewDimensionTranslationsFilterResult) {
+        public NewDimensionTranslationsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.DimensionTranslationsFilter NewDimensionTranslationsFilterResult) {
             this.NewDimensionTranslationsFilterResult = NewDimensionTranslationsFilterResult;
         }
     }
@@ -253,15 +234,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class AddDimensionTranslationRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DimensionTranslationInfo dimensionTranslation;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DimensionTranslationInfo dimensionTranslation;
         
         public AddDimensionTranslationRequest() {
         }
         
-        public AddDimensionTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DimensionTranslationInfo dimensionTranslation) {
+        public AddDimensionTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DimensionTranslationInfo dimensionTranslation) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.dimensionTranslation = dimensionTranslation;
         }
@@ -273,7 +254,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class DeleteDimensionTranslationRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -281,7 +262,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteDimensionTranslationRequest() {
         }
         
-        public DeleteDimensionTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteDimensionTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -293,15 +274,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetDimensionTranslationsRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DimensionTranslationsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DimensionTranslationsFilter filter;
         
         public GetDimensionTranslationsRequest() {
         }
         
-        public GetDimensionTranslationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DimensionTranslationsFilter filter) {
+        public GetDimensionTranslationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DimensionTranslationsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -313,7 +294,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetSingleDimensionTranslationRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -321,7 +302,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleDimensionTranslationRequest() {
         }
         
-        public GetSingleDimensionTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleDimensionTranslationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -11,7 +11,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// token sends no usable credential.
         /// </summary>
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         /// <summary>
         /// Order fixes where this element sits among the body elements. The sequence must follow
@@ -19,7 +19,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// the names stay the same.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.UserPermissionInfo userPermission;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.UserPermissionInfo userPermission;
         
         /// <summary>
         /// The parameterless constructor lets the serializer build an instance before it fills the
@@ -32,7 +32,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// This copies the references as given; it does no null checks. Null arguments are only
         /// noticed when the message is serialized or processed by the service.
         /// </summary>
-        public AddUserPermissionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.UserPermissionInfo userPermission) {
+        public AddUserPermissionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.UserPermissionInfo userPermission) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.userPermission = userPermission;
         }
@@ -67,7 +67,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteUserPermissionRequest {
 
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         /// <summary>
         /// The item is found only by this numeric id. A value that matches no record is not
@@ -79,7 +79,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteUserPermissionRequest() {
         }
         
-        public DeleteUserPermissionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteUserPermissionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -113,7 +113,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleUserPermissionRequest {
 
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public int itemId;
@@ -121,7 +121,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleUserPermissionRequest() {
         }
         
-        public GetSingleUserPermissionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleUserPermissionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -134,19 +134,19 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetUserPermissionsRequest {
 
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         /// <summary>
         /// The filter is sent as one body member. Which records come back depends on how the
         /// service reads it, since nothing is checked here.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.UserPermissionsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.UserPermissionsFilter filter;
         
         public GetUserPermissionsRequest() {
         }
         
-        public GetUserPermissionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.UserPermissionsFilter filter) {
+        public GetUserPermissionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.UserPermissionsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -159,10 +159,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateUserPermissionRequest {
 
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.UserPermissionInfo userPermission;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.UserPermissionInfo userPermission;
         
         /// <summary>
         /// The flag comes after userPermission, as Order=1. Swapping the two orders changes the
@@ -177,7 +177,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// <summary>
         /// This takes the arguments in the same order as the body members: token, record, flag.
         /// </summary>
-        public UpdateUserPermissionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.UserPermissionInfo userPermission, bool isForceUpdate) {
+        public UpdateUserPermissionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.UserPermissionInfo userPermission, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.userPermission = userPermission;
             this.isForceUpdate = isForceUpdate;
@@ -208,10 +208,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyUserPermissionRequest {
 
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.UserPermissionInfo userPermission;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.UserPermissionInfo userPermission;
         
         /// <summary>
         /// This tells the service whether to verify the record as a new one or as a change to an
@@ -223,7 +223,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyUserPermissionRequest() {
         }
         
-        public VerifyUserPermissionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.UserPermissionInfo userPermission, bool isAddingRecord) {
+        public VerifyUserPermissionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.UserPermissionInfo userPermission, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.userPermission = userPermission;
             this.isAddingRecord = isAddingRecord;
@@ -241,12 +241,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// empty, so callers should handle both before indexing.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyUserPermissionResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyUserPermissionResult;
         
         public VerifyUserPermissionResponse() {
         }
         
-        public VerifyUserPermissionResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyUserPermissionResult) {
+        public VerifyUserPermissionResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyUserPermissionResult) {
             this.VerifyUserPermissionResult = VerifyUserPermissionResult;
         }
     }
@@ -258,7 +258,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteStoreTypeProductRequest {
 
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public int itemId;
@@ -266,7 +266,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteStoreTypeProductRequest() {
         }
         
-        public DeleteStoreTypeProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteStoreTypeProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -279,7 +279,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleStoreTypeProductRequest {
 
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public int itemId;
@@ -287,7 +287,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleStoreTypeProductRequest() {
         }
         
-        public GetSingleStoreTypeProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleStoreTypeProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -300,7 +300,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetStoreTypeProductsRequest1 {
 
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         /// <summary>
         /// This body member is itself a type named GetStoreTypeProductsRequest, so this wrapper
@@ -308,12 +308,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// GetStoreTypeProducts by WrapperName, and the part is still named request.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GetStoreTypeProductsRequest request;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetStoreTypeProductsRequest request;
         
         public GetStoreTypeProductsRequest1() {
         }
         
-        public GetStoreTypeProductsRequest1(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GetStoreTypeProductsRequest request) {
+        public GetStoreTypeProductsRequest1(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetStoreTypeProductsRequest request) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.request = request;
         }
@@ -326,10 +326,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateStoreTypeProductRequest {
 
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreTypeProductInfo storeTypeProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo storeTypeProduct;
         
         /// <summary>
         /// This flag is sent after storeTypeProduct, as Order=1, and must stay in that position to
@@ -341,7 +341,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateStoreTypeProductRequest() {
         }
         
-        public UpdateStoreTypeProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreTypeProductInfo storeTypeProduct, bool isForceUpdate) {
+        public UpdateStoreTypeProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo storeTypeProduct, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeTypeProduct = storeTypeProduct;
             this.isForceUpdate = isForceUpdate;
@@ -355,19 +355,19 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class ConvertStoreTypeProductRequest {
 
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         /// <summary>
         /// The whole array is sent as one body element. A null array and an empty array are both
         /// allowed by this type, but they may serialize differently.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreTypeProductInfo[] storeTypeProducts;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo[] storeTypeProducts;
         
         public ConvertStoreTypeProductRequest() {
         }
         
-        public ConvertStoreTypeProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreTypeProductInfo[] storeTypeProducts) {
+        public ConvertStoreTypeProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo[] storeTypeProducts) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeTypeProducts = storeTypeProducts;
         }
@@ -385,12 +385,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// storeTypeProducts that were sent.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewStoreTypeProductInfo[] ConvertStoreTypeProductResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewStoreTypeProductInfo[] ConvertStoreTypeProductResult;
         
         public ConvertStoreTypeProductResponse() {
         }
         
-        public ConvertStoreTypeProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewStoreTypeProductInfo[] ConvertStoreTypeProductResult) {
+        public ConvertStoreTypeProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewStoreTypeProductInfo[] ConvertStoreTypeProductResult) {
             this.ConvertStoreTypeProductResult = ConvertStoreTypeProductResult;
         }
     }
@@ -402,14 +402,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyStoreTypeProductRequest {
 
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         /// <summary>
         /// Both members share the wrapper VerifyStoreTypeProduct. The record goes first and the
         /// flag second.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreTypeProductInfo storeTypeProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo storeTypeProduct;
         
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
         public bool isAddingRecord;
@@ -417,7 +417,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyStoreTypeProductRequest() {
         }
         
-        public VerifyStoreTypeProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreTypeProductInfo storeTypeProduct, bool isAddingRecord) {
+        public VerifyStoreTypeProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo storeTypeProduct, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeTypeProduct = storeTypeProduct;
             this.isAddingRecord = isAddingRecord;
@@ -435,12 +435,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// elements.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyStoreTypeProductResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyStoreTypeProductResult;
         
         public VerifyStoreTypeProductResponse() {
         }
         
-        public VerifyStoreTypeProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyStoreTypeProductResult) {
+        public VerifyStoreTypeProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyStoreTypeProductResult) {
             this.VerifyStoreTypeProductResult = VerifyStoreTypeProductResult;
         }
     }
@@ -452,7 +452,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyStoreTypeProductWithProductRequest {
 
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         /// <summary>
         /// There are three ordered parts here: product at 0, storeTypeProduct at 1, and
@@ -460,10 +460,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// kept as it is.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product;
         
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreTypeProductInfo storeTypeProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo storeTypeProduct;
         
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=2)]
         public bool isAddingRecord;
@@ -475,7 +475,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// The parameter order here matches the body Order values, from product through
         /// isAddingRecord.
         /// </summary>
-        public VerifyStoreTypeProductWithProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreTypeProductInfo storeTypeProduct, bool isAddingRecord) {
+        public VerifyStoreTypeProductWithProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo storeTypeProduct, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.product = product;
             this.storeTypeProduct = storeTypeProduct;
@@ -493,12 +493,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// The result follows the same null-or-empty rule as the other verify responses.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyStoreTypeProductWithProductResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyStoreTypeProductWithProductResult;
         
         public VerifyStoreTypeProductWithProductResponse() {
         }
         
-        public VerifyStoreTypeProductWithProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyStoreTypeProductWithProductResult) {
+        public VerifyStoreTypeProductWithProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyStoreTypeProductWithProductResult) {
             this.VerifyStoreTypeProductWithProductResult = VerifyStoreTypeProductWithProductResult;
         }
     }
@@ -514,12 +514,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// sent empty.
         /// </summary>
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewWebshopProductInfoRequest() {
         }
         
-        public NewWebshopProductInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewWebshopProductInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -535,12 +535,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// filter, and it comes back in NewWebshopProductsFilterResponse.
         /// </summary>
         [global::System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewWebshopProductsFilterRequest() {
         }
         
-        public NewWebshopProductsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewWebshopProductsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -555,12 +555,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// The service returns a new filter object. If the element is absent, the field stays null.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductsFilter NewWebshopProductsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductsFilter NewWebshopProductsFilterResult;
         
         public NewWebshopProductsFilterResponse() {
         }
         
-        public NewWebshopProductsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductsFilter NewWebshopProductsFilterResult) {
+        public NewWebshopProductsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductsFilter NewWebshopProductsFilterResult) {
             this.NewWebshopProductsFilterResult = NewWebshopProductsFilterResult;
         }
     }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -25,12 +25,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewStorageListInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewStorageListInfoRequest() {
         }
         
-        public NewStorageListInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewStorageListInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -42,12 +42,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewStorageListInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageListInfo NewStorageListInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageListInfo NewStorageListInfoResult;
         
         public NewStorageListInfoResponse() {
         }
         
-        public NewStorageListInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageListInfo NewStorageListInfoResult) {
+        public NewStorageListInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageListInfo NewStorageListInfoResult) {
             this.NewStorageListInfoResult = NewStorageListInfoResult;
         }
     }
@@ -59,10 +59,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyStorageListInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageListInfo storageList;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageListInfo storageList;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=1)]
         public bool isAddingRecord;
@@ -70,7 +70,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyStorageListInfoRequest() {
         }
         
-        public VerifyStorageListInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageListInfo storageList, bool isAddingRecord) {
+        public VerifyStorageListInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageListInfo storageList, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storageList = storageList;
             this.isAddingRecord = isAddingRecord;
@@ -84,12 +84,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewStorageTypeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageTypeInfo NewStorageTypeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypeInfo NewStorageTypeInfoResult;
         
         public NewStorageTypeInfoResponse() {
         }
         
-        public NewStorageTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageTypeInfo NewStorageTypeInfoResult) {
+        public NewStorageTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypeInfo NewStorageTypeInfoResult) {
             this.NewStorageTypeInfoResult = NewStorageTypeInfoResult;
         }
     }
@@ -101,12 +101,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewStorageTypesFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewStorageTypesFilterRequest() {
         }
         
-        public NewStorageTypesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewStorageTypesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -118,15 +118,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddStorageTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageTypeInfo storageType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypeInfo storageType;
         
         public AddStorageTypeRequest() {
         }
         
-        public AddStorageTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageTypeInfo storageType) {
+        public AddStorageTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypeInfo storageType) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storageType = storageType;
         }
@@ -139,7 +139,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteStorageTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public int itemId;
@@ -147,7 +147,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteStorageTypeRequest() {
         }
         
-        public DeleteStorageTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteStorageTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -160,7 +160,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleStorageTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public int itemId;
@@ -168,7 +168,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleStorageTypeRequest() {
         }
         
-        public GetSingleStorageTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleStorageTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -181,12 +181,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleStorageTypeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageTypeInfo GetSingleStorageTypeResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypeInfo GetSingleStorageTypeResult;
         
         public GetSingleStorageTypeResponse() {
         }
         
-        public GetSingleStorageTypeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageTypeInfo GetSingleStorageTypeResult) {
+        public GetSingleStorageTypeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypeInfo GetSingleStorageTypeResult) {
             this.GetSingleStorageTypeResult = GetSingleStorageTypeResult;
         }
     }
@@ -198,15 +198,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetStorageTypesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageTypesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypesFilter filter;
         
         public GetStorageTypesRequest() {
         }
         
-        public GetStorageTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageTypesFilter filter) {
+        public GetStorageTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -219,10 +219,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateStorageTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageTypeInfo storageType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypeInfo storageType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=1)]
         public bool isForceUpdate;
@@ -230,7 +230,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateStorageTypeRequest() {
         }
         
-        public UpdateStorageTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageTypeInfo storageType, bool isForceUpdate) {
+        public UpdateStorageTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypeInfo storageType, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storageType = storageType;
             this.isForceUpdate = isForceUpdate;
@@ -261,10 +261,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyStorageTypeInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageTypeInfo storageType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypeInfo storageType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=1)]
         public bool isAddingRecord;
@@ -272,7 +272,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyStorageTypeInfoRequest() {
         }
         
-        public VerifyStorageTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StorageTypeInfo storageType, bool isAddingRecord) {
+        public VerifyStorageTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypeInfo storageType, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storageType = storageType;
             this.isAddingRecord = isAddingRecord;
@@ -286,12 +286,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyStorageTypeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyStorageTypeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyStorageTypeInfoResult;
         
         public VerifyStorageTypeInfoResponse() {
         }
         
-        public VerifyStorageTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyStorageTypeInfoResult) {
+        public VerifyStorageTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyStorageTypeInfoResult) {
             this.VerifyStorageTypeInfoResult = VerifyStorageTypeInfoResult;
         }
     }
@@ -303,10 +303,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddVatRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatInfo vat;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatInfo vat;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=1)]
         public bool isAutoClaim;
@@ -314,7 +314,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddVatRequest() {
         }
         
-        public AddVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatInfo vat, bool isAutoClaim) {
+        public AddVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatInfo vat, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.vat = vat;
             this.isAutoClaim = isAutoClaim;
@@ -328,7 +328,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteVatRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public int itemId;
@@ -339,7 +339,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteVatRequest() {
         }
         
-        public DeleteVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
+        public DeleteVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
             this.isDeleteDerivedRecord = isDeleteDerivedRecord;
@@ -353,7 +353,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleVatRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public int itemId;
@@ -361,7 +361,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleVatRequest() {
         }
         
-        public GetSingleVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -374,12 +374,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleVatResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatInfo GetSingleVatResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatInfo GetSingleVatResult;
         
         public GetSingleVatResponse() {
         }
         
-        public GetSingleVatResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VatInfo GetSingleVatResult) {
+        public GetSingleVatResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VatInfo GetSingleVatResult) {
             this.GetSingleVatResult = GetSingleVatResult;
         }
     }

@@ -1,62 +1,6 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSaleClasses", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetSaleClassesRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleClassesFilter filter;
-        
-        public GetSaleClassesRequest() {
-        }
-        
-        public GetSaleClassesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleClassesFilter filter) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.filter = filter;
-        }
-    }
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSingleSaleClasse", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetSingleSaleClasseRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int itemId;
-        
-        public GetSingleSaleClasseRequest() {
-        }
-        
-        public GetSingleSaleClasseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSingleSaleClasseResponse", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetSingleSaleClasseResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleClasseInfo GetSingleSaleClasseResult;
-        
-        public GetSingleSaleClasseResponse() {
-        }
-        
-        public GetSingleSaleClasseResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleClasseInfo GetSingleSaleClasseResult) {
-            this.GetSingleSaleClasseResult = GetSingleSaleClasseResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName = "UpdateSaleClasse", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
@@ -65,10 +9,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateSaleClasseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleClasseInfo saleClasse;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleClasseInfo saleClasse;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -76,7 +20,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateSaleClasseRequest() {
         }
         
-        public UpdateSaleClasseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleClasseInfo saleClasse, bool isForceUpdate) {
+        public UpdateSaleClasseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleClasseInfo saleClasse, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleClasse = saleClasse;
             this.isForceUpdate = isForceUpdate;
@@ -100,30 +44,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "VerifySaleClasseInfo", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class VerifySaleClasseInfoRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleClasseInfo saleClasse;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isAddingRecord;
-        
-        public VerifySaleClasseInfoRequest() {
-        }
-        
-        public VerifySaleClasseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleClasseInfo saleClasse, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.saleClasse = saleClasse;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName = "VerifySaleClasseInfoResponse", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
@@ -132,12 +52,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifySaleClasseInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySaleClasseInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySaleClasseInfoResult;
         
         public VerifySaleClasseInfoResponse() {
         }
         
-        public VerifySaleClasseInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySaleClasseInfoResult) {
+        public VerifySaleClasseInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySaleClasseInfoResult) {
             this.VerifySaleClasseInfoResult = VerifySaleClasseInfoResult;
         }
     }
@@ -149,95 +69,19 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewSaleOrderClassInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderClassInfo NewSaleOrderClassInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassInfo NewSaleOrderClassInfoResult;
         
         public NewSaleOrderClassInfoResponse() {
         }
         
-        public NewSaleOrderClassInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderClassInfo NewSaleOrderClassInfoResult) {
+        public NewSaleOrderClassInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassInfo NewSaleOrderClassInfoResult) {
             this.NewSaleOrderClassInfoResult = NewSaleOrderClassInfoResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "NewSaleOrderClassesFilter", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class NewSaleOrderClassesFilterRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        public NewSaleOrderClassesFilterRequest() {
-        }
-        
-        public NewSaleOrderClassesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "AddSaleOrderClass", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class AddSaleOrderClassRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderClassInfo saleOrderClass;
-        
-        public AddSaleOrderClassRequest() {
-        }
-        
-        public AddSaleOrderClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderClassInfo saleOrderClass) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.saleOrderClass = saleOrderClass;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteSaleOrderClass", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class DeleteSaleOrderClassRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int itemId;
-        
-        public DeleteSaleOrderClassRequest() {
-        }
-        
-        public DeleteSaleOrderClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSaleOrderClasses", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetSaleOrderClassesRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderClassesFilter filter;
-        
-        public GetSaleOrderClassesRequest() {
-        }
-        
-        public GetSaleOrderClassesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderClassesFilter filter) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.filter = filter;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSaleOrderClassesResponse", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
@@ -246,86 +90,18 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSaleOrderClassesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSaleOrderClassInfo[] GetSaleOrderClassesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSaleOrderClassInfo[] GetSaleOrderClassesResult;
         
         public GetSaleOrderClassesResponse() {
         }
         
-        public GetSaleOrderClassesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSaleOrderClassInfo[] GetSaleOrderClassesResult) {
+        public GetSaleOrderClassesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSaleOrderClassInfo[] GetSaleOrderClassesResult) {
             this.GetSaleOrderClassesResult = GetSaleOrderClassesResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSingleSaleOrderClass", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetSingleSaleOrderClassRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int itemId;
-        
-        public GetSingleSaleOrderClassRequest() {
-        }
-        
-        public GetSingleSaleOrderClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "UpdateSaleOrderClass", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class UpdateSaleOrderClassRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderClassInfo saleOrderClass;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isForceUpdate;
-        
-        public UpdateSaleOrderClassRequest() {
-        }
-        
-        public UpdateSaleOrderClassRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderClassInfo saleOrderClass, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.saleOrderClass = saleOrderClass;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "VerifySaleOrderClassInfo", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class VerifySaleOrderClassInfoRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderClassInfo saleOrderClass;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isAddingRecord;
-        
-        public VerifySaleOrderClassInfoRequest() {
-        }
-        
-        public VerifySaleOrderClassInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderClassInfo saleOrderClass, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.saleOrderClass = saleOrderClass;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName = "VerifySaleOrderClassInfoResponse", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
@@ -334,12 +110,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifySaleOrderClassInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySaleOrderClassInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySaleOrderClassInfoResult;
         
         public VerifySaleOrderClassInfoResponse() {
         }
         
-        public VerifySaleOrderClassInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySaleOrderClassInfoResult) {
+        public VerifySaleOrderClassInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySaleOrderClassInfoResult) {
             this.VerifySaleOrderClassInfoResult = VerifySaleOrderClassInfoResult;
         }
     }
@@ -351,12 +127,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewSaleOrderInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderInfo NewSaleOrderInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo NewSaleOrderInfoResult;
         
         public NewSaleOrderInfoResponse() {
         }
         
-        public NewSaleOrderInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderInfo NewSaleOrderInfoResult) {
+        public NewSaleOrderInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo NewSaleOrderInfoResult) {
             this.NewSaleOrderInfoResult = NewSaleOrderInfoResult;
         }
     }
@@ -368,41 +144,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewSaleOrdersFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewSaleOrdersFilterRequest() {
         }
         
-        public NewSaleOrdersFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewSaleOrdersFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "AddSaleOrder", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class AddSaleOrderRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderInfo saleOrder;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<decimal> prePaymentRequestAmount;
-        
-        public AddSaleOrderRequest() {
-        }
-        
-        public AddSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderInfo saleOrder, System.Nullable<decimal> prePaymentRequestAmount) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.saleOrder = saleOrder;
-            this.prePaymentRequestAmount = prePaymentRequestAmount;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName = "AddSaleOrderResponse", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
@@ -421,24 +172,4 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteSaleOrder", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class DeleteSaleOrderRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int itemId;
-        
-        public DeleteSaleOrderRequest() {
-        }
-        
-        public DeleteSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
 }

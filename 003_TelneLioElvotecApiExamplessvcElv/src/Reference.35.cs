@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -23,10 +23,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSaleOrdersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrdersFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrdersFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public int offset;
@@ -40,7 +40,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSaleOrdersRequest() {
         }
         
-        public GetSaleOrdersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrdersFilter filter, int offset, int recordCount, string orderBy) {
+        public GetSaleOrdersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrdersFilter filter, int offset, int recordCount, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;
@@ -56,15 +56,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSaleOrdersCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrdersFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrdersFilter filter;
         
         public GetSaleOrdersCountRequest() {
         }
         
-        public GetSaleOrdersCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrdersFilter filter) {
+        public GetSaleOrdersCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrdersFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -77,7 +77,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleSaleOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -85,7 +85,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleSaleOrderRequest() {
         }
         
-        public GetSingleSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -98,7 +98,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleViewSaleOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -106,7 +106,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleViewSaleOrderRequest() {
         }
         
-        public GetSingleViewSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleViewSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -119,12 +119,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleViewSaleOrderResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSaleOrderInfo GetSingleViewSaleOrderResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSaleOrderInfo GetSingleViewSaleOrderResult;
         
         public GetSingleViewSaleOrderResponse() {
         }
         
-        public GetSingleViewSaleOrderResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSaleOrderInfo GetSingleViewSaleOrderResult) {
+        public GetSingleViewSaleOrderResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSaleOrderInfo GetSingleViewSaleOrderResult) {
             this.GetSingleViewSaleOrderResult = GetSingleViewSaleOrderResult;
         }
     }
@@ -136,10 +136,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateSaleOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderInfo saleOrder;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo saleOrder;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -147,7 +147,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateSaleOrderRequest() {
         }
         
-        public UpdateSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderInfo saleOrder, bool isForceUpdate) {
+        public UpdateSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo saleOrder, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrder = saleOrder;
             this.isForceUpdate = isForceUpdate;
@@ -178,10 +178,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifySaleOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderInfo saleOrder;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo saleOrder;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -189,7 +189,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifySaleOrderRequest() {
         }
         
-        public VerifySaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderInfo saleOrder, bool isAddingRecord) {
+        public VerifySaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo saleOrder, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrder = saleOrder;
             this.isAddingRecord = isAddingRecord;
@@ -203,15 +203,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ImportSaleOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderImport saleOrderImport;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderImport saleOrderImport;
         
         public ImportSaleOrderRequest() {
         }
         
-        public ImportSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderImport saleOrderImport) {
+        public ImportSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderImport saleOrderImport) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrderImport = saleOrderImport;
         }
@@ -224,12 +224,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ImportSaleOrderResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderImportResult ImportSaleOrderResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderImportResult ImportSaleOrderResult;
         
         public ImportSaleOrderResponse() {
         }
         
-        public ImportSaleOrderResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderImportResult ImportSaleOrderResult) {
+        public ImportSaleOrderResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderImportResult ImportSaleOrderResult) {
             this.ImportSaleOrderResult = ImportSaleOrderResult;
         }
     }
@@ -241,7 +241,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ProcessEdiOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int inboundMessageId;
@@ -249,7 +249,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ProcessEdiOrderRequest() {
         }
         
-        public ProcessEdiOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int inboundMessageId) {
+        public ProcessEdiOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int inboundMessageId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.inboundMessageId = inboundMessageId;
         }
@@ -262,7 +262,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetShopServerOrdersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int storeId;
@@ -270,7 +270,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetShopServerOrdersRequest() {
         }
         
-        public GetShopServerOrdersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId) {
+        public GetShopServerOrdersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
         }
@@ -300,18 +300,18 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateSaleOrdersStatusRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int[] saleOrderIds;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderStatus newStatus;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderStatus newStatus;
         
         public UpdateSaleOrdersStatusRequest() {
         }
         
-        public UpdateSaleOrdersStatusRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int[] saleOrderIds, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderStatus newStatus) {
+        public UpdateSaleOrdersStatusRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int[] saleOrderIds, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderStatus newStatus) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrderIds = saleOrderIds;
             this.newStatus = newStatus;
@@ -325,12 +325,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateSaleOrdersStatusResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] UpdateSaleOrdersStatusResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] UpdateSaleOrdersStatusResult;
         
         public UpdateSaleOrdersStatusResponse() {
         }
         
-        public UpdateSaleOrdersStatusResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] UpdateSaleOrdersStatusResult) {
+        public UpdateSaleOrdersStatusResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] UpdateSaleOrdersStatusResult) {
             this.UpdateSaleOrdersStatusResult = UpdateSaleOrdersStatusResult;
         }
     }
@@ -342,18 +342,18 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ProcessInboundMessagesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int storeId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InboundOutboundMessageType messageType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InboundOutboundMessageType messageType;
         
         public ProcessInboundMessagesRequest() {
         }
         
-        public ProcessInboundMessagesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InboundOutboundMessageType messageType) {
+        public ProcessInboundMessagesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InboundOutboundMessageType messageType) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.messageType = messageType;
@@ -367,15 +367,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class CalculateSaleOrderTotalsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderInfo saleOrder;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo saleOrder;
         
         public CalculateSaleOrderTotalsRequest() {
         }
         
-        public CalculateSaleOrderTotalsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderInfo saleOrder) {
+        public CalculateSaleOrderTotalsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo saleOrder) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrder = saleOrder;
         }
@@ -388,12 +388,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class CalculateSaleOrderTotalsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderInfo CalculateSaleOrderTotalsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo CalculateSaleOrderTotalsResult;
         
         public CalculateSaleOrderTotalsResponse() {
         }
         
-        public CalculateSaleOrderTotalsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderInfo CalculateSaleOrderTotalsResult) {
+        public CalculateSaleOrderTotalsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderInfo CalculateSaleOrderTotalsResult) {
             this.CalculateSaleOrderTotalsResult = CalculateSaleOrderTotalsResult;
         }
     }
@@ -405,7 +405,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class CancelSaleOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -416,7 +416,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public CancelSaleOrderRequest() {
         }
         
-        public CancelSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteOpenReservationRows) {
+        public CancelSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteOpenReservationRows) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
             this.isDeleteOpenReservationRows = isDeleteOpenReservationRows;
@@ -447,15 +447,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ReOpenSaleOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReOpenSaleOrderProperties reOpenSaleorderProperties;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReOpenSaleOrderProperties reOpenSaleorderProperties;
         
         public ReOpenSaleOrderRequest() {
         }
         
-        public ReOpenSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReOpenSaleOrderProperties reOpenSaleorderProperties) {
+        public ReOpenSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReOpenSaleOrderProperties reOpenSaleorderProperties) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.reOpenSaleorderProperties = reOpenSaleorderProperties;
         }

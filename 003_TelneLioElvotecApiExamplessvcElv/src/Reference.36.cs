@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -8,7 +8,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetReservationNumbersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int saleOrderId;
@@ -16,7 +16,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetReservationNumbersRequest() {
         }
         
-        public GetReservationNumbersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int saleOrderId) {
+        public GetReservationNumbersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int saleOrderId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrderId = saleOrderId;
         }
@@ -29,7 +29,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GeneratePurchaseOrdersFromSaleOrdersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int[] saleOrderIds;
@@ -37,7 +37,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GeneratePurchaseOrdersFromSaleOrdersRequest() {
         }
         
-        public GeneratePurchaseOrdersFromSaleOrdersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int[] saleOrderIds) {
+        public GeneratePurchaseOrdersFromSaleOrdersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int[] saleOrderIds) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrderIds = saleOrderIds;
         }
@@ -67,7 +67,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class ProductListToSaleOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int storeId;
@@ -84,7 +84,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ProductListToSaleOrderRequest() {
         }
         
-        public ProductListToSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productListId, int saleOrderId, bool isDeleteRowsAfterImport) {
+        public ProductListToSaleOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productListId, int saleOrderId, bool isDeleteRowsAfterImport) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.productListId = productListId;
@@ -100,7 +100,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class PrintSaleOrderFullReceiptRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int saleOrderId;
@@ -120,7 +120,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public PrintSaleOrderFullReceiptRequest() {
         }
         
-        public PrintSaleOrderFullReceiptRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int saleOrderId, int receiptPrinterId, int thermalPrinterId, short scannerNumber, bool isReturnPrinterData) {
+        public PrintSaleOrderFullReceiptRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int saleOrderId, int receiptPrinterId, int thermalPrinterId, short scannerNumber, bool isReturnPrinterData) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrderId = saleOrderId;
             this.receiptPrinterId = receiptPrinterId;
@@ -137,12 +137,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewSaleOrderRowInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewSaleOrderRowInfoRequest() {
         }
         
-        public NewSaleOrderRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewSaleOrderRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -154,12 +154,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewSaleOrderRowsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowsFilter NewSaleOrderRowsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowsFilter NewSaleOrderRowsFilterResult;
         
         public NewSaleOrderRowsFilterResponse() {
         }
         
-        public NewSaleOrderRowsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowsFilter NewSaleOrderRowsFilterResult) {
+        public NewSaleOrderRowsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowsFilter NewSaleOrderRowsFilterResult) {
             this.NewSaleOrderRowsFilterResult = NewSaleOrderRowsFilterResult;
         }
     }
@@ -171,10 +171,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddSaleOrderRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowInfo saleOrderRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowInfo saleOrderRow;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
         public bool isCalculatePrices;
@@ -182,7 +182,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddSaleOrderRowRequest() {
         }
         
-        public AddSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowInfo saleOrderRow, bool isCalculatePrices) {
+        public AddSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowInfo saleOrderRow, bool isCalculatePrices) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrderRow = saleOrderRow;
             this.isCalculatePrices = isCalculatePrices;
@@ -213,7 +213,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteSaleOrderRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int itemId;
@@ -221,7 +221,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteSaleOrderRowRequest() {
         }
         
-        public DeleteSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -251,15 +251,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSaleOrderRowsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowsFilter filter;
         
         public GetSaleOrderRowsRequest() {
         }
         
-        public GetSaleOrderRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowsFilter filter) {
+        public GetSaleOrderRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -272,7 +272,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleSaleOrderRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int itemId;
@@ -280,7 +280,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleSaleOrderRowRequest() {
         }
         
-        public GetSingleSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -293,7 +293,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleViewSaleOrderRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int itemId;
@@ -301,7 +301,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleViewSaleOrderRowRequest() {
         }
         
-        public GetSingleViewSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleViewSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -314,10 +314,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateSaleOrderRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowInfo saleOrderRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowInfo saleOrderRow;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
         public bool isCalculatePrices;
@@ -328,7 +328,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateSaleOrderRowRequest() {
         }
         
-        public UpdateSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowInfo saleOrderRow, bool isCalculatePrices, bool isForceUpdate) {
+        public UpdateSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowInfo saleOrderRow, bool isCalculatePrices, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrderRow = saleOrderRow;
             this.isCalculatePrices = isCalculatePrices;
@@ -360,10 +360,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifySaleOrderRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowInfo saleOrderRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowInfo saleOrderRow;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
         public bool isAddingRecord;
@@ -371,7 +371,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifySaleOrderRowRequest() {
         }
         
-        public VerifySaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowInfo saleOrderRow, bool isAddingRecord) {
+        public VerifySaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowInfo saleOrderRow, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrderRow = saleOrderRow;
             this.isAddingRecord = isAddingRecord;
@@ -385,12 +385,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifySaleOrderRowResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySaleOrderRowResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySaleOrderRowResult;
         
         public VerifySaleOrderRowResponse() {
         }
         
-        public VerifySaleOrderRowResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySaleOrderRowResult) {
+        public VerifySaleOrderRowResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySaleOrderRowResult) {
             this.VerifySaleOrderRowResult = VerifySaleOrderRowResult;
         }
     }
@@ -402,15 +402,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class CalculateSaleOrderRowTotalsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowInfo saleOrderRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowInfo saleOrderRow;
         
         public CalculateSaleOrderRowTotalsRequest() {
         }
         
-        public CalculateSaleOrderRowTotalsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowInfo saleOrderRow) {
+        public CalculateSaleOrderRowTotalsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowInfo saleOrderRow) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrderRow = saleOrderRow;
         }
@@ -423,12 +423,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class CalculateSaleOrderRowTotalsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowInfo CalculateSaleOrderRowTotalsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowInfo CalculateSaleOrderRowTotalsResult;
         
         public CalculateSaleOrderRowTotalsResponse() {
         }
         
-        public CalculateSaleOrderRowTotalsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrderRowInfo CalculateSaleOrderRowTotalsResult) {
+        public CalculateSaleOrderRowTotalsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowInfo CalculateSaleOrderRowTotalsResult) {
             this.CalculateSaleOrderRowTotalsResult = CalculateSaleOrderRowTotalsResult;
         }
     }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -9,7 +9,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class CancelSaleOrderRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -17,7 +17,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public CancelSaleOrderRowRequest() {
         }
         
-        public CancelSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public CancelSaleOrderRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -47,12 +47,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewSeasonProfileInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo NewSeasonProfileInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileInfo NewSeasonProfileInfoResult;
         
         public NewSeasonProfileInfoResponse() {
         }
         
-        public NewSeasonProfileInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo NewSeasonProfileInfoResult) {
+        public NewSeasonProfileInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileInfo NewSeasonProfileInfoResult) {
             this.NewSeasonProfileInfoResult = NewSeasonProfileInfoResult;
         }
     }
@@ -64,12 +64,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewSeasonProfilesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfilesFilter NewSeasonProfilesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfilesFilter NewSeasonProfilesFilterResult;
         
         public NewSeasonProfilesFilterResponse() {
         }
         
-        public NewSeasonProfilesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfilesFilter NewSeasonProfilesFilterResult) {
+        public NewSeasonProfilesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfilesFilter NewSeasonProfilesFilterResult) {
             this.NewSeasonProfilesFilterResult = NewSeasonProfilesFilterResult;
         }
     }
@@ -81,10 +81,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddSeasonProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo seasonProfile;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileInfo seasonProfile;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
         public bool isAutoClaim;
@@ -92,7 +92,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddSeasonProfileRequest() {
         }
         
-        public AddSeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo seasonProfile, bool isAutoClaim) {
+        public AddSeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileInfo seasonProfile, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.seasonProfile = seasonProfile;
             this.isAutoClaim = isAutoClaim;
@@ -106,7 +106,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteSeasonProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -114,7 +114,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteSeasonProfileRequest() {
         }
         
-        public DeleteSeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteSeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -144,15 +144,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSeasonProfilesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfilesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfilesFilter filter;
         
         public GetSeasonProfilesRequest() {
         }
         
-        public GetSeasonProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfilesFilter filter) {
+        public GetSeasonProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfilesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -165,12 +165,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSeasonProfilesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSeasonProfileInfo[] GetSeasonProfilesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSeasonProfileInfo[] GetSeasonProfilesResult;
         
         public GetSeasonProfilesResponse() {
         }
         
-        public GetSeasonProfilesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSeasonProfileInfo[] GetSeasonProfilesResult) {
+        public GetSeasonProfilesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSeasonProfileInfo[] GetSeasonProfilesResult) {
             this.GetSeasonProfilesResult = GetSeasonProfilesResult;
         }
     }
@@ -182,7 +182,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleSeasonProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -190,7 +190,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleSeasonProfileRequest() {
         }
         
-        public GetSingleSeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleSeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -203,12 +203,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleSeasonProfileResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo GetSingleSeasonProfileResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileInfo GetSingleSeasonProfileResult;
         
         public GetSingleSeasonProfileResponse() {
         }
         
-        public GetSingleSeasonProfileResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo GetSingleSeasonProfileResult) {
+        public GetSingleSeasonProfileResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileInfo GetSingleSeasonProfileResult) {
             this.GetSingleSeasonProfileResult = GetSingleSeasonProfileResult;
         }
     }
@@ -220,10 +220,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateSeasonProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo seasonProfile;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileInfo seasonProfile;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
         public bool isAutoClaim;
@@ -234,7 +234,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateSeasonProfileRequest() {
         }
         
-        public UpdateSeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo seasonProfile, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateSeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileInfo seasonProfile, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.seasonProfile = seasonProfile;
             this.isAutoClaim = isAutoClaim;
@@ -266,15 +266,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesSeasonProfilesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileInfo info;
         
         public GetCompaniesSeasonProfilesRequest() {
         }
         
-        public GetCompaniesSeasonProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo info) {
+        public GetCompaniesSeasonProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileInfo info) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
         }
@@ -287,7 +287,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedSeasonProfilesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public System.DateTime lastModifiedDateTime;
@@ -295,7 +295,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedSeasonProfilesRequest() {
         }
         
-        public GetModifiedSeasonProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public GetModifiedSeasonProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
         }
@@ -308,12 +308,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedSeasonProfilesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedSeasonProfileInfo[] GetModifiedSeasonProfilesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedSeasonProfileInfo[] GetModifiedSeasonProfilesResult;
         
         public GetModifiedSeasonProfilesResponse() {
         }
         
-        public GetModifiedSeasonProfilesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedSeasonProfileInfo[] GetModifiedSeasonProfilesResult) {
+        public GetModifiedSeasonProfilesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedSeasonProfileInfo[] GetModifiedSeasonProfilesResult) {
             this.GetModifiedSeasonProfilesResult = GetModifiedSeasonProfilesResult;
         }
     }
@@ -325,10 +325,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifySeasonProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo seasonProfile;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileInfo seasonProfile;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
         public bool isAddingRecord;
@@ -336,7 +336,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifySeasonProfileRequest() {
         }
         
-        public VerifySeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileInfo seasonProfile, bool isAddingRecord) {
+        public VerifySeasonProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileInfo seasonProfile, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.seasonProfile = seasonProfile;
             this.isAddingRecord = isAddingRecord;
@@ -350,12 +350,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifySeasonProfileResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySeasonProfileResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySeasonProfileResult;
         
         public VerifySeasonProfileResponse() {
         }
         
-        public VerifySeasonProfileResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySeasonProfileResult) {
+        public VerifySeasonProfileResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySeasonProfileResult) {
             this.VerifySeasonProfileResult = VerifySeasonProfileResult;
         }
     }
@@ -367,12 +367,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewSeasonProfileRowsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowsFilter NewSeasonProfileRowsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileRowsFilter NewSeasonProfileRowsFilterResult;
         
         public NewSeasonProfileRowsFilterResponse() {
         }
         
-        public NewSeasonProfileRowsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowsFilter NewSeasonProfileRowsFilterResult) {
+        public NewSeasonProfileRowsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileRowsFilter NewSeasonProfileRowsFilterResult) {
             this.NewSeasonProfileRowsFilterResult = NewSeasonProfileRowsFilterResult;
         }
     }
@@ -384,15 +384,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddSeasonProfileRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowInfo seasonProfileRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileRowInfo seasonProfileRow;
         
         public AddSeasonProfileRowRequest() {
         }
         
-        public AddSeasonProfileRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowInfo seasonProfileRow) {
+        public AddSeasonProfileRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileRowInfo seasonProfileRow) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.seasonProfileRow = seasonProfileRow;
         }
@@ -405,7 +405,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteSeasonProfileRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -413,7 +413,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteSeasonProfileRowRequest() {
         }
         
-        public DeleteSeasonProfileRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteSeasonProfileRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -426,15 +426,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSeasonProfileRowsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileRowsFilter filter;
         
         public GetSeasonProfileRowsRequest() {
         }
         
-        public GetSeasonProfileRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowsFilter filter) {
+        public GetSeasonProfileRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileRowsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }

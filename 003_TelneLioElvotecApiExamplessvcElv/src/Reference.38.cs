@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSeasonProfileRow", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -6,7 +6,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleSeasonProfileRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -14,61 +14,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleSeasonProfileRowRequest() {
         }
         
-        public GetSingleSeasonProfileRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleSeasonProfileRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
     }
     
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSeasonProfileRow", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class UpdateSeasonProfileRowRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowInfo seasonProfileRow;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
-        public bool isForceUpdate;
-        
-        public UpdateSeasonProfileRowRequest() {
-        }
-        
-        public UpdateSeasonProfileRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowInfo seasonProfileRow, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.seasonProfileRow = seasonProfileRow;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySeasonProfileRowInfo", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class VerifySeasonProfileRowInfoRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowInfo seasonProfileRow;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
-        public bool isAddingRecord;
-        
-        public VerifySeasonProfileRowInfoRequest() {
-        }
-        
-        public VerifySeasonProfileRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SeasonProfileRowInfo seasonProfileRow, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.seasonProfileRow = seasonProfileRow;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySeasonProfileRowInfoResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -77,12 +29,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifySeasonProfileRowInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySeasonProfileRowInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySeasonProfileRowInfoResult;
         
         public VerifySeasonProfileRowInfoResponse() {
         }
         
-        public VerifySeasonProfileRowInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySeasonProfileRowInfoResult) {
+        public VerifySeasonProfileRowInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySeasonProfileRowInfoResult) {
             this.VerifySeasonProfileRowInfoResult = VerifySeasonProfileRowInfoResult;
         }
     }
@@ -94,40 +46,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewSizeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SizeInfo NewSizeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SizeInfo NewSizeInfoResult;
         
         public NewSizeInfoResponse() {
         }
         
-        public NewSizeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SizeInfo NewSizeInfoResult) {
+        public NewSizeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SizeInfo NewSizeInfoResult) {
             this.NewSizeInfoResult = NewSizeInfoResult;
         }
     }
     
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSize", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class AddSizeRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SizeInfo size;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
-        public bool isAutoClaim;
-        
-        public AddSizeRequest() {
-        }
-        
-        public AddSizeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SizeInfo size, bool isAutoClaim) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.size = size;
-            this.isAutoClaim = isAutoClaim;
-        }
-    }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddSizeResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -153,7 +81,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteSizeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -161,7 +89,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteSizeRequest() {
         }
         
-        public DeleteSizeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteSizeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -174,7 +102,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleSizeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -182,65 +110,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleSizeRequest() {
         }
         
-        public GetSingleSizeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleSizeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
     }
     
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSizes", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class GetSizesRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public int sizeTypeId;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
-        public string size;
-        
-        public GetSizesRequest() {
-        }
-        
-        public GetSizesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int sizeTypeId, string size) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.sizeTypeId = sizeTypeId;
-            this.size = size;
-        }
-    }
     
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSize", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class UpdateSizeRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SizeInfo size;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
-        public bool isAutoClaim;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=2)]
-        public bool isForceUpdate;
-        
-        public UpdateSizeRequest() {
-        }
-        
-        public UpdateSizeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SizeInfo size, bool isAutoClaim, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.size = size;
-            this.isAutoClaim = isAutoClaim;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSizeResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
@@ -266,15 +142,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesSizesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SizeInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SizeInfo info;
         
         public GetCompaniesSizesRequest() {
         }
         
-        public GetCompaniesSizesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SizeInfo info) {
+        public GetCompaniesSizesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SizeInfo info) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
         }
@@ -287,40 +163,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesSizesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSizeInfo[] GetCompaniesSizesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSizeInfo[] GetCompaniesSizesResult;
         
         public GetCompaniesSizesResponse() {
         }
         
-        public GetCompaniesSizesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSizeInfo[] GetCompaniesSizesResult) {
+        public GetCompaniesSizesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSizeInfo[] GetCompaniesSizesResult) {
             this.GetCompaniesSizesResult = GetCompaniesSizesResult;
         }
     }
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyQueueBustingSaleRowInfo", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class VerifyQueueBustingSaleRowInfoRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.QueueBustingSaleRowInfo queueBustingSaleRow;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
-        public bool isAddingRecord;
-        
-        public VerifyQueueBustingSaleRowInfoRequest() {
-        }
-        
-        public VerifyQueueBustingSaleRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.QueueBustingSaleRowInfo queueBustingSaleRow, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.queueBustingSaleRow = queueBustingSaleRow;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="NewQueueBustingSaleInfo", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
@@ -329,12 +181,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewQueueBustingSaleInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewQueueBustingSaleInfoRequest() {
         }
         
-        public NewQueueBustingSaleInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewQueueBustingSaleInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -346,12 +198,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewQueueBustingSalesFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewQueueBustingSalesFilterRequest() {
         }
         
-        public NewQueueBustingSalesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewQueueBustingSalesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -363,12 +215,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewQueueBustingSalesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.QueueBustingSalesFilter NewQueueBustingSalesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.QueueBustingSalesFilter NewQueueBustingSalesFilterResult;
         
         public NewQueueBustingSalesFilterResponse() {
         }
         
-        public NewQueueBustingSalesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.QueueBustingSalesFilter NewQueueBustingSalesFilterResult) {
+        public NewQueueBustingSalesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.QueueBustingSalesFilter NewQueueBustingSalesFilterResult) {
             this.NewQueueBustingSalesFilterResult = NewQueueBustingSalesFilterResult;
         }
     }
@@ -380,15 +232,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddQueueBustingSaleRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.QueueBustingSaleInfo queueBustingsale;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.QueueBustingSaleInfo queueBustingsale;
         
         public AddQueueBustingSaleRequest() {
         }
         
-        public AddQueueBustingSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.QueueBustingSaleInfo queueBustingsale) {
+        public AddQueueBustingSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.QueueBustingSaleInfo queueBustingsale) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.queueBustingsale = queueBustingsale;
         }
@@ -401,7 +253,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteQueueBustingSaleRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -409,7 +261,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteQueueBustingSaleRequest() {
         }
         
-        public DeleteQueueBustingSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteQueueBustingSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }

@@ -1,40 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ReceiveCompletePurchaseOrder", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class ReceiveCompletePurchaseOrderRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int storeId;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public int purchaseOrderId;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
-        public int bookmarkId;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=3)]
-        public System.DateTime dateReceived;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=4)]
-        public bool closePurchaseOrder;
-        
-        public ReceiveCompletePurchaseOrderRequest() {
-        }
-        
-        public ReceiveCompletePurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int purchaseOrderId, int bookmarkId, System.DateTime dateReceived, bool closePurchaseOrder) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.storeId = storeId;
-            this.purchaseOrderId = purchaseOrderId;
-            this.bookmarkId = bookmarkId;
-            this.dateReceived = dateReceived;
-            this.closePurchaseOrder = closePurchaseOrder;
-        }
-    }
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -43,7 +7,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class ReceivedProductsImportProductListRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int productListId;
@@ -69,7 +33,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ReceivedProductsImportProductListRequest() {
         }
         
-        public ReceivedProductsImportProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListId, int[] productListRowIds, int supplierId, int bookmarkId, System.DateTime dateReceived, bool isDeleteProductRows, bool isOnlyImportSupplierProducts) {
+        public ReceivedProductsImportProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListId, int[] productListRowIds, int supplierId, int bookmarkId, System.DateTime dateReceived, bool isDeleteProductRows, bool isOnlyImportSupplierProducts) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productListId = productListId;
             this.productListRowIds = productListRowIds;
@@ -88,12 +52,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewReceivedProductConditionsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductConditionsFilter NewReceivedProductConditionsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductConditionsFilter NewReceivedProductConditionsFilterResult;
         
         public NewReceivedProductConditionsFilterResponse() {
         }
         
-        public NewReceivedProductConditionsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductConditionsFilter NewReceivedProductConditionsFilterResult) {
+        public NewReceivedProductConditionsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductConditionsFilter NewReceivedProductConditionsFilterResult) {
             this.NewReceivedProductConditionsFilterResult = NewReceivedProductConditionsFilterResult;
         }
     }
@@ -105,15 +69,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddReceivedProductConditionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductConditionInfo receivedProductCondition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductConditionInfo receivedProductCondition;
         
         public AddReceivedProductConditionRequest() {
         }
         
-        public AddReceivedProductConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductConditionInfo receivedProductCondition) {
+        public AddReceivedProductConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductConditionInfo receivedProductCondition) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receivedProductCondition = receivedProductCondition;
         }
@@ -126,7 +90,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteReceivedProductConditionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -134,7 +98,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteReceivedProductConditionRequest() {
         }
         
-        public DeleteReceivedProductConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteReceivedProductConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -164,15 +128,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetReceivedProductConditionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductConditionsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductConditionsFilter filter;
         
         public GetReceivedProductConditionsRequest() {
         }
         
-        public GetReceivedProductConditionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductConditionsFilter filter) {
+        public GetReceivedProductConditionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductConditionsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -185,12 +149,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetReceivedProductConditionsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewReceivedProductConditionInfo[] GetReceivedProductConditionsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReceivedProductConditionInfo[] GetReceivedProductConditionsResult;
         
         public GetReceivedProductConditionsResponse() {
         }
         
-        public GetReceivedProductConditionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewReceivedProductConditionInfo[] GetReceivedProductConditionsResult) {
+        public GetReceivedProductConditionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReceivedProductConditionInfo[] GetReceivedProductConditionsResult) {
             this.GetReceivedProductConditionsResult = GetReceivedProductConditionsResult;
         }
     }
@@ -202,7 +166,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleReceivedProductConditionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -210,7 +174,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleReceivedProductConditionRequest() {
         }
         
-        public GetSingleReceivedProductConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleReceivedProductConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -223,10 +187,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateReceivedProductConditionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductConditionInfo receivedProductCondition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductConditionInfo receivedProductCondition;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -234,7 +198,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateReceivedProductConditionRequest() {
         }
         
-        public UpdateReceivedProductConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductConditionInfo receivedProductCondition, bool isForceUpdate) {
+        public UpdateReceivedProductConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductConditionInfo receivedProductCondition, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receivedProductCondition = receivedProductCondition;
             this.isForceUpdate = isForceUpdate;
@@ -248,10 +212,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyReceivedProductConditionInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductConditionInfo receivedProductCondition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductConditionInfo receivedProductCondition;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -259,7 +223,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyReceivedProductConditionInfoRequest() {
         }
         
-        public VerifyReceivedProductConditionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductConditionInfo receivedProductCondition, bool isAddingRecord) {
+        public VerifyReceivedProductConditionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductConditionInfo receivedProductCondition, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receivedProductCondition = receivedProductCondition;
             this.isAddingRecord = isAddingRecord;
@@ -273,7 +237,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GenerateReceivedProductConditionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int receivedProductheaderId;
@@ -290,7 +254,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GenerateReceivedProductConditionsRequest() {
         }
         
-        public GenerateReceivedProductConditionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int receivedProductheaderId, int supplierId, bool generateConditionsFromFinalOrders, int purchaseOrderId) {
+        public GenerateReceivedProductConditionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int receivedProductheaderId, int supplierId, bool generateConditionsFromFinalOrders, int purchaseOrderId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receivedProductheaderId = receivedProductheaderId;
             this.supplierId = supplierId;
@@ -306,12 +270,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewReceivedProductHeaderInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewReceivedProductHeaderInfoRequest() {
         }
         
-        public NewReceivedProductHeaderInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewReceivedProductHeaderInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -323,12 +287,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewReceivedProductHeaderInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductHeaderInfo NewReceivedProductHeaderInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductHeaderInfo NewReceivedProductHeaderInfoResult;
         
         public NewReceivedProductHeaderInfoResponse() {
         }
         
-        public NewReceivedProductHeaderInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductHeaderInfo NewReceivedProductHeaderInfoResult) {
+        public NewReceivedProductHeaderInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductHeaderInfo NewReceivedProductHeaderInfoResult) {
             this.NewReceivedProductHeaderInfoResult = NewReceivedProductHeaderInfoResult;
         }
     }
@@ -340,12 +304,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewReceivedProductHeadersFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewReceivedProductHeadersFilterRequest() {
         }
         
-        public NewReceivedProductHeadersFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewReceivedProductHeadersFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -357,15 +321,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddReceivedProductHeaderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductHeaderInfo receivedProductHeader;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductHeaderInfo receivedProductHeader;
         
         public AddReceivedProductHeaderRequest() {
         }
         
-        public AddReceivedProductHeaderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceivedProductHeaderInfo receivedProductHeader) {
+        public AddReceivedProductHeaderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceivedProductHeaderInfo receivedProductHeader) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receivedProductHeader = receivedProductHeader;
         }

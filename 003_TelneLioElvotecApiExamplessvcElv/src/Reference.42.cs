@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -8,15 +8,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class ImportReservationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://reservations.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationImport reservationImport;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationImport reservationImport;
         
         public ImportReservationRequest() {
         }
         
-        public ImportReservationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationImport reservationImport) {
+        public ImportReservationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationImport reservationImport) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.reservationImport = reservationImport;
         }
@@ -29,12 +29,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class ImportReservationResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationImportResult ImportReservationResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationImportResult ImportReservationResult;
         
         public ImportReservationResponse() {
         }
         
-        public ImportReservationResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationImportResult ImportReservationResult) {
+        public ImportReservationResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationImportResult ImportReservationResult) {
             this.ImportReservationResult = ImportReservationResult;
         }
     }
@@ -46,12 +46,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetUniqueReservationNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://reservations.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetUniqueReservationNumberRequest() {
         }
         
-        public GetUniqueReservationNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetUniqueReservationNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -63,7 +63,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GenerateReservationsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://reservations.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
         public int storeId;
@@ -89,7 +89,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GenerateReservationsRequest() {
         }
         
-        public GenerateReservationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int saleOrderId, int customerId, int transportTypeId, bool generateInvoiceSale, int[] generatedInvoiceSaleIds, bool isReturnItemId) {
+        public GenerateReservationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int saleOrderId, int customerId, int transportTypeId, bool generateInvoiceSale, int[] generatedInvoiceSaleIds, bool isReturnItemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.saleOrderId = saleOrderId;
@@ -129,7 +129,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class ApproveReservationsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://reservations.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
         public int[] reservationIds;
@@ -137,7 +137,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ApproveReservationsRequest() {
         }
         
-        public ApproveReservationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int[] reservationIds) {
+        public ApproveReservationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int[] reservationIds) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.reservationIds = reservationIds;
         }
@@ -150,7 +150,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class CompleteReservationsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://reservations.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
         public int[] reservationIds;
@@ -158,7 +158,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public CompleteReservationsRequest() {
         }
         
-        public CompleteReservationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int[] reservationIds) {
+        public CompleteReservationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int[] reservationIds) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.reservationIds = reservationIds;
         }
@@ -171,12 +171,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewReservationParcelInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationParcelInfo NewReservationParcelInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationParcelInfo NewReservationParcelInfoResult;
         
         public NewReservationParcelInfoResponse() {
         }
         
-        public NewReservationParcelInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationParcelInfo NewReservationParcelInfoResult) {
+        public NewReservationParcelInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationParcelInfo NewReservationParcelInfoResult) {
             this.NewReservationParcelInfoResult = NewReservationParcelInfoResult;
         }
     }
@@ -188,12 +188,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewReservationParcelsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationParcelsFilter NewReservationParcelsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationParcelsFilter NewReservationParcelsFilterResult;
         
         public NewReservationParcelsFilterResponse() {
         }
         
-        public NewReservationParcelsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationParcelsFilter NewReservationParcelsFilterResult) {
+        public NewReservationParcelsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationParcelsFilter NewReservationParcelsFilterResult) {
             this.NewReservationParcelsFilterResult = NewReservationParcelsFilterResult;
         }
     }
@@ -205,7 +205,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteReservationParcelRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://reservations.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
         public int itemId;
@@ -213,7 +213,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteReservationParcelRequest() {
         }
         
-        public DeleteReservationParcelRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteReservationParcelRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -226,15 +226,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetReservationParcelsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://reservations.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationParcelsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationParcelsFilter filter;
         
         public GetReservationParcelsRequest() {
         }
         
-        public GetReservationParcelsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationParcelsFilter filter) {
+        public GetReservationParcelsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationParcelsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -247,7 +247,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleReservationParcelRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://reservations.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
         public int itemId;
@@ -255,7 +255,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleReservationParcelRequest() {
         }
         
-        public GetSingleReservationParcelRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleReservationParcelRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -268,12 +268,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleReservationParcelResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationParcelInfo GetSingleReservationParcelResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationParcelInfo GetSingleReservationParcelResult;
         
         public GetSingleReservationParcelResponse() {
         }
         
-        public GetSingleReservationParcelResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationParcelInfo GetSingleReservationParcelResult) {
+        public GetSingleReservationParcelResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationParcelInfo GetSingleReservationParcelResult) {
             this.GetSingleReservationParcelResult = GetSingleReservationParcelResult;
         }
     }
@@ -285,10 +285,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateReservationParcelRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://reservations.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationParcelInfo reservationParcel;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationParcelInfo reservationParcel;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=1)]
         public bool isForceUpdate;
@@ -296,7 +296,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateReservationParcelRequest() {
         }
         
-        public UpdateReservationParcelRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationParcelInfo reservationParcel, bool isForceUpdate) {
+        public UpdateReservationParcelRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationParcelInfo reservationParcel, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.reservationParcel = reservationParcel;
             this.isForceUpdate = isForceUpdate;
@@ -310,10 +310,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyReservationParcelInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://reservations.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationParcelInfo reservationParcel;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationParcelInfo reservationParcel;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=1)]
         public bool isAddingRecord;
@@ -321,7 +321,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyReservationParcelInfoRequest() {
         }
         
-        public VerifyReservationParcelInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationParcelInfo reservationParcel, bool isAddingRecord) {
+        public VerifyReservationParcelInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationParcelInfo reservationParcel, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.reservationParcel = reservationParcel;
             this.isAddingRecord = isAddingRecord;
@@ -335,12 +335,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewReservationRowInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://reservations.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewReservationRowInfoRequest() {
         }
         
-        public NewReservationRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewReservationRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -352,12 +352,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewReservationRowInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationRowInfo NewReservationRowInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationRowInfo NewReservationRowInfoResult;
         
         public NewReservationRowInfoResponse() {
         }
         
-        public NewReservationRowInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationRowInfo NewReservationRowInfoResult) {
+        public NewReservationRowInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationRowInfo NewReservationRowInfoResult) {
             this.NewReservationRowInfoResult = NewReservationRowInfoResult;
         }
     }
@@ -369,15 +369,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddReservationRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://reservations.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationRowInfo reservationRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationRowInfo reservationRow;
         
         public AddReservationRowRequest() {
         }
         
-        public AddReservationRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationRowInfo reservationRow) {
+        public AddReservationRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationRowInfo reservationRow) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.reservationRow = reservationRow;
         }

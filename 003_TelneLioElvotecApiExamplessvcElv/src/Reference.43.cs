@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -23,7 +23,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteReservationRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int itemId;
@@ -31,7 +31,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteReservationRowRequest() {
         }
         
-        public DeleteReservationRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteReservationRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -61,15 +61,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetReservationRowsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationRowsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationRowsFilter filter;
         
         public GetReservationRowsRequest() {
         }
         
-        public GetReservationRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationRowsFilter filter) {
+        public GetReservationRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationRowsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -82,7 +82,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleReservationRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int itemId;
@@ -90,7 +90,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleReservationRowRequest() {
         }
         
-        public GetSingleReservationRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleReservationRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -103,10 +103,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateReservationRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationRowInfo reservationRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationRowInfo reservationRow;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=1)]
         public bool isForceUpdate;
@@ -114,7 +114,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateReservationRowRequest() {
         }
         
-        public UpdateReservationRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationRowInfo reservationRow, bool isForceUpdate) {
+        public UpdateReservationRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationRowInfo reservationRow, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.reservationRow = reservationRow;
             this.isForceUpdate = isForceUpdate;
@@ -128,10 +128,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyReservationRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationRowInfo reservationRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationRowInfo reservationRow;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=1)]
         public bool isAddingRecord;
@@ -139,7 +139,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyReservationRowRequest() {
         }
         
-        public VerifyReservationRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReservationRowInfo reservationRow, bool isAddingRecord) {
+        public VerifyReservationRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationRowInfo reservationRow, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.reservationRow = reservationRow;
             this.isAddingRecord = isAddingRecord;
@@ -153,12 +153,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyReservationRowResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyReservationRowResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyReservationRowResult;
         
         public VerifyReservationRowResponse() {
         }
         
-        public VerifyReservationRowResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyReservationRowResult) {
+        public VerifyReservationRowResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyReservationRowResult) {
             this.VerifyReservationRowResult = VerifyReservationRowResult;
         }
     }
@@ -170,7 +170,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetReservationRowsUniqueBookmarksRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int customerId;
@@ -184,7 +184,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetReservationRowsUniqueBookmarksRequest() {
         }
         
-        public GetReservationRowsUniqueBookmarksRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int customerId, int bookmark, int saleOrderId) {
+        public GetReservationRowsUniqueBookmarksRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int customerId, int bookmark, int saleOrderId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.customerId = customerId;
             this.bookmark = bookmark;
@@ -199,7 +199,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GenerateSingleReservationRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int saleOrderRowId;
@@ -213,7 +213,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GenerateSingleReservationRowRequest() {
         }
         
-        public GenerateSingleReservationRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int saleOrderRowId, decimal reservationAmount, int bookmarkId) {
+        public GenerateSingleReservationRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int saleOrderRowId, decimal reservationAmount, int bookmarkId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.saleOrderRowId = saleOrderRowId;
             this.reservationAmount = reservationAmount;
@@ -245,10 +245,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GenerateReservationRowsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrdersFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrdersFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=1)]
         public bool isGenerateReservations;
@@ -262,7 +262,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GenerateReservationRowsRequest() {
         }
         
-        public GenerateReservationRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleOrdersFilter filter, bool isGenerateReservations, bool generateInvoiceSales, int[] generatedInvoiceSaleIds) {
+        public GenerateReservationRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrdersFilter filter, bool isGenerateReservations, bool generateInvoiceSales, int[] generatedInvoiceSaleIds) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.isGenerateReservations = isGenerateReservations;
@@ -299,15 +299,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetPurchaseAssortmentsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseAssortmentsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentsFilter filter;
         
         public GetPurchaseAssortmentsRequest() {
         }
         
-        public GetPurchaseAssortmentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseAssortmentsFilter filter) {
+        public GetPurchaseAssortmentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -320,12 +320,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetPurchaseAssortmentsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPurchaseAssortmentInfo[] GetPurchaseAssortmentsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPurchaseAssortmentInfo[] GetPurchaseAssortmentsResult;
         
         public GetPurchaseAssortmentsResponse() {
         }
         
-        public GetPurchaseAssortmentsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPurchaseAssortmentInfo[] GetPurchaseAssortmentsResult) {
+        public GetPurchaseAssortmentsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPurchaseAssortmentInfo[] GetPurchaseAssortmentsResult) {
             this.GetPurchaseAssortmentsResult = GetPurchaseAssortmentsResult;
         }
     }
@@ -337,7 +337,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSinglePurchaseAssortmentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int itemId;
@@ -345,7 +345,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSinglePurchaseAssortmentRequest() {
         }
         
-        public GetSinglePurchaseAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSinglePurchaseAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -358,10 +358,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdatePurchaseAssortmentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseAssortmentInfo purchaseAssortment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentInfo purchaseAssortment;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=1)]
         public bool isAutoClaim;
@@ -372,7 +372,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdatePurchaseAssortmentRequest() {
         }
         
-        public UpdatePurchaseAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseAssortmentInfo purchaseAssortment, bool isAutoClaim, bool isForceUpdate) {
+        public UpdatePurchaseAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentInfo purchaseAssortment, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchaseAssortment = purchaseAssortment;
             this.isAutoClaim = isAutoClaim;
@@ -404,15 +404,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesPurchaseAssortmentsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseAssortmentInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentInfo info;
         
         public GetCompaniesPurchaseAssortmentsRequest() {
         }
         
-        public GetCompaniesPurchaseAssortmentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseAssortmentInfo info) {
+        public GetCompaniesPurchaseAssortmentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentInfo info) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
         }
@@ -425,10 +425,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyPurchaseAssortmentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseAssortmentInfo purchaseAssortment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentInfo purchaseAssortment;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=1)]
         public bool isAddingRecord;
@@ -436,7 +436,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyPurchaseAssortmentRequest() {
         }
         
-        public VerifyPurchaseAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseAssortmentInfo purchaseAssortment, bool isAddingRecord) {
+        public VerifyPurchaseAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentInfo purchaseAssortment, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchaseAssortment = purchaseAssortment;
             this.isAddingRecord = isAddingRecord;

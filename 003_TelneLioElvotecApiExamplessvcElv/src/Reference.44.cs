@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -24,7 +24,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeletePurchaseOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
         public int itemId;
@@ -32,7 +32,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeletePurchaseOrderRequest() {
         }
         
-        public DeletePurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeletePurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -62,7 +62,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePurchaseOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
         public int itemId;
@@ -70,7 +70,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSinglePurchaseOrderRequest() {
         }
         
-        public GetSinglePurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSinglePurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -83,12 +83,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePurchaseOrderResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrderInfo GetSinglePurchaseOrderResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrderInfo GetSinglePurchaseOrderResult;
         
         public GetSinglePurchaseOrderResponse() {
         }
         
-        public GetSinglePurchaseOrderResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrderInfo GetSinglePurchaseOrderResult) {
+        public GetSinglePurchaseOrderResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrderInfo GetSinglePurchaseOrderResult) {
             this.GetSinglePurchaseOrderResult = GetSinglePurchaseOrderResult;
         }
     }
@@ -100,10 +100,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPurchaseOrdersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrdersFilter purchaseOrdersfilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrdersFilter purchaseOrdersfilter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=1)]
         public int offset;
@@ -117,7 +117,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetPurchaseOrdersRequest() {
         }
         
-        public GetPurchaseOrdersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrdersFilter purchaseOrdersfilter, int offset, int recordCount, string orderBy) {
+        public GetPurchaseOrdersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrdersFilter purchaseOrdersfilter, int offset, int recordCount, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchaseOrdersfilter = purchaseOrdersfilter;
             this.offset = offset;
@@ -133,12 +133,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPurchaseOrdersResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPurchaseOrderInfo[] GetPurchaseOrdersResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPurchaseOrderInfo[] GetPurchaseOrdersResult;
         
         public GetPurchaseOrdersResponse() {
         }
         
-        public GetPurchaseOrdersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPurchaseOrderInfo[] GetPurchaseOrdersResult) {
+        public GetPurchaseOrdersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPurchaseOrderInfo[] GetPurchaseOrdersResult) {
             this.GetPurchaseOrdersResult = GetPurchaseOrdersResult;
         }
     }
@@ -150,7 +150,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class SmartGetPurchaseOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
         public int storeId;
@@ -164,7 +164,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartGetPurchaseOrderRequest() {
         }
         
-        public SmartGetPurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int supplierId, bool isReturnNewOrderOnMultipeResults) {
+        public SmartGetPurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int supplierId, bool isReturnNewOrderOnMultipeResults) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.supplierId = supplierId;
@@ -179,12 +179,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class SmartGetPurchaseOrderResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrderInfo SmartGetPurchaseOrderResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrderInfo SmartGetPurchaseOrderResult;
         
         public SmartGetPurchaseOrderResponse() {
         }
         
-        public SmartGetPurchaseOrderResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrderInfo SmartGetPurchaseOrderResult) {
+        public SmartGetPurchaseOrderResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrderInfo SmartGetPurchaseOrderResult) {
             this.SmartGetPurchaseOrderResult = SmartGetPurchaseOrderResult;
         }
     }
@@ -196,36 +196,20 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPurchaseOrdersCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrdersFilter purchaseOrdersFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrdersFilter purchaseOrdersFilter;
         
         public GetPurchaseOrdersCountRequest() {
         }
         
-        public GetPurchaseOrdersCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrdersFilter purchaseOrdersFilter) {
+        public GetPurchaseOrdersCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrdersFilter purchaseOrdersFilter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchaseOrdersFilter = purchaseOrdersFilter;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPurchaseOrdersCountResponse", WrapperNamespace="http://purchasing.example/api", IsWrapped=true)]
-    public class GetPurchaseOrdersCountResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
-        public int GetPurchaseOrdersCountResult;
-        
-        public GetPurchaseOrdersCountResponse() {
-        }
-        
-        public GetPurchaseOrdersCountResponse(int GetPurchaseOrdersCountResult) {
-            this.GetPurchaseOrdersCountResult = GetPurchaseOrdersCountResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -234,10 +218,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdatePurchaseOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrderInfo purchaseOrder;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrderInfo purchaseOrder;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=1)]
         public bool isForceUpdate;
@@ -245,7 +229,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdatePurchaseOrderRequest() {
         }
         
-        public UpdatePurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrderInfo purchaseOrder, bool isForceUpdate) {
+        public UpdatePurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrderInfo purchaseOrder, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchaseOrder = purchaseOrder;
             this.isForceUpdate = isForceUpdate;
@@ -276,7 +260,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class ReOpenPurchaseOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
         public int itemId;
@@ -284,7 +268,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ReOpenPurchaseOrderRequest() {
         }
         
-        public ReOpenPurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public ReOpenPurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -314,7 +298,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeletePurchaseOrderRowsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
         public int purchaseOrderId;
@@ -336,7 +320,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeletePurchaseOrderRowsRequest() {
         }
         
-        public DeletePurchaseOrderRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int purchaseOrderId, System.Nullable<int> aboveFreeStockAmount, int periodDays, System.Nullable<decimal> maxOrderValue, int rowReducePercentage) {
+        public DeletePurchaseOrderRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int purchaseOrderId, System.Nullable<int> aboveFreeStockAmount, int periodDays, System.Nullable<decimal> maxOrderValue, int rowReducePercentage) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchaseOrderId = purchaseOrderId;
             this.aboveFreeStockAmount = aboveFreeStockAmount;
@@ -346,22 +330,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePurchaseOrderRowsResponse", WrapperNamespace="http://purchasing.example/api", IsWrapped=true)]
-    public class DeletePurchaseOrderRowsResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
-        public int DeletePurchaseOrderRowsResult;
-        
-        public DeletePurchaseOrderRowsResponse() {
-        }
-        
-        public DeletePurchaseOrderRowsResponse(int DeletePurchaseOrderRowsResult) {
-            this.DeletePurchaseOrderRowsResult = DeletePurchaseOrderRowsResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -370,10 +338,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyPurchaseOrderRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrderInfo purchaseOrder;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrderInfo purchaseOrder;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=1)]
         public bool isAddingRecord;
@@ -381,7 +349,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyPurchaseOrderRequest() {
         }
         
-        public VerifyPurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrderInfo purchaseOrder, bool isAddingRecord) {
+        public VerifyPurchaseOrderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrderInfo purchaseOrder, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchaseOrder = purchaseOrder;
             this.isAddingRecord = isAddingRecord;
@@ -395,32 +363,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyPurchaseOrderResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPurchaseOrderResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPurchaseOrderResult;
         
         public VerifyPurchaseOrderResponse() {
         }
         
-        public VerifyPurchaseOrderResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPurchaseOrderResult) {
+        public VerifyPurchaseOrderResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPurchaseOrderResult) {
             this.VerifyPurchaseOrderResult = VerifyPurchaseOrderResult;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniquePurchaseOrderNumber", WrapperNamespace="http://purchasing.example/api", IsWrapped=true)]
-    public class GetUniquePurchaseOrderNumberRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        public GetUniquePurchaseOrderNumberRequest() {
-        }
-        
-        public GetUniquePurchaseOrderNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -446,14 +398,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class ImportPurchaseOrderFromExcelRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
         public byte[] excelData;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrderExcelProfile profile;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrderExcelProfile profile;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=2)]
         public bool isTestImport;
@@ -461,7 +413,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ImportPurchaseOrderFromExcelRequest() {
         }
         
-        public ImportPurchaseOrderFromExcelRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, byte[] excelData, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseOrderExcelProfile profile, bool isTestImport) {
+        public ImportPurchaseOrderFromExcelRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, byte[] excelData, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseOrderExcelProfile profile, bool isTestImport) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.excelData = excelData;
             this.profile = profile;
@@ -469,22 +421,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ImportPurchaseOrderFromExcelResponse", WrapperNamespace="http://purchasing.example/api", IsWrapped=true)]
-    public class ImportPurchaseOrderFromExcelResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
-        public int ImportPurchaseOrderFromExcelResult;
-        
-        public ImportPurchaseOrderFromExcelResponse() {
-        }
-        
-        public ImportPurchaseOrderFromExcelResponse(int ImportPurchaseOrderFromExcelResult) {
-            this.ImportPurchaseOrderFromExcelResult = ImportPurchaseOrderFromExcelResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -493,7 +429,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class PurchaseOrderImportProductListRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
         public int purchaseOrderId;
@@ -516,7 +452,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public PurchaseOrderImportProductListRequest() {
         }
         
-        public PurchaseOrderImportProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int purchaseOrderId, int productListId, int[] productListRowIds, int supplierId, bool isDeleteProductRows, bool isOnlyImportSupplierProducts) {
+        public PurchaseOrderImportProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int purchaseOrderId, int productListId, int[] productListRowIds, int supplierId, bool isDeleteProductRows, bool isOnlyImportSupplierProducts) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchaseOrderId = purchaseOrderId;
             this.productListId = productListId;
@@ -551,7 +487,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class SendPurchaseOrdersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://purchasing.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
         public int storeId;
@@ -571,7 +507,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SendPurchaseOrdersRequest() {
         }
         
-        public SendPurchaseOrdersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int supplierId, int purchaseOrderId, bool isResend, int failedOrders) {
+        public SendPurchaseOrdersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int supplierId, int purchaseOrderId, bool isResend, int failedOrders) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.supplierId = supplierId;

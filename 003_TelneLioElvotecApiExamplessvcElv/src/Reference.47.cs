@@ -1,66 +1,6 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleQuantityPurchasePriceBreak", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetSingleQuantityPurchasePriceBreakRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int itemId;
-        
-        public GetSingleQuantityPurchasePriceBreakRequest() {
-        }
-        
-        public GetSingleQuantityPurchasePriceBreakRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleQuantityPurchasePriceBreakResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetSingleQuantityPurchasePriceBreakResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.QuantityPurchasePriceBreakInfo GetSingleQuantityPurchasePriceBreakResult;
-        
-        public GetSingleQuantityPurchasePriceBreakResponse() {
-        }
-        
-        public GetSingleQuantityPurchasePriceBreakResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.QuantityPurchasePriceBreakInfo GetSingleQuantityPurchasePriceBreakResult) {
-            this.GetSingleQuantityPurchasePriceBreakResult = GetSingleQuantityPurchasePriceBreakResult;
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateQuantityPurchasePriceBreak", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class UpdateQuantityPurchasePriceBreakRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.QuantityPurchasePriceBreakInfo quantityPurchasePriceBreak;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isForceUpdate;
-        
-        public UpdateQuantityPurchasePriceBreakRequest() {
-        }
-        
-        public UpdateQuantityPurchasePriceBreakRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.QuantityPurchasePriceBreakInfo quantityPurchasePriceBreak, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.quantityPurchasePriceBreak = quantityPurchasePriceBreak;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateQuantityPurchasePriceBreakResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
@@ -86,10 +26,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyQuantityPurchasePriceBreakInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.QuantityPurchasePriceBreakInfo quantityPurchasePriceBreak;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.QuantityPurchasePriceBreakInfo quantityPurchasePriceBreak;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -97,7 +37,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyQuantityPurchasePriceBreakInfoRequest() {
         }
         
-        public VerifyQuantityPurchasePriceBreakInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.QuantityPurchasePriceBreakInfo quantityPurchasePriceBreak, bool isAddingRecord) {
+        public VerifyQuantityPurchasePriceBreakInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.QuantityPurchasePriceBreakInfo quantityPurchasePriceBreak, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.quantityPurchasePriceBreak = quantityPurchasePriceBreak;
             this.isAddingRecord = isAddingRecord;
@@ -111,12 +51,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyQuantityPurchasePriceBreakInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyQuantityPurchasePriceBreakInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyQuantityPurchasePriceBreakInfoResult;
         
         public VerifyQuantityPurchasePriceBreakInfoResponse() {
         }
         
-        public VerifyQuantityPurchasePriceBreakInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyQuantityPurchasePriceBreakInfoResult) {
+        public VerifyQuantityPurchasePriceBreakInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyQuantityPurchasePriceBreakInfoResult) {
             this.VerifyQuantityPurchasePriceBreakInfoResult = VerifyQuantityPurchasePriceBreakInfoResult;
         }
     }
@@ -128,7 +68,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetDiscountDescriptionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int productId;
@@ -136,7 +76,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetDiscountDescriptionRequest() {
         }
         
-        public GetDiscountDescriptionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId) {
+        public GetDiscountDescriptionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
         }
@@ -166,12 +106,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewQueueBustingSaleRowInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewQueueBustingSaleRowInfoRequest() {
         }
         
-        public NewQueueBustingSaleRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewQueueBustingSaleRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -183,15 +123,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddQueueBustingSaleRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.QueueBustingSaleRowInfo queueBustingSaleRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.QueueBustingSaleRowInfo queueBustingSaleRow;
         
         public AddQueueBustingSaleRowRequest() {
         }
         
-        public AddQueueBustingSaleRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.QueueBustingSaleRowInfo queueBustingSaleRow) {
+        public AddQueueBustingSaleRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.QueueBustingSaleRowInfo queueBustingSaleRow) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.queueBustingSaleRow = queueBustingSaleRow;
         }
@@ -221,7 +161,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteQueueBustingSaleRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -229,7 +169,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteQueueBustingSaleRowRequest() {
         }
         
-        public DeleteQueueBustingSaleRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteQueueBustingSaleRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -259,15 +199,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetQueueBustingSaleRowsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.QueueBustingSaleRowsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.QueueBustingSaleRowsFilter filter;
         
         public GetQueueBustingSaleRowsRequest() {
         }
         
-        public GetQueueBustingSaleRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.QueueBustingSaleRowsFilter filter) {
+        public GetQueueBustingSaleRowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.QueueBustingSaleRowsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -280,12 +220,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetQueueBustingSaleRowsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewQueueBustingSaleRowInfo[] GetQueueBustingSaleRowsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewQueueBustingSaleRowInfo[] GetQueueBustingSaleRowsResult;
         
         public GetQueueBustingSaleRowsResponse() {
         }
         
-        public GetQueueBustingSaleRowsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewQueueBustingSaleRowInfo[] GetQueueBustingSaleRowsResult) {
+        public GetQueueBustingSaleRowsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewQueueBustingSaleRowInfo[] GetQueueBustingSaleRowsResult) {
             this.GetQueueBustingSaleRowsResult = GetQueueBustingSaleRowsResult;
         }
     }
@@ -297,7 +237,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleQueueBustingSaleRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -305,7 +245,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleQueueBustingSaleRowRequest() {
         }
         
-        public GetSingleQueueBustingSaleRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleQueueBustingSaleRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -318,10 +258,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateQueueBustingSaleRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.QueueBustingSaleRowInfo queueBustingSaleRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.QueueBustingSaleRowInfo queueBustingSaleRow;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -329,7 +269,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateQueueBustingSaleRowRequest() {
         }
         
-        public UpdateQueueBustingSaleRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.QueueBustingSaleRowInfo queueBustingSaleRow, bool isForceUpdate) {
+        public UpdateQueueBustingSaleRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.QueueBustingSaleRowInfo queueBustingSaleRow, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.queueBustingSaleRow = queueBustingSaleRow;
             this.isForceUpdate = isForceUpdate;
@@ -360,7 +300,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleProductCombinationGroupWarningRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -368,7 +308,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleProductCombinationGroupWarningRequest() {
         }
         
-        public GetSingleProductCombinationGroupWarningRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleProductCombinationGroupWarningRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -381,10 +321,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateProductCombinationGroupWarningRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCombinationGroupWarningInfo ProductCombinationGroupWarning;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupWarningInfo ProductCombinationGroupWarning;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -392,7 +332,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateProductCombinationGroupWarningRequest() {
         }
         
-        public UpdateProductCombinationGroupWarningRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCombinationGroupWarningInfo ProductCombinationGroupWarning, bool isForceUpdate) {
+        public UpdateProductCombinationGroupWarningRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupWarningInfo ProductCombinationGroupWarning, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.ProductCombinationGroupWarning = ProductCombinationGroupWarning;
             this.isForceUpdate = isForceUpdate;
@@ -423,10 +363,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyProductCombinationGroupWarningInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCombinationGroupWarningInfo ProductCombinationGroupWarning;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupWarningInfo ProductCombinationGroupWarning;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -434,7 +374,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyProductCombinationGroupWarningInfoRequest() {
         }
         
-        public VerifyProductCombinationGroupWarningInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCombinationGroupWarningInfo ProductCombinationGroupWarning, bool isAddingRecord) {
+        public VerifyProductCombinationGroupWarningInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupWarningInfo ProductCombinationGroupWarning, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.ProductCombinationGroupWarning = ProductCombinationGroupWarning;
             this.isAddingRecord = isAddingRecord;
@@ -448,12 +388,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyProductCombinationGroupWarningInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProductCombinationGroupWarningInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProductCombinationGroupWarningInfoResult;
         
         public VerifyProductCombinationGroupWarningInfoResponse() {
         }
         
-        public VerifyProductCombinationGroupWarningInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProductCombinationGroupWarningInfoResult) {
+        public VerifyProductCombinationGroupWarningInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProductCombinationGroupWarningInfoResult) {
             this.VerifyProductCombinationGroupWarningInfoResult = VerifyProductCombinationGroupWarningInfoResult;
         }
     }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -8,10 +8,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateProductListRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListInfo productList;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListInfo productList;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -19,7 +19,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateProductListRequest() {
         }
         
-        public UpdateProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListInfo productList, bool isForceUpdate) {
+        public UpdateProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListInfo productList, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productList = productList;
             this.isForceUpdate = isForceUpdate;
@@ -50,10 +50,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateProductListRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListInfo productList;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListInfo productList;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -61,7 +61,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateProductListRequest() {
         }
         
-        public SmartUpdateProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListInfo productList, bool isForceUpdate) {
+        public SmartUpdateProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListInfo productList, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productList = productList;
             this.isForceUpdate = isForceUpdate;
@@ -92,16 +92,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetProductListThermalLabelTextRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int productListId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListPriceSelectionType priceType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListPriceSelectionType priceType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ThermalLabelAmountType amount;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ThermalLabelAmountType amount;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=3)]
         public decimal extraPercentage;
@@ -119,12 +119,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public string note;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=8)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListSortOrderType sortOrder;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListSortOrderType sortOrder;
         
         public GetProductListThermalLabelTextRequest() {
         }
         
-        public GetProductListThermalLabelTextRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListId, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListPriceSelectionType priceType, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ThermalLabelAmountType amount, decimal extraPercentage, int labelDefinitionId, bool isPrinterSupportsAmount, int[] productListRowIds, string note, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListSortOrderType sortOrder) {
+        public GetProductListThermalLabelTextRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListId, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListPriceSelectionType priceType, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ThermalLabelAmountType amount, decimal extraPercentage, int labelDefinitionId, bool isPrinterSupportsAmount, int[] productListRowIds, string note, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListSortOrderType sortOrder) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productListId = productListId;
             this.priceType = priceType;
@@ -162,12 +162,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetUniqueProductListNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetUniqueProductListNumberRequest() {
         }
         
-        public GetUniqueProductListNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetUniqueProductListNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -196,10 +196,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyProductListRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListInfo productList;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListInfo productList;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -207,7 +207,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyProductListRequest() {
         }
         
-        public VerifyProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListInfo productList, bool isAddingRecord) {
+        public VerifyProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListInfo productList, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productList = productList;
             this.isAddingRecord = isAddingRecord;
@@ -221,12 +221,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyProductListResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProductListResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProductListResult;
         
         public VerifyProductListResponse() {
         }
         
-        public VerifyProductListResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProductListResult) {
+        public VerifyProductListResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProductListResult) {
             this.VerifyProductListResult = VerifyProductListResult;
         }
     }
@@ -238,22 +238,22 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class PrintProductListLabelsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int productListId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListSelectionType rowsToPrint;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListSelectionType rowsToPrint;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
         public int[] selectedRowIds;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=3)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListPriceSelectionType priceType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListPriceSelectionType priceType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=4)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ThermalLabelAmountType amountType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ThermalLabelAmountType amountType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=5)]
         public decimal extraPercentage;
@@ -271,7 +271,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public string note;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=10)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListSortOrderType sortOrder;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListSortOrderType sortOrder;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=11)]
         public bool isReturnPrinterData;
@@ -279,7 +279,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public PrintProductListLabelsRequest() {
         }
         
-        public PrintProductListLabelsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListId, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListSelectionType rowsToPrint, int[] selectedRowIds, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListPriceSelectionType priceType, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ThermalLabelAmountType amountType, decimal extraPercentage, int labelClassId, int labelDefinitionId, int thermalPrinterId, string note, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListSortOrderType sortOrder, bool isReturnPrinterData) {
+        public PrintProductListLabelsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListId, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListSelectionType rowsToPrint, int[] selectedRowIds, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListPriceSelectionType priceType, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ThermalLabelAmountType amountType, decimal extraPercentage, int labelClassId, int labelDefinitionId, int thermalPrinterId, string note, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListSortOrderType sortOrder, bool isReturnPrinterData) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productListId = productListId;
             this.rowsToPrint = rowsToPrint;
@@ -303,12 +303,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class PrintProductListLabelsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrintResponse PrintProductListLabelsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrintResponse PrintProductListLabelsResult;
         
         public PrintProductListLabelsResponse() {
         }
         
-        public PrintProductListLabelsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrintResponse PrintProductListLabelsResult) {
+        public PrintProductListLabelsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrintResponse PrintProductListLabelsResult) {
             this.PrintProductListLabelsResult = PrintProductListLabelsResult;
         }
     }
@@ -320,7 +320,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class PrintProductListPosReceiptRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int productListId;
@@ -340,7 +340,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public PrintProductListPosReceiptRequest() {
         }
         
-        public PrintProductListPosReceiptRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListId, int receiptPrinterId, int thermalPrinterId, short scannerNumber, bool isReturnPrinterData) {
+        public PrintProductListPosReceiptRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListId, int receiptPrinterId, int thermalPrinterId, short scannerNumber, bool isReturnPrinterData) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productListId = productListId;
             this.receiptPrinterId = receiptPrinterId;
@@ -357,12 +357,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class PrintProductListPosReceiptResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrintResponse PrintProductListPosReceiptResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrintResponse PrintProductListPosReceiptResult;
         
         public PrintProductListPosReceiptResponse() {
         }
         
-        public PrintProductListPosReceiptResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrintResponse PrintProductListPosReceiptResult) {
+        public PrintProductListPosReceiptResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrintResponse PrintProductListPosReceiptResult) {
             this.PrintProductListPosReceiptResult = PrintProductListPosReceiptResult;
         }
     }
@@ -374,14 +374,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ImportProductListFromExcelRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] excelData;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListExcelProfile profile;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListExcelProfile profile;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
         public bool isTestImport;
@@ -389,7 +389,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ImportProductListFromExcelRequest() {
         }
         
-        public ImportProductListFromExcelRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, byte[] excelData, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListExcelProfile profile, bool isTestImport) {
+        public ImportProductListFromExcelRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, byte[] excelData, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListExcelProfile profile, bool isTestImport) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.excelData = excelData;
             this.profile = profile;
@@ -421,7 +421,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ProductListImportScanDataRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int productListId;
@@ -438,7 +438,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ProductListImportScanDataRequest() {
         }
         
-        public ProductListImportScanDataRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListId, int scanDataId, bool mergeRows, bool deleteRowsAfterImport) {
+        public ProductListImportScanDataRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListId, int scanDataId, bool mergeRows, bool deleteRowsAfterImport) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productListId = productListId;
             this.scanDataId = scanDataId;
@@ -471,7 +471,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateProductListPricesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int productListId;
@@ -488,7 +488,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateProductListPricesRequest() {
         }
         
-        public UpdateProductListPricesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListId, int productListTypeId, int brandId, int supplierId) {
+        public UpdateProductListPricesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListId, int productListTypeId, int brandId, int supplierId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productListId = productListId;
             this.productListTypeId = productListTypeId;
@@ -521,7 +521,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class CopyProductListRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int productListIdFrom;
@@ -538,7 +538,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public CopyProductListRequest() {
         }
         
-        public CopyProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListIdFrom, int productListIdTo, int[] selectedProductListRowIds, bool deleteRowsAfterCopy) {
+        public CopyProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productListIdFrom, int productListIdTo, int[] selectedProductListRowIds, bool deleteRowsAfterCopy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productListIdFrom = productListIdFrom;
             this.productListIdTo = productListIdTo;
@@ -571,12 +571,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewProductListTypeInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewProductListTypeInfoRequest() {
         }
         
-        public NewProductListTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewProductListTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -588,12 +588,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewProductListTypeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListTypeInfo NewProductListTypeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListTypeInfo NewProductListTypeInfoResult;
         
         public NewProductListTypeInfoResponse() {
         }
         
-        public NewProductListTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductListTypeInfo NewProductListTypeInfoResult) {
+        public NewProductListTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductListTypeInfo NewProductListTypeInfoResult) {
             this.NewProductListTypeInfoResult = NewProductListTypeInfoResult;
         }
     }
@@ -605,12 +605,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewProductListTypesFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewProductListTypesFilterRequest() {
         }
         
-        public NewProductListTypesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewProductListTypesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetPromotions", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -6,7 +6,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetPromotionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int countryId;
@@ -36,13 +36,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public System.DateTime dateTo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=9)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isIgnorePromotionOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isIgnorePromotionOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=10)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isActiveOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isActiveOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=11)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isActiveAndFutureOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isActiveAndFutureOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=12)]
         public int includeItemId;
@@ -50,7 +50,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetPromotionsRequest() {
         }
         
-        public GetPromotionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int countryId, int countryIdOrUnassigned, int storeTypeId, int storeTypeIdOrUnassigned, string code, string externalCode, string description, System.DateTime dateFrom, System.DateTime dateTo, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isIgnorePromotionOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isActiveOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isActiveAndFutureOnly, int includeItemId) {
+        public GetPromotionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int countryId, int countryIdOrUnassigned, int storeTypeId, int storeTypeIdOrUnassigned, string code, string externalCode, string description, System.DateTime dateFrom, System.DateTime dateTo, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isIgnorePromotionOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isActiveOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isActiveAndFutureOnly, int includeItemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.countryId = countryId;
             this.countryIdOrUnassigned = countryIdOrUnassigned;
@@ -75,12 +75,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetPromotionsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPromotionInfo[] GetPromotionsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPromotionInfo[] GetPromotionsResult;
         
         public GetPromotionsResponse() {
         }
         
-        public GetPromotionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPromotionInfo[] GetPromotionsResult) {
+        public GetPromotionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPromotionInfo[] GetPromotionsResult) {
             this.GetPromotionsResult = GetPromotionsResult;
         }
     }
@@ -92,15 +92,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetPromotionsWithFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionsFilter filter;
         
         public GetPromotionsWithFilterRequest() {
         }
         
-        public GetPromotionsWithFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionsFilter filter) {
+        public GetPromotionsWithFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -113,12 +113,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetPromotionsWithFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPromotionInfo[] GetPromotionsWithFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPromotionInfo[] GetPromotionsWithFilterResult;
         
         public GetPromotionsWithFilterResponse() {
         }
         
-        public GetPromotionsWithFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPromotionInfo[] GetPromotionsWithFilterResult) {
+        public GetPromotionsWithFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPromotionInfo[] GetPromotionsWithFilterResult) {
             this.GetPromotionsWithFilterResult = GetPromotionsWithFilterResult;
         }
     }
@@ -130,10 +130,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdatePromotionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionInfo promotion;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionInfo promotion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isAutoClaim;
@@ -144,7 +144,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdatePromotionRequest() {
         }
         
-        public UpdatePromotionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionInfo promotion, bool isAutoClaim, bool isForceUpdate) {
+        public UpdatePromotionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionInfo promotion, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.promotion = promotion;
             this.isAutoClaim = isAutoClaim;
@@ -176,10 +176,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdatePromotionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isForceUpdate;
@@ -187,7 +187,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdatePromotionRequest() {
         }
         
-        public SmartUpdatePromotionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionInfo info, bool isForceUpdate) {
+        public SmartUpdatePromotionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
@@ -218,15 +218,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesPromotionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionInfo promotion;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionInfo promotion;
         
         public GetCompaniesPromotionsRequest() {
         }
         
-        public GetCompaniesPromotionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionInfo promotion) {
+        public GetCompaniesPromotionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionInfo promotion) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.promotion = promotion;
         }
@@ -239,12 +239,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesPromotionsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPromotionInfo[] GetCompaniesPromotionsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPromotionInfo[] GetCompaniesPromotionsResult;
         
         public GetCompaniesPromotionsResponse() {
         }
         
-        public GetCompaniesPromotionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPromotionInfo[] GetCompaniesPromotionsResult) {
+        public GetCompaniesPromotionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPromotionInfo[] GetCompaniesPromotionsResult) {
             this.GetCompaniesPromotionsResult = GetCompaniesPromotionsResult;
         }
     }
@@ -256,10 +256,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyPromotionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionInfo promotion;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionInfo promotion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isAddingRecord;
@@ -267,7 +267,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyPromotionRequest() {
         }
         
-        public VerifyPromotionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionInfo promotion, bool isAddingRecord) {
+        public VerifyPromotionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionInfo promotion, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.promotion = promotion;
             this.isAddingRecord = isAddingRecord;
@@ -281,12 +281,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyPromotionResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPromotionResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPromotionResult;
         
         public VerifyPromotionResponse() {
         }
         
-        public VerifyPromotionResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPromotionResult) {
+        public VerifyPromotionResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPromotionResult) {
             this.VerifyPromotionResult = VerifyPromotionResult;
         }
     }
@@ -298,12 +298,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetUniquePromotionCodeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetUniquePromotionCodeRequest() {
         }
         
-        public GetUniquePromotionCodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetUniquePromotionCodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -332,12 +332,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetAllPromotionIdsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetAllPromotionIdsRequest() {
         }
         
-        public GetAllPromotionIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetAllPromotionIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -366,7 +366,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedPromotionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public System.DateTime lastModifiedDateTime;
@@ -374,7 +374,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedPromotionsRequest() {
         }
         
-        public GetModifiedPromotionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public GetModifiedPromotionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
         }
@@ -387,7 +387,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedPromotions2Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public System.DateTime lastModifiedDateTime;
@@ -401,7 +401,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedPromotions2Request() {
         }
         
-        public GetModifiedPromotions2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime, int storeTypeIdOrUnassigned, int promotionProfileIdOrUnassigned) {
+        public GetModifiedPromotions2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime, int storeTypeIdOrUnassigned, int promotionProfileIdOrUnassigned) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
             this.storeTypeIdOrUnassigned = storeTypeIdOrUnassigned;
@@ -416,12 +416,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedPromotions2Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedPromotionInfo[] GetModifiedPromotions2Result;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedPromotionInfo[] GetModifiedPromotions2Result;
         
         public GetModifiedPromotions2Response() {
         }
         
-        public GetModifiedPromotions2Response(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedPromotionInfo[] GetModifiedPromotions2Result) {
+        public GetModifiedPromotions2Response(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedPromotionInfo[] GetModifiedPromotions2Result) {
             this.GetModifiedPromotions2Result = GetModifiedPromotions2Result;
         }
     }
@@ -433,7 +433,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedPromotionsCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public System.DateTime lastSynchronizationDateTime;
@@ -441,7 +441,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedPromotionsCountRequest() {
         }
         
-        public GetModifiedPromotionsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public GetModifiedPromotionsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
         }
@@ -471,12 +471,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewPromotionProfileInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewPromotionProfileInfoRequest() {
         }
         
-        public NewPromotionProfileInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewPromotionProfileInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -488,12 +488,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewPromotionProfilesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionProfilesFilter NewPromotionProfilesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfilesFilter NewPromotionProfilesFilterResult;
         
         public NewPromotionProfilesFilterResponse() {
         }
         
-        public NewPromotionProfilesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionProfilesFilter NewPromotionProfilesFilterResult) {
+        public NewPromotionProfilesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfilesFilter NewPromotionProfilesFilterResult) {
             this.NewPromotionProfilesFilterResult = NewPromotionProfilesFilterResult;
         }
     }
@@ -505,15 +505,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddPromotionProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionProfileInfo promotionProfile;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfileInfo promotionProfile;
         
         public AddPromotionProfileRequest() {
         }
         
-        public AddPromotionProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionProfileInfo promotionProfile) {
+        public AddPromotionProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfileInfo promotionProfile) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.promotionProfile = promotionProfile;
         }

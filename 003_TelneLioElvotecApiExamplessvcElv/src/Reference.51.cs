@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -8,7 +8,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeletePromotionProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -16,7 +16,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeletePromotionProfileRequest() {
         }
         
-        public DeletePromotionProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeletePromotionProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -46,15 +46,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPromotionProfilesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionProfilesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfilesFilter filter;
         
         public GetPromotionProfilesRequest() {
         }
         
-        public GetPromotionProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionProfilesFilter filter) {
+        public GetPromotionProfilesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfilesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -67,7 +67,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePromotionProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -75,7 +75,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSinglePromotionProfileRequest() {
         }
         
-        public GetSinglePromotionProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSinglePromotionProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -88,12 +88,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePromotionProfileResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionProfileInfo GetSinglePromotionProfileResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfileInfo GetSinglePromotionProfileResult;
         
         public GetSinglePromotionProfileResponse() {
         }
         
-        public GetSinglePromotionProfileResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionProfileInfo GetSinglePromotionProfileResult) {
+        public GetSinglePromotionProfileResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfileInfo GetSinglePromotionProfileResult) {
             this.GetSinglePromotionProfileResult = GetSinglePromotionProfileResult;
         }
     }
@@ -105,10 +105,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdatePromotionProfileRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionProfileInfo promotionProfile;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfileInfo promotionProfile;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isForceUpdate;
@@ -116,7 +116,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdatePromotionProfileRequest() {
         }
         
-        public UpdatePromotionProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionProfileInfo promotionProfile, bool isForceUpdate) {
+        public UpdatePromotionProfileRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfileInfo promotionProfile, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.promotionProfile = promotionProfile;
             this.isForceUpdate = isForceUpdate;
@@ -147,10 +147,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyPromotionProfileInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionProfileInfo promotionProfile;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfileInfo promotionProfile;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isAddingRecord;
@@ -158,7 +158,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyPromotionProfileInfoRequest() {
         }
         
-        public VerifyPromotionProfileInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PromotionProfileInfo promotionProfile, bool isAddingRecord) {
+        public VerifyPromotionProfileInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfileInfo promotionProfile, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.promotionProfile = promotionProfile;
             this.isAddingRecord = isAddingRecord;
@@ -172,12 +172,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyPromotionProfileInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPromotionProfileInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPromotionProfileInfoResult;
         
         public VerifyPromotionProfileInfoResponse() {
         }
         
-        public VerifyPromotionProfileInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPromotionProfileInfoResult) {
+        public VerifyPromotionProfileInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPromotionProfileInfoResult) {
             this.VerifyPromotionProfileInfoResult = VerifyPromotionProfileInfoResult;
         }
     }
@@ -189,12 +189,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPurchaseAssortmentInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewPurchaseAssortmentInfoRequest() {
         }
         
-        public NewPurchaseAssortmentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewPurchaseAssortmentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -206,12 +206,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPurchaseAssortmentInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseAssortmentInfo NewPurchaseAssortmentInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentInfo NewPurchaseAssortmentInfoResult;
         
         public NewPurchaseAssortmentInfoResponse() {
         }
         
-        public NewPurchaseAssortmentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseAssortmentInfo NewPurchaseAssortmentInfoResult) {
+        public NewPurchaseAssortmentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentInfo NewPurchaseAssortmentInfoResult) {
             this.NewPurchaseAssortmentInfoResult = NewPurchaseAssortmentInfoResult;
         }
     }
@@ -223,10 +223,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddPurchaseAssortmentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseAssortmentInfo purchaseAssortment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentInfo purchaseAssortment;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isAutoClaim;
@@ -234,7 +234,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddPurchaseAssortmentRequest() {
         }
         
-        public AddPurchaseAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseAssortmentInfo purchaseAssortment, bool isAutoClaim) {
+        public AddPurchaseAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentInfo purchaseAssortment, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchaseAssortment = purchaseAssortment;
             this.isAutoClaim = isAutoClaim;
@@ -265,7 +265,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeletePurchaseAssortmentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -273,7 +273,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeletePurchaseAssortmentRequest() {
         }
         
-        public DeletePurchaseAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeletePurchaseAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -303,15 +303,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddMixedMatchRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchInfo mixedMatch;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchInfo mixedMatch;
         
         public AddMixedMatchRequest() {
         }
         
-        public AddMixedMatchRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchInfo mixedMatch) {
+        public AddMixedMatchRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchInfo mixedMatch) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.mixedMatch = mixedMatch;
         }
@@ -341,7 +341,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteMixedMatchRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -352,7 +352,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteMixedMatchRequest() {
         }
         
-        public DeleteMixedMatchRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
+        public DeleteMixedMatchRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
             this.isDeleteDerivedRecord = isDeleteDerivedRecord;
@@ -383,7 +383,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleMixedMatchRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -391,7 +391,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleMixedMatchRequest() {
         }
         
-        public GetSingleMixedMatchRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleMixedMatchRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -404,12 +404,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleMixedMatchResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchInfo GetSingleMixedMatchResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchInfo GetSingleMixedMatchResult;
         
         public GetSingleMixedMatchResponse() {
         }
         
-        public GetSingleMixedMatchResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchInfo GetSingleMixedMatchResult) {
+        public GetSingleMixedMatchResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchInfo GetSingleMixedMatchResult) {
             this.GetSingleMixedMatchResult = GetSingleMixedMatchResult;
         }
     }
@@ -421,15 +421,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetMixedMatchesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchFilter filter;
         
         public GetMixedMatchesRequest() {
         }
         
-        public GetMixedMatchesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchFilter filter) {
+        public GetMixedMatchesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -442,12 +442,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetMixedMatchesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewMixedMatchInfo[] GetMixedMatchesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewMixedMatchInfo[] GetMixedMatchesResult;
         
         public GetMixedMatchesResponse() {
         }
         
-        public GetMixedMatchesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewMixedMatchInfo[] GetMixedMatchesResult) {
+        public GetMixedMatchesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewMixedMatchInfo[] GetMixedMatchesResult) {
             this.GetMixedMatchesResult = GetMixedMatchesResult;
         }
     }
@@ -459,15 +459,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesMixedMatchesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchInfo mixedMatch;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchInfo mixedMatch;
         
         public GetCompaniesMixedMatchesRequest() {
         }
         
-        public GetCompaniesMixedMatchesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchInfo mixedMatch) {
+        public GetCompaniesMixedMatchesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchInfo mixedMatch) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.mixedMatch = mixedMatch;
         }
@@ -480,10 +480,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateMixedMatchRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchInfo mixedMatch;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchInfo mixedMatch;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isForceUpdate;
@@ -491,7 +491,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateMixedMatchRequest() {
         }
         
-        public UpdateMixedMatchRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchInfo mixedMatch, bool isForceUpdate) {
+        public UpdateMixedMatchRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchInfo mixedMatch, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.mixedMatch = mixedMatch;
             this.isForceUpdate = isForceUpdate;

@@ -1,14 +1,14 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateMixedMatchProduct", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class SmartUpdateMixedMatchProductRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchProductInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchProductInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -16,7 +16,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateMixedMatchProductRequest() {
         }
         
-        public SmartUpdateMixedMatchProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchProductInfo info, bool isForceUpdate) {
+        public SmartUpdateMixedMatchProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchProductInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
@@ -46,10 +46,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyMixedMatchProduct", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class VerifyMixedMatchProductRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchProductInfo mixedMatchProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchProductInfo mixedMatchProduct;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -57,7 +57,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyMixedMatchProductRequest() {
         }
         
-        public VerifyMixedMatchProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchProductInfo mixedMatchProduct, bool isAddingRecord) {
+        public VerifyMixedMatchProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchProductInfo mixedMatchProduct, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.mixedMatchProduct = mixedMatchProduct;
             this.isAddingRecord = isAddingRecord;
@@ -71,12 +71,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyMixedMatchProductResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyMixedMatchProductResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyMixedMatchProductResult;
         
         public VerifyMixedMatchProductResponse() {
         }
         
-        public VerifyMixedMatchProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyMixedMatchProductResult) {
+        public VerifyMixedMatchProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyMixedMatchProductResult) {
             this.VerifyMixedMatchProductResult = VerifyMixedMatchProductResult;
         }
     }
@@ -87,13 +87,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyMixedMatchProductWithMixedMatch", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class VerifyMixedMatchProductWithMixedMatchRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchProductInfo mixedMatchProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchProductInfo mixedMatchProduct;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchInfo mixedMatch;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchInfo mixedMatch;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=2)]
         public bool isAddingRecord;
@@ -101,7 +101,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyMixedMatchProductWithMixedMatchRequest() {
         }
         
-        public VerifyMixedMatchProductWithMixedMatchRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchProductInfo mixedMatchProduct, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchInfo mixedMatch, bool isAddingRecord) {
+        public VerifyMixedMatchProductWithMixedMatchRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchProductInfo mixedMatchProduct, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchInfo mixedMatch, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.mixedMatchProduct = mixedMatchProduct;
             this.mixedMatch = mixedMatch;
@@ -116,12 +116,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyMixedMatchProductWithMixedMatchResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyMixedMatchProductWithMixedMatchResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyMixedMatchProductWithMixedMatchResult;
         
         public VerifyMixedMatchProductWithMixedMatchResponse() {
         }
         
-        public VerifyMixedMatchProductWithMixedMatchResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyMixedMatchProductWithMixedMatchResult) {
+        public VerifyMixedMatchProductWithMixedMatchResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyMixedMatchProductWithMixedMatchResult) {
             this.VerifyMixedMatchProductWithMixedMatchResult = VerifyMixedMatchProductWithMixedMatchResult;
         }
     }
@@ -132,13 +132,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyMultipleMixedMatchProductsWithMixedMatch", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class VerifyMultipleMixedMatchProductsWithMixedMatchRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchProductInfo[] mixedMatchProducts;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchProductInfo[] mixedMatchProducts;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchInfo mixedMatch;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchInfo mixedMatch;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=2)]
         public bool isAddingRecord;
@@ -146,7 +146,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyMultipleMixedMatchProductsWithMixedMatchRequest() {
         }
         
-        public VerifyMultipleMixedMatchProductsWithMixedMatchRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchProductInfo[] mixedMatchProducts, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchInfo mixedMatch, bool isAddingRecord) {
+        public VerifyMultipleMixedMatchProductsWithMixedMatchRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchProductInfo[] mixedMatchProducts, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchInfo mixedMatch, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.mixedMatchProducts = mixedMatchProducts;
             this.mixedMatch = mixedMatch;
@@ -161,12 +161,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyMultipleMixedMatchProductsWithMixedMatchResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyMultipleMixedMatchProductsWithMixedMatchResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyMultipleMixedMatchProductsWithMixedMatchResult;
         
         public VerifyMultipleMixedMatchProductsWithMixedMatchResponse() {
         }
         
-        public VerifyMultipleMixedMatchProductsWithMixedMatchResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyMultipleMixedMatchProductsWithMixedMatchResult) {
+        public VerifyMultipleMixedMatchProductsWithMixedMatchResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyMultipleMixedMatchProductsWithMixedMatchResult) {
             this.VerifyMultipleMixedMatchProductsWithMixedMatchResult = VerifyMultipleMixedMatchProductsWithMixedMatchResult;
         }
     }
@@ -177,15 +177,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="ConvertMixedMatchProduct", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class ConvertMixedMatchProductRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchProductInfo[] mixedMatchProducts;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchProductInfo[] mixedMatchProducts;
         
         public ConvertMixedMatchProductRequest() {
         }
         
-        public ConvertMixedMatchProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MixedMatchProductInfo[] mixedMatchProducts) {
+        public ConvertMixedMatchProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MixedMatchProductInfo[] mixedMatchProducts) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.mixedMatchProducts = mixedMatchProducts;
         }
@@ -198,12 +198,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ConvertMixedMatchProductResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewMixedMatchProductInfo[] ConvertMixedMatchProductResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewMixedMatchProductInfo[] ConvertMixedMatchProductResult;
         
         public ConvertMixedMatchProductResponse() {
         }
         
-        public ConvertMixedMatchProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewMixedMatchProductInfo[] ConvertMixedMatchProductResult) {
+        public ConvertMixedMatchProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewMixedMatchProductInfo[] ConvertMixedMatchProductResult) {
             this.ConvertMixedMatchProductResult = ConvertMixedMatchProductResult;
         }
     }
@@ -214,12 +214,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAllMixedMatchProductIds", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class GetAllMixedMatchProductIdsRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetAllMixedMatchProductIdsRequest() {
         }
         
-        public GetAllMixedMatchProductIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetAllMixedMatchProductIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -247,7 +247,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedMixedMatchProducts", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class GetModifiedMixedMatchProductsRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public System.DateTime lastModifiedDateTime;
@@ -255,7 +255,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedMixedMatchProductsRequest() {
         }
         
-        public GetModifiedMixedMatchProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public GetModifiedMixedMatchProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
         }
@@ -268,12 +268,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedMixedMatchProductsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedMixedMatchProductInfo[] GetModifiedMixedMatchProductsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedMixedMatchProductInfo[] GetModifiedMixedMatchProductsResult;
         
         public GetModifiedMixedMatchProductsResponse() {
         }
         
-        public GetModifiedMixedMatchProductsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedMixedMatchProductInfo[] GetModifiedMixedMatchProductsResult) {
+        public GetModifiedMixedMatchProductsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedMixedMatchProductInfo[] GetModifiedMixedMatchProductsResult) {
             this.GetModifiedMixedMatchProductsResult = GetModifiedMixedMatchProductsResult;
         }
     }
@@ -284,7 +284,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedMixedMatchProductsCount", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class GetModifiedMixedMatchProductsCountRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public System.DateTime lastSynchronizationDateTime;
@@ -292,7 +292,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedMixedMatchProductsCountRequest() {
         }
         
-        public GetModifiedMixedMatchProductsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public GetModifiedMixedMatchProductsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
         }
@@ -321,12 +321,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="NewOrderAdviceInfo", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class NewOrderAdviceInfoRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewOrderAdviceInfoRequest() {
         }
         
-        public NewOrderAdviceInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewOrderAdviceInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -338,12 +338,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewOrderAdviceInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.OrderAdviceInfo NewOrderAdviceInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.OrderAdviceInfo NewOrderAdviceInfoResult;
         
         public NewOrderAdviceInfoResponse() {
         }
         
-        public NewOrderAdviceInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.OrderAdviceInfo NewOrderAdviceInfoResult) {
+        public NewOrderAdviceInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.OrderAdviceInfo NewOrderAdviceInfoResult) {
             this.NewOrderAdviceInfoResult = NewOrderAdviceInfoResult;
         }
     }
@@ -354,12 +354,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="NewOrderAdvicesFilter", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class NewOrderAdvicesFilterRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewOrderAdvicesFilterRequest() {
         }
         
-        public NewOrderAdvicesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewOrderAdvicesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -371,12 +371,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewOrderAdvicesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.OrderAdvicesFilter NewOrderAdvicesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.OrderAdvicesFilter NewOrderAdvicesFilterResult;
         
         public NewOrderAdvicesFilterResponse() {
         }
         
-        public NewOrderAdvicesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.OrderAdvicesFilter NewOrderAdvicesFilterResult) {
+        public NewOrderAdvicesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.OrderAdvicesFilter NewOrderAdvicesFilterResult) {
             this.NewOrderAdvicesFilterResult = NewOrderAdvicesFilterResult;
         }
     }
@@ -387,15 +387,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddOrderAdvice", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class AddOrderAdviceRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.OrderAdviceInfo orderAdvice;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.OrderAdviceInfo orderAdvice;
         
         public AddOrderAdviceRequest() {
         }
         
-        public AddOrderAdviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.OrderAdviceInfo orderAdvice) {
+        public AddOrderAdviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.OrderAdviceInfo orderAdvice) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.orderAdvice = orderAdvice;
         }
@@ -424,7 +424,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteOrderAdvice", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class DeleteOrderAdviceRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -432,7 +432,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteOrderAdviceRequest() {
         }
         
-        public DeleteOrderAdviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteOrderAdviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -461,15 +461,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetOrderAdvices", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class GetOrderAdvicesRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.OrderAdvicesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.OrderAdvicesFilter filter;
         
         public GetOrderAdvicesRequest() {
         }
         
-        public GetOrderAdvicesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.OrderAdvicesFilter filter) {
+        public GetOrderAdvicesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.OrderAdvicesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -482,12 +482,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetOrderAdvicesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewOrderAdviceInfo[] GetOrderAdvicesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewOrderAdviceInfo[] GetOrderAdvicesResult;
         
         public GetOrderAdvicesResponse() {
         }
         
-        public GetOrderAdvicesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewOrderAdviceInfo[] GetOrderAdvicesResult) {
+        public GetOrderAdvicesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewOrderAdviceInfo[] GetOrderAdvicesResult) {
             this.GetOrderAdvicesResult = GetOrderAdvicesResult;
         }
     }
@@ -498,7 +498,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleOrderAdvice", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class GetSingleOrderAdviceRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -506,7 +506,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleOrderAdviceRequest() {
         }
         
-        public GetSingleOrderAdviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleOrderAdviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -519,12 +519,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleOrderAdviceResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.OrderAdviceInfo GetSingleOrderAdviceResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.OrderAdviceInfo GetSingleOrderAdviceResult;
         
         public GetSingleOrderAdviceResponse() {
         }
         
-        public GetSingleOrderAdviceResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.OrderAdviceInfo GetSingleOrderAdviceResult) {
+        public GetSingleOrderAdviceResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.OrderAdviceInfo GetSingleOrderAdviceResult) {
             this.GetSingleOrderAdviceResult = GetSingleOrderAdviceResult;
         }
     }

@@ -1,16 +1,16 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="NewProductCharacteristicInfo", WrapperNamespace="http://store-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class NewProductCharacteristicInfoRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewProductCharacteristicInfoRequest() {
         }
         
-        public NewProductCharacteristicInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewProductCharacteristicInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -21,12 +21,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class NewProductCharacteristicInfoResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCharacteristicInfo NewProductCharacteristicInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCharacteristicInfo NewProductCharacteristicInfoResult;
         
         public NewProductCharacteristicInfoResponse() {
         }
         
-        public NewProductCharacteristicInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCharacteristicInfo NewProductCharacteristicInfoResult) {
+        public NewProductCharacteristicInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCharacteristicInfo NewProductCharacteristicInfoResult) {
             this.NewProductCharacteristicInfoResult = NewProductCharacteristicInfoResult;
         }
     }
@@ -37,10 +37,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class AddProductCharacteristicRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCharacteristicInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCharacteristicInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=1)]
         public bool isAutoClaim;
@@ -48,7 +48,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddProductCharacteristicRequest() {
         }
         
-        public AddProductCharacteristicRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCharacteristicInfo info, bool isAutoClaim) {
+        public AddProductCharacteristicRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCharacteristicInfo info, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isAutoClaim = isAutoClaim;
@@ -77,7 +77,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class DeleteProductCharacteristicRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
         public int itemId;
@@ -85,7 +85,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteProductCharacteristicRequest() {
         }
         
-        public DeleteProductCharacteristicRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteProductCharacteristicRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -113,7 +113,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetSingleProductCharacteristicRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
         public int itemId;
@@ -121,7 +121,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleProductCharacteristicRequest() {
         }
         
-        public GetSingleProductCharacteristicRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleProductCharacteristicRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -133,12 +133,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetSingleProductCharacteristicResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCharacteristicInfo GetSingleProductCharacteristicResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCharacteristicInfo GetSingleProductCharacteristicResult;
         
         public GetSingleProductCharacteristicResponse() {
         }
         
-        public GetSingleProductCharacteristicResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCharacteristicInfo GetSingleProductCharacteristicResult) {
+        public GetSingleProductCharacteristicResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCharacteristicInfo GetSingleProductCharacteristicResult) {
             this.GetSingleProductCharacteristicResult = GetSingleProductCharacteristicResult;
         }
     }
@@ -149,7 +149,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetProductCharacteristicsRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
         public int productId;
@@ -160,7 +160,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetProductCharacteristicsRequest() {
         }
         
-        public GetProductCharacteristicsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int characteristicId) {
+        public GetProductCharacteristicsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int characteristicId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.characteristicId = characteristicId;
@@ -173,12 +173,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetProductCharacteristicsResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductCharacteristicInfo[] GetProductCharacteristicsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductCharacteristicInfo[] GetProductCharacteristicsResult;
         
         public GetProductCharacteristicsResponse() {
         }
         
-        public GetProductCharacteristicsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductCharacteristicInfo[] GetProductCharacteristicsResult) {
+        public GetProductCharacteristicsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductCharacteristicInfo[] GetProductCharacteristicsResult) {
             this.GetProductCharacteristicsResult = GetProductCharacteristicsResult;
         }
     }
@@ -189,10 +189,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class UpdateProductCharacteristicRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCharacteristicInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCharacteristicInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=1)]
         public bool isAutoClaim;
@@ -203,7 +203,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateProductCharacteristicRequest() {
         }
         
-        public UpdateProductCharacteristicRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCharacteristicInfo info, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateProductCharacteristicRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCharacteristicInfo info, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isAutoClaim = isAutoClaim;
@@ -233,10 +233,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class SmartUpdateProductCharacteristicRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCharacteristicInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCharacteristicInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=1)]
         public bool isForceUpdate;
@@ -244,7 +244,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateProductCharacteristicRequest() {
         }
         
-        public SmartUpdateProductCharacteristicRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCharacteristicInfo info, bool isForceUpdate) {
+        public SmartUpdateProductCharacteristicRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCharacteristicInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
@@ -257,10 +257,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class VerifyProductCharacteristicRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCharacteristicInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCharacteristicInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=1)]
         public bool isAddingRecord;
@@ -268,7 +268,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyProductCharacteristicRequest() {
         }
         
-        public VerifyProductCharacteristicRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCharacteristicInfo info, bool isAddingRecord) {
+        public VerifyProductCharacteristicRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCharacteristicInfo info, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isAddingRecord = isAddingRecord;
@@ -281,12 +281,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class VerifyProductCharacteristicResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProductCharacteristicResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProductCharacteristicResult;
         
         public VerifyProductCharacteristicResponse() {
         }
         
-        public VerifyProductCharacteristicResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProductCharacteristicResult) {
+        public VerifyProductCharacteristicResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProductCharacteristicResult) {
             this.VerifyProductCharacteristicResult = VerifyProductCharacteristicResult;
         }
     }
@@ -297,12 +297,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class NewProductCombinationGroupInfoRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewProductCombinationGroupInfoRequest() {
         }
         
-        public NewProductCombinationGroupInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewProductCombinationGroupInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -313,12 +313,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class NewProductCombinationGroupsFilterResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCombinationGroupsFilter NewProductCombinationGroupsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupsFilter NewProductCombinationGroupsFilterResult;
         
         public NewProductCombinationGroupsFilterResponse() {
         }
         
-        public NewProductCombinationGroupsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCombinationGroupsFilter NewProductCombinationGroupsFilterResult) {
+        public NewProductCombinationGroupsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupsFilter NewProductCombinationGroupsFilterResult) {
             this.NewProductCombinationGroupsFilterResult = NewProductCombinationGroupsFilterResult;
         }
     }
@@ -329,15 +329,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class AddProductCombinationGroupRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCombinationGroupInfo productCombinationGroup;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupInfo productCombinationGroup;
         
         public AddProductCombinationGroupRequest() {
         }
         
-        public AddProductCombinationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCombinationGroupInfo productCombinationGroup) {
+        public AddProductCombinationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupInfo productCombinationGroup) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productCombinationGroup = productCombinationGroup;
         }
@@ -365,7 +365,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class DeleteProductCombinationGroupRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
         public int itemId;
@@ -373,7 +373,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteProductCombinationGroupRequest() {
         }
         
-        public DeleteProductCombinationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteProductCombinationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -401,15 +401,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetProductCombinationGroupsRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCombinationGroupsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupsFilter filter;
         
         public GetProductCombinationGroupsRequest() {
         }
         
-        public GetProductCombinationGroupsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCombinationGroupsFilter filter) {
+        public GetProductCombinationGroupsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -421,12 +421,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetProductCombinationGroupsResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductCombinationGroupInfo[] GetProductCombinationGroupsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductCombinationGroupInfo[] GetProductCombinationGroupsResult;
         
         public GetProductCombinationGroupsResponse() {
         }
         
-        public GetProductCombinationGroupsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductCombinationGroupInfo[] GetProductCombinationGroupsResult) {
+        public GetProductCombinationGroupsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductCombinationGroupInfo[] GetProductCombinationGroupsResult) {
             this.GetProductCombinationGroupsResult = GetProductCombinationGroupsResult;
         }
     }
@@ -437,7 +437,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetSingleProductCombinationGroupRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
         public int itemId;
@@ -445,7 +445,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleProductCombinationGroupRequest() {
         }
         
-        public GetSingleProductCombinationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleProductCombinationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -457,10 +457,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class UpdateProductCombinationGroupRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCombinationGroupInfo productCombinationGroup;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupInfo productCombinationGroup;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=1)]
         public bool isForceUpdate;
@@ -468,7 +468,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateProductCombinationGroupRequest() {
         }
         
-        public UpdateProductCombinationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCombinationGroupInfo productCombinationGroup, bool isForceUpdate) {
+        public UpdateProductCombinationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupInfo productCombinationGroup, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productCombinationGroup = productCombinationGroup;
             this.isForceUpdate = isForceUpdate;

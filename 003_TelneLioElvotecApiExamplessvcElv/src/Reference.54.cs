@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddGiftCardType", WrapperNamespace="http://service.example/api", IsWrapped=true)]
@@ -7,10 +7,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddGiftCardTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypeInfo giftCardType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypeInfo giftCardType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=1)]
         public bool isAutoClaim;
@@ -18,7 +18,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddGiftCardTypeRequest() {
         }
         
-        public AddGiftCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypeInfo giftCardType, bool isAutoClaim) {
+        public AddGiftCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypeInfo giftCardType, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.giftCardType = giftCardType;
             this.isAutoClaim = isAutoClaim;
@@ -49,15 +49,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetGiftCardTypesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypesFilter filter;
         
         public GetGiftCardTypesRequest() {
         }
         
-        public GetGiftCardTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypesFilter filter) {
+        public GetGiftCardTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -70,12 +70,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewInventoryInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewInventoryInfoRequest() {
         }
         
-        public NewInventoryInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewInventoryInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -87,12 +87,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewInventoryInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InventoryInfo NewInventoryInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InventoryInfo NewInventoryInfoResult;
         
         public NewInventoryInfoResponse() {
         }
         
-        public NewInventoryInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.InventoryInfo NewInventoryInfoResult) {
+        public NewInventoryInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.InventoryInfo NewInventoryInfoResult) {
             this.NewInventoryInfoResult = NewInventoryInfoResult;
         }
     }
@@ -104,12 +104,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewInventoryFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewInventoryFilterRequest() {
         }
         
-        public NewInventoryFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewInventoryFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -121,15 +121,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddInventoryRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InventoryInfo inventory;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InventoryInfo inventory;
         
         public AddInventoryRequest() {
         }
         
-        public AddInventoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InventoryInfo inventory) {
+        public AddInventoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InventoryInfo inventory) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.inventory = inventory;
         }
@@ -159,7 +159,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleInventoryRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
         public int itemId;
@@ -167,7 +167,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleInventoryRequest() {
         }
         
-        public GetSingleInventoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleInventoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -180,12 +180,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleInventoryResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InventoryInfo GetSingleInventoryResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InventoryInfo GetSingleInventoryResult;
         
         public GetSingleInventoryResponse() {
         }
         
-        public GetSingleInventoryResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.InventoryInfo GetSingleInventoryResult) {
+        public GetSingleInventoryResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.InventoryInfo GetSingleInventoryResult) {
             this.GetSingleInventoryResult = GetSingleInventoryResult;
         }
     }
@@ -197,10 +197,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetInventoriesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InventoryFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InventoryFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=1)]
         public int offset;
@@ -214,7 +214,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetInventoriesRequest() {
         }
         
-        public GetInventoriesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InventoryFilter filter, int offset, int maxRecords, string orderBy) {
+        public GetInventoriesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InventoryFilter filter, int offset, int maxRecords, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;
@@ -230,12 +230,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetInventoriesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewInventoryInfo[] GetInventoriesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewInventoryInfo[] GetInventoriesResult;
         
         public GetInventoriesResponse() {
         }
         
-        public GetInventoriesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewInventoryInfo[] GetInventoriesResult) {
+        public GetInventoriesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewInventoryInfo[] GetInventoriesResult) {
             this.GetInventoriesResult = GetInventoriesResult;
         }
     }
@@ -247,7 +247,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteInventoryRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
         public int itemId;
@@ -255,7 +255,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteInventoryRequest() {
         }
         
-        public DeleteInventoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteInventoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -268,12 +268,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewGiftCardTypesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypesFilter NewGiftCardTypesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypesFilter NewGiftCardTypesFilterResult;
         
         public NewGiftCardTypesFilterResponse() {
         }
         
-        public NewGiftCardTypesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypesFilter NewGiftCardTypesFilterResult) {
+        public NewGiftCardTypesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypesFilter NewGiftCardTypesFilterResult) {
             this.NewGiftCardTypesFilterResult = NewGiftCardTypesFilterResult;
         }
     }
@@ -285,10 +285,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyGiftCardTypeInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypeInfo giftCardType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypeInfo giftCardType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -296,7 +296,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyGiftCardTypeInfoRequest() {
         }
         
-        public VerifyGiftCardTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypeInfo giftCardType, bool isAddingRecord) {
+        public VerifyGiftCardTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypeInfo giftCardType, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.giftCardType = giftCardType;
             this.isAddingRecord = isAddingRecord;
@@ -310,12 +310,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyGiftCardTypeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyGiftCardTypeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyGiftCardTypeInfoResult;
         
         public VerifyGiftCardTypeInfoResponse() {
         }
         
-        public VerifyGiftCardTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyGiftCardTypeInfoResult) {
+        public VerifyGiftCardTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyGiftCardTypeInfoResult) {
             this.VerifyGiftCardTypeInfoResult = VerifyGiftCardTypeInfoResult;
         }
     }
@@ -327,7 +327,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleGiftCardTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
         public int itemId;
@@ -335,7 +335,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleGiftCardTypeRequest() {
         }
         
-        public GetSingleGiftCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleGiftCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -348,15 +348,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetInventoriesCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InventoryFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InventoryFilter filter;
         
         public GetInventoriesCountRequest() {
         }
         
-        public GetInventoriesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InventoryFilter filter) {
+        public GetInventoriesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InventoryFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -386,10 +386,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateGiftCardTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypeInfo giftCardType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypeInfo giftCardType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=1)]
         public bool isAutoClaim;
@@ -400,7 +400,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateGiftCardTypeRequest() {
         }
         
-        public UpdateGiftCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypeInfo giftCardType, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateGiftCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypeInfo giftCardType, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.giftCardType = giftCardType;
             this.isAutoClaim = isAutoClaim;
@@ -432,7 +432,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteGiftCardTypeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
         public int itemId;
@@ -440,7 +440,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteGiftCardTypeRequest() {
         }
         
-        public DeleteGiftCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteGiftCardTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -453,12 +453,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewGiftCardTypeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypeInfo NewGiftCardTypeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypeInfo NewGiftCardTypeInfoResult;
         
         public NewGiftCardTypeInfoResponse() {
         }
         
-        public NewGiftCardTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypeInfo NewGiftCardTypeInfoResult) {
+        public NewGiftCardTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypeInfo NewGiftCardTypeInfoResult) {
             this.NewGiftCardTypeInfoResult = NewGiftCardTypeInfoResult;
         }
     }
@@ -470,15 +470,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesGiftCardTypesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypeInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypeInfo info;
         
         public GetCompaniesGiftCardTypesRequest() {
         }
         
-        public GetCompaniesGiftCardTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTypeInfo info) {
+        public GetCompaniesGiftCardTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTypeInfo info) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
         }
@@ -491,12 +491,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesGiftCardTypesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewGiftCardTypeInfo[] GetCompaniesGiftCardTypesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewGiftCardTypeInfo[] GetCompaniesGiftCardTypesResult;
         
         public GetCompaniesGiftCardTypesResponse() {
         }
         
-        public GetCompaniesGiftCardTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewGiftCardTypeInfo[] GetCompaniesGiftCardTypesResult) {
+        public GetCompaniesGiftCardTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewGiftCardTypeInfo[] GetCompaniesGiftCardTypesResult) {
             this.GetCompaniesGiftCardTypesResult = GetCompaniesGiftCardTypesResult;
         }
     }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="NewDiscountSaleValueRequirementsFilter", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -6,12 +6,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewDiscountSaleValueRequirementsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewDiscountSaleValueRequirementsFilterRequest() {
         }
         
-        public NewDiscountSaleValueRequirementsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewDiscountSaleValueRequirementsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -23,12 +23,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewDiscountSaleValueRequirementsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DiscountSaleValueRequirementsFilter NewDiscountSaleValueRequirementsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DiscountSaleValueRequirementsFilter NewDiscountSaleValueRequirementsFilterResult;
         
         public NewDiscountSaleValueRequirementsFilterResponse() {
         }
         
-        public NewDiscountSaleValueRequirementsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.DiscountSaleValueRequirementsFilter NewDiscountSaleValueRequirementsFilterResult) {
+        public NewDiscountSaleValueRequirementsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.DiscountSaleValueRequirementsFilter NewDiscountSaleValueRequirementsFilterResult) {
             this.NewDiscountSaleValueRequirementsFilterResult = NewDiscountSaleValueRequirementsFilterResult;
         }
     }
@@ -40,15 +40,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddDiscountSaleValueRequirementRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DiscountSaleValueRequirementInfo discountSaleValueRequirement;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DiscountSaleValueRequirementInfo discountSaleValueRequirement;
         
         public AddDiscountSaleValueRequirementRequest() {
         }
         
-        public AddDiscountSaleValueRequirementRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DiscountSaleValueRequirementInfo discountSaleValueRequirement) {
+        public AddDiscountSaleValueRequirementRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DiscountSaleValueRequirementInfo discountSaleValueRequirement) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.discountSaleValueRequirement = discountSaleValueRequirement;
         }
@@ -78,7 +78,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteDiscountSaleValueRequirementRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -86,7 +86,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteDiscountSaleValueRequirementRequest() {
         }
         
-        public DeleteDiscountSaleValueRequirementRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteDiscountSaleValueRequirementRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -99,15 +99,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetDiscountSaleValueRequirementsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DiscountSaleValueRequirementsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DiscountSaleValueRequirementsFilter filter;
         
         public GetDiscountSaleValueRequirementsRequest() {
         }
         
-        public GetDiscountSaleValueRequirementsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DiscountSaleValueRequirementsFilter filter) {
+        public GetDiscountSaleValueRequirementsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DiscountSaleValueRequirementsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -120,12 +120,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetDiscountSaleValueRequirementsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewDiscountSaleValueRequirementInfo[] GetDiscountSaleValueRequirementsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewDiscountSaleValueRequirementInfo[] GetDiscountSaleValueRequirementsResult;
         
         public GetDiscountSaleValueRequirementsResponse() {
         }
         
-        public GetDiscountSaleValueRequirementsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewDiscountSaleValueRequirementInfo[] GetDiscountSaleValueRequirementsResult) {
+        public GetDiscountSaleValueRequirementsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewDiscountSaleValueRequirementInfo[] GetDiscountSaleValueRequirementsResult) {
             this.GetDiscountSaleValueRequirementsResult = GetDiscountSaleValueRequirementsResult;
         }
     }
@@ -137,7 +137,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleDiscountSaleValueRequirementRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -145,7 +145,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleDiscountSaleValueRequirementRequest() {
         }
         
-        public GetSingleDiscountSaleValueRequirementRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleDiscountSaleValueRequirementRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -158,10 +158,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateDiscountSaleValueRequirementRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DiscountSaleValueRequirementInfo discountSaleValueRequirement;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DiscountSaleValueRequirementInfo discountSaleValueRequirement;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -169,7 +169,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateDiscountSaleValueRequirementRequest() {
         }
         
-        public UpdateDiscountSaleValueRequirementRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DiscountSaleValueRequirementInfo discountSaleValueRequirement, bool isForceUpdate) {
+        public UpdateDiscountSaleValueRequirementRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DiscountSaleValueRequirementInfo discountSaleValueRequirement, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.discountSaleValueRequirement = discountSaleValueRequirement;
             this.isForceUpdate = isForceUpdate;
@@ -200,10 +200,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyDiscountSaleValueRequirementInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DiscountSaleValueRequirementInfo discountSaleValueRequirement;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DiscountSaleValueRequirementInfo discountSaleValueRequirement;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -211,7 +211,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyDiscountSaleValueRequirementInfoRequest() {
         }
         
-        public VerifyDiscountSaleValueRequirementInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DiscountSaleValueRequirementInfo discountSaleValueRequirement, bool isAddingRecord) {
+        public VerifyDiscountSaleValueRequirementInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DiscountSaleValueRequirementInfo discountSaleValueRequirement, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.discountSaleValueRequirement = discountSaleValueRequirement;
             this.isAddingRecord = isAddingRecord;
@@ -225,12 +225,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetUniqueDiscountSaleValueRequirementNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetUniqueDiscountSaleValueRequirementNumberRequest() {
         }
         
-        public GetUniqueDiscountSaleValueRequirementNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetUniqueDiscountSaleValueRequirementNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -276,7 +276,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedDiscountSaleValueRequirementsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public System.DateTime lastModifiedDateTime;
@@ -284,7 +284,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedDiscountSaleValueRequirementsRequest() {
         }
         
-        public GetModifiedDiscountSaleValueRequirementsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public GetModifiedDiscountSaleValueRequirementsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
         }
@@ -297,7 +297,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedDiscountSaleValueRequirementsCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public System.DateTime lastSynchronizationDateTime;
@@ -305,7 +305,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedDiscountSaleValueRequirementsCountRequest() {
         }
         
-        public GetModifiedDiscountSaleValueRequirementsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public GetModifiedDiscountSaleValueRequirementsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
         }
@@ -335,12 +335,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewDisposalFeeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DisposalFeeInfo NewDisposalFeeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DisposalFeeInfo NewDisposalFeeInfoResult;
         
         public NewDisposalFeeInfoResponse() {
         }
         
-        public NewDisposalFeeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.DisposalFeeInfo NewDisposalFeeInfoResult) {
+        public NewDisposalFeeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.DisposalFeeInfo NewDisposalFeeInfoResult) {
             this.NewDisposalFeeInfoResult = NewDisposalFeeInfoResult;
         }
     }
@@ -352,12 +352,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewDisposalFeesFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewDisposalFeesFilterRequest() {
         }
         
-        public NewDisposalFeesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewDisposalFeesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -369,12 +369,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewDisposalFeesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DisposalFeesFilter NewDisposalFeesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DisposalFeesFilter NewDisposalFeesFilterResult;
         
         public NewDisposalFeesFilterResponse() {
         }
         
-        public NewDisposalFeesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.DisposalFeesFilter NewDisposalFeesFilterResult) {
+        public NewDisposalFeesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.DisposalFeesFilter NewDisposalFeesFilterResult) {
             this.NewDisposalFeesFilterResult = NewDisposalFeesFilterResult;
         }
     }
@@ -386,15 +386,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddDisposalFeeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DisposalFeeInfo disposalFee;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DisposalFeeInfo disposalFee;
         
         public AddDisposalFeeRequest() {
         }
         
-        public AddDisposalFeeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DisposalFeeInfo disposalFee) {
+        public AddDisposalFeeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DisposalFeeInfo disposalFee) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.disposalFee = disposalFee;
         }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -26,7 +26,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteClassificationGroupRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -34,7 +34,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteClassificationGroupRequest() {
         }
         
-        public DeleteClassificationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteClassificationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -64,15 +64,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetClassificationGroupsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationGroupsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationGroupsFilter filter;
         
         public GetClassificationGroupsRequest() {
         }
         
-        public GetClassificationGroupsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationGroupsFilter filter) {
+        public GetClassificationGroupsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationGroupsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -85,12 +85,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetClassificationGroupsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewClassificationGroupInfo[] GetClassificationGroupsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewClassificationGroupInfo[] GetClassificationGroupsResult;
         
         public GetClassificationGroupsResponse() {
         }
         
-        public GetClassificationGroupsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewClassificationGroupInfo[] GetClassificationGroupsResult) {
+        public GetClassificationGroupsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewClassificationGroupInfo[] GetClassificationGroupsResult) {
             this.GetClassificationGroupsResult = GetClassificationGroupsResult;
         }
     }
@@ -102,7 +102,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleClassificationGroupRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -110,7 +110,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleClassificationGroupRequest() {
         }
         
-        public GetSingleClassificationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleClassificationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -123,12 +123,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleClassificationGroupResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationGroupInfo GetSingleClassificationGroupResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationGroupInfo GetSingleClassificationGroupResult;
         
         public GetSingleClassificationGroupResponse() {
         }
         
-        public GetSingleClassificationGroupResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationGroupInfo GetSingleClassificationGroupResult) {
+        public GetSingleClassificationGroupResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationGroupInfo GetSingleClassificationGroupResult) {
             this.GetSingleClassificationGroupResult = GetSingleClassificationGroupResult;
         }
     }
@@ -140,10 +140,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateClassificationGroupRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationGroupInfo classificationGroup;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationGroupInfo classificationGroup;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -151,7 +151,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateClassificationGroupRequest() {
         }
         
-        public UpdateClassificationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationGroupInfo classificationGroup, bool isForceUpdate) {
+        public UpdateClassificationGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationGroupInfo classificationGroup, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationGroup = classificationGroup;
             this.isForceUpdate = isForceUpdate;
@@ -182,10 +182,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyClassificationGroupInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationGroupInfo classificationGroup;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationGroupInfo classificationGroup;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -193,7 +193,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyClassificationGroupInfoRequest() {
         }
         
-        public VerifyClassificationGroupInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationGroupInfo classificationGroup, bool isAddingRecord) {
+        public VerifyClassificationGroupInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationGroupInfo classificationGroup, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationGroup = classificationGroup;
             this.isAddingRecord = isAddingRecord;
@@ -207,12 +207,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyClassificationGroupInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyClassificationGroupInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyClassificationGroupInfoResult;
         
         public VerifyClassificationGroupInfoResponse() {
         }
         
-        public VerifyClassificationGroupInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyClassificationGroupInfoResult) {
+        public VerifyClassificationGroupInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyClassificationGroupInfoResult) {
             this.VerifyClassificationGroupInfoResult = VerifyClassificationGroupInfoResult;
         }
     }
@@ -224,7 +224,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedClassificationGroupsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public System.DateTime lastModifiedDateTime;
@@ -232,7 +232,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedClassificationGroupsRequest() {
         }
         
-        public GetModifiedClassificationGroupsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public GetModifiedClassificationGroupsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
         }
@@ -245,12 +245,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedClassificationGroupsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedClassificationGroupInfo[] GetModifiedClassificationGroupsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedClassificationGroupInfo[] GetModifiedClassificationGroupsResult;
         
         public GetModifiedClassificationGroupsResponse() {
         }
         
-        public GetModifiedClassificationGroupsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedClassificationGroupInfo[] GetModifiedClassificationGroupsResult) {
+        public GetModifiedClassificationGroupsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedClassificationGroupInfo[] GetModifiedClassificationGroupsResult) {
             this.GetModifiedClassificationGroupsResult = GetModifiedClassificationGroupsResult;
         }
     }
@@ -262,12 +262,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewClassificationLevel1InfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewClassificationLevel1InfoRequest() {
         }
         
-        public NewClassificationLevel1InfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewClassificationLevel1InfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -279,12 +279,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewClassificationLevel1InfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info NewClassificationLevel1InfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info NewClassificationLevel1InfoResult;
         
         public NewClassificationLevel1InfoResponse() {
         }
         
-        public NewClassificationLevel1InfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info NewClassificationLevel1InfoResult) {
+        public NewClassificationLevel1InfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info NewClassificationLevel1InfoResult) {
             this.NewClassificationLevel1InfoResult = NewClassificationLevel1InfoResult;
         }
     }
@@ -296,10 +296,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddClassificationLevel1Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info classificationLevel1;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info classificationLevel1;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -307,7 +307,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddClassificationLevel1Request() {
         }
         
-        public AddClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info classificationLevel1, bool isAutoClaim) {
+        public AddClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info classificationLevel1, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationLevel1 = classificationLevel1;
             this.isAutoClaim = isAutoClaim;
@@ -338,7 +338,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteClassificationLevel1Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -346,7 +346,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteClassificationLevel1Request() {
         }
         
-        public DeleteClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -376,7 +376,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleClassificationLevel1Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -384,7 +384,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleClassificationLevel1Request() {
         }
         
-        public GetSingleClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -397,12 +397,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleClassificationLevel1Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info GetSingleClassificationLevel1Result;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info GetSingleClassificationLevel1Result;
         
         public GetSingleClassificationLevel1Response() {
         }
         
-        public GetSingleClassificationLevel1Response(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info GetSingleClassificationLevel1Result) {
+        public GetSingleClassificationLevel1Response(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info GetSingleClassificationLevel1Result) {
             this.GetSingleClassificationLevel1Result = GetSingleClassificationLevel1Result;
         }
     }
@@ -414,7 +414,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetClassificationLevel1Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public string code;
@@ -426,7 +426,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public string description;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=3)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=4)]
         public int classificationGroupId;
@@ -440,7 +440,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetClassificationLevel1Request() {
         }
         
-        public GetClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string code, string externalCode, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly, int classificationGroupId, int skipItemId, int includeItemId) {
+        public GetClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string code, string externalCode, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly, int classificationGroupId, int skipItemId, int includeItemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.code = code;
             this.externalCode = externalCode;
@@ -459,12 +459,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetClassificationLevel1Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewClassificationLevel1Info[] GetClassificationLevel1Result;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewClassificationLevel1Info[] GetClassificationLevel1Result;
         
         public GetClassificationLevel1Response() {
         }
         
-        public GetClassificationLevel1Response(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewClassificationLevel1Info[] GetClassificationLevel1Result) {
+        public GetClassificationLevel1Response(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewClassificationLevel1Info[] GetClassificationLevel1Result) {
             this.GetClassificationLevel1Result = GetClassificationLevel1Result;
         }
     }
@@ -476,10 +476,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateClassificationLevel1Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info classificationLevel1;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info classificationLevel1;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -490,7 +490,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateClassificationLevel1Request() {
         }
         
-        public UpdateClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info classificationLevel1, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info classificationLevel1, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationLevel1 = classificationLevel1;
             this.isAutoClaim = isAutoClaim;
@@ -522,15 +522,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesClassificationLevel1Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info classificationLevel1;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info classificationLevel1;
         
         public GetCompaniesClassificationLevel1Request() {
         }
         
-        public GetCompaniesClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info classificationLevel1) {
+        public GetCompaniesClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info classificationLevel1) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationLevel1 = classificationLevel1;
         }
@@ -543,12 +543,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesClassificationLevel1Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewClassificationLevel1Info[] GetCompaniesClassificationLevel1Result;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewClassificationLevel1Info[] GetCompaniesClassificationLevel1Result;
         
         public GetCompaniesClassificationLevel1Response() {
         }
         
-        public GetCompaniesClassificationLevel1Response(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewClassificationLevel1Info[] GetCompaniesClassificationLevel1Result) {
+        public GetCompaniesClassificationLevel1Response(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewClassificationLevel1Info[] GetCompaniesClassificationLevel1Result) {
             this.GetCompaniesClassificationLevel1Result = GetCompaniesClassificationLevel1Result;
         }
     }
@@ -560,10 +560,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateClassificationLevel1Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info classificationLevel1;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info classificationLevel1;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoDetermineCode;
@@ -574,7 +574,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateClassificationLevel1Request() {
         }
         
-        public SmartUpdateClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info classificationLevel1, bool isAutoDetermineCode, bool isForceUpdate) {
+        public SmartUpdateClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info classificationLevel1, bool isAutoDetermineCode, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationLevel1 = classificationLevel1;
             this.isAutoDetermineCode = isAutoDetermineCode;

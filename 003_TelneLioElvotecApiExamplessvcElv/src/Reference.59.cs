@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     using System;
     
     
@@ -26,10 +26,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyClassificationLevel1Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info classificationLevel1;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info classificationLevel1;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -37,7 +37,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyClassificationLevel1Request() {
         }
         
-        public VerifyClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel1Info classificationLevel1, bool isAddingRecord) {
+        public VerifyClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel1Info classificationLevel1, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationLevel1 = classificationLevel1;
             this.isAddingRecord = isAddingRecord;
@@ -68,32 +68,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetUniqueClassificationLevel1CodeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetUniqueClassificationLevel1CodeRequest() {
         }
         
-        public GetUniqueClassificationLevel1CodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetUniqueClassificationLevel1CodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniqueClassificationLevel1CodeResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class GetUniqueClassificationLevel1CodeResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public long GetUniqueClassificationLevel1CodeResult;
-        
-        public GetUniqueClassificationLevel1CodeResponse() {
-        }
-        
-        public GetUniqueClassificationLevel1CodeResponse(long GetUniqueClassificationLevel1CodeResult) {
-            this.GetUniqueClassificationLevel1CodeResult = GetUniqueClassificationLevel1CodeResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -102,12 +86,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetAllClassificationLevel1IdsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetAllClassificationLevel1IdsRequest() {
         }
         
-        public GetAllClassificationLevel1IdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetAllClassificationLevel1IdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -136,7 +120,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetModifiedClassificationLevel1Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public System.DateTime lastModifiedDateTime;
@@ -144,7 +128,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedClassificationLevel1Request() {
         }
         
-        public GetModifiedClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public GetModifiedClassificationLevel1Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
         }
@@ -157,12 +141,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetModifiedClassificationLevel1Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedClassificationLevel1Info[] GetModifiedClassificationLevel1Result;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedClassificationLevel1Info[] GetModifiedClassificationLevel1Result;
         
         public GetModifiedClassificationLevel1Response() {
         }
         
-        public GetModifiedClassificationLevel1Response(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedClassificationLevel1Info[] GetModifiedClassificationLevel1Result) {
+        public GetModifiedClassificationLevel1Response(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedClassificationLevel1Info[] GetModifiedClassificationLevel1Result) {
             this.GetModifiedClassificationLevel1Result = GetModifiedClassificationLevel1Result;
         }
     }
@@ -174,7 +158,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetModifiedClassificationLevel1CountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public System.DateTime lastSynchronizationDateTime;
@@ -182,7 +166,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedClassificationLevel1CountRequest() {
         }
         
-        public GetModifiedClassificationLevel1CountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public GetModifiedClassificationLevel1CountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
         }
@@ -212,12 +196,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewClassificationLevel2345InfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewClassificationLevel2345InfoRequest() {
         }
         
-        public NewClassificationLevel2345InfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewClassificationLevel2345InfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -229,12 +213,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewClassificationLevel2345InfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info NewClassificationLevel2345InfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info NewClassificationLevel2345InfoResult;
         
         public NewClassificationLevel2345InfoResponse() {
         }
         
-        public NewClassificationLevel2345InfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info NewClassificationLevel2345InfoResult) {
+        public NewClassificationLevel2345InfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info NewClassificationLevel2345InfoResult) {
             this.NewClassificationLevel2345InfoResult = NewClassificationLevel2345InfoResult;
         }
     }
@@ -246,10 +230,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddClassificationLevel2Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info classificationLevel2;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel2;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -257,29 +241,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddClassificationLevel2Request() {
         }
         
-        public AddClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info classificationLevel2, bool isAutoClaim) {
+        public AddClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel2, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationLevel2 = classificationLevel2;
             this.isAutoClaim = isAutoClaim;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddClassificationLevel2Response", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class AddClassificationLevel2Response {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int AddClassificationLevel2Result;
-        
-        public AddClassificationLevel2Response() {
-        }
-        
-        public AddClassificationLevel2Response(int AddClassificationLevel2Result) {
-            this.AddClassificationLevel2Result = AddClassificationLevel2Result;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -288,7 +256,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteClassificationLevel2Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -296,7 +264,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteClassificationLevel2Request() {
         }
         
-        public DeleteClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -326,7 +294,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleClassificationLevel2Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -334,7 +302,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleClassificationLevel2Request() {
         }
         
-        public GetSingleClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -347,12 +315,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleClassificationLevel2Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info GetSingleClassificationLevel2Result;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info GetSingleClassificationLevel2Result;
         
         public GetSingleClassificationLevel2Response() {
         }
         
-        public GetSingleClassificationLevel2Response(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info GetSingleClassificationLevel2Result) {
+        public GetSingleClassificationLevel2Response(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info GetSingleClassificationLevel2Result) {
             this.GetSingleClassificationLevel2Result = GetSingleClassificationLevel2Result;
         }
     }
@@ -364,7 +332,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetClassificationLevel2Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int classificationLevel1Id;
@@ -379,7 +347,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public string description;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=4)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=5)]
         public int skipItemId;
@@ -390,7 +358,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetClassificationLevel2Request() {
         }
         
-        public GetClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int classificationLevel1Id, string code, string externalCode, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly, int skipItemId, int includeItemId) {
+        public GetClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int classificationLevel1Id, string code, string externalCode, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly, int skipItemId, int includeItemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationLevel1Id = classificationLevel1Id;
             this.code = code;
@@ -409,12 +377,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetClassificationLevel2Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewClassificationLevel2345Info[] GetClassificationLevel2Result;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewClassificationLevel2345Info[] GetClassificationLevel2Result;
         
         public GetClassificationLevel2Response() {
         }
         
-        public GetClassificationLevel2Response(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewClassificationLevel2345Info[] GetClassificationLevel2Result) {
+        public GetClassificationLevel2Response(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewClassificationLevel2345Info[] GetClassificationLevel2Result) {
             this.GetClassificationLevel2Result = GetClassificationLevel2Result;
         }
     }
@@ -426,10 +394,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateClassificationLevel2Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info classificationLevel2;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel2;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -440,7 +408,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateClassificationLevel2Request() {
         }
         
-        public UpdateClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info classificationLevel2, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel2, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationLevel2 = classificationLevel2;
             this.isAutoClaim = isAutoClaim;
@@ -472,15 +440,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesClassificationLevel2Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info classificationLevel2;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel2;
         
         public GetCompaniesClassificationLevel2Request() {
         }
         
-        public GetCompaniesClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info classificationLevel2) {
+        public GetCompaniesClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel2) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationLevel2 = classificationLevel2;
         }
@@ -493,12 +461,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesClassificationLevel2Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewClassificationLevel2345Info[] GetCompaniesClassificationLevel2Result;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewClassificationLevel2345Info[] GetCompaniesClassificationLevel2Result;
         
         public GetCompaniesClassificationLevel2Response() {
         }
         
-        public GetCompaniesClassificationLevel2Response(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewClassificationLevel2345Info[] GetCompaniesClassificationLevel2Result) {
+        public GetCompaniesClassificationLevel2Response(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewClassificationLevel2345Info[] GetCompaniesClassificationLevel2Result) {
             this.GetCompaniesClassificationLevel2Result = GetCompaniesClassificationLevel2Result;
         }
     }
@@ -510,10 +478,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class SmartUpdateClassificationLevel2Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info classificationLevel2;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel2;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoDetermineCode;
@@ -524,7 +492,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateClassificationLevel2Request() {
         }
         
-        public SmartUpdateClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info classificationLevel2, bool isAutoDetermineCode, bool isForceUpdate) {
+        public SmartUpdateClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel2, bool isAutoDetermineCode, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationLevel2 = classificationLevel2;
             this.isAutoDetermineCode = isAutoDetermineCode;
@@ -556,10 +524,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyClassificationLevel2Request {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info classificationLevel2;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel2;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -567,7 +535,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyClassificationLevel2Request() {
         }
         
-        public VerifyClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ClassificationLevel2345Info classificationLevel2, bool isAddingRecord) {
+        public VerifyClassificationLevel2Request(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ClassificationLevel2345Info classificationLevel2, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.classificationLevel2 = classificationLevel2;
             this.isAddingRecord = isAddingRecord;

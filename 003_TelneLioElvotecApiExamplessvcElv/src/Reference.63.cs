@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -25,7 +25,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteBookmarkRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -33,7 +33,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteBookmarkRequest() {
         }
         
-        public DeleteBookmarkRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteBookmarkRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -46,15 +46,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetBookmarksRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarksFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarksFilter filter;
         
         public GetBookmarksRequest() {
         }
         
-        public GetBookmarksRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarksFilter filter) {
+        public GetBookmarksRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarksFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -67,7 +67,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleBookmarkRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -75,7 +75,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleBookmarkRequest() {
         }
         
-        public GetSingleBookmarkRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleBookmarkRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -88,12 +88,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleBookmarkResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarkInfo GetSingleBookmarkResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkInfo GetSingleBookmarkResult;
         
         public GetSingleBookmarkResponse() {
         }
         
-        public GetSingleBookmarkResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarkInfo GetSingleBookmarkResult) {
+        public GetSingleBookmarkResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkInfo GetSingleBookmarkResult) {
             this.GetSingleBookmarkResult = GetSingleBookmarkResult;
         }
     }
@@ -105,10 +105,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateBookmarkRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarkInfo bookmark;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkInfo bookmark;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -116,7 +116,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateBookmarkRequest() {
         }
         
-        public UpdateBookmarkRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarkInfo bookmark, bool isForceUpdate) {
+        public UpdateBookmarkRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkInfo bookmark, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.bookmark = bookmark;
             this.isForceUpdate = isForceUpdate;
@@ -147,10 +147,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateBookmarkRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarkInfo bookmark;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkInfo bookmark;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -158,7 +158,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateBookmarkRequest() {
         }
         
-        public SmartUpdateBookmarkRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarkInfo bookmark, bool isForceUpdate) {
+        public SmartUpdateBookmarkRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkInfo bookmark, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.bookmark = bookmark;
             this.isForceUpdate = isForceUpdate;
@@ -189,10 +189,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyBookmarkRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarkInfo bookmark;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkInfo bookmark;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -200,7 +200,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyBookmarkRequest() {
         }
         
-        public VerifyBookmarkRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarkInfo bookmark, bool isAddingRecord) {
+        public VerifyBookmarkRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkInfo bookmark, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.bookmark = bookmark;
             this.isAddingRecord = isAddingRecord;
@@ -214,10 +214,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetUniqueBookmarkRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarkType bookmarkType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkType bookmarkType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public string defaultDescription;
@@ -225,7 +225,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetUniqueBookmarkRequest() {
         }
         
-        public GetUniqueBookmarkRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarkType bookmarkType, string defaultDescription) {
+        public GetUniqueBookmarkRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkType bookmarkType, string defaultDescription) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.bookmarkType = bookmarkType;
             this.defaultDescription = defaultDescription;
@@ -239,12 +239,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetUniqueBookmarkResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarkInfo GetUniqueBookmarkResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkInfo GetUniqueBookmarkResult;
         
         public GetUniqueBookmarkResponse() {
         }
         
-        public GetUniqueBookmarkResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.BookmarkInfo GetUniqueBookmarkResult) {
+        public GetUniqueBookmarkResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarkInfo GetUniqueBookmarkResult) {
             this.GetUniqueBookmarkResult = GetUniqueBookmarkResult;
         }
     }
@@ -256,12 +256,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewBrandPossibleLocationInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewBrandPossibleLocationInfoRequest() {
         }
         
-        public NewBrandPossibleLocationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewBrandPossibleLocationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -273,12 +273,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewBrandPossibleLocationInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandPossibleLocationInfo NewBrandPossibleLocationInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandPossibleLocationInfo NewBrandPossibleLocationInfoResult;
         
         public NewBrandPossibleLocationInfoResponse() {
         }
         
-        public NewBrandPossibleLocationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandPossibleLocationInfo NewBrandPossibleLocationInfoResult) {
+        public NewBrandPossibleLocationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandPossibleLocationInfo NewBrandPossibleLocationInfoResult) {
             this.NewBrandPossibleLocationInfoResult = NewBrandPossibleLocationInfoResult;
         }
     }
@@ -290,15 +290,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddBrandPossibleLocationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandPossibleLocationInfo brandPossibleLocation;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandPossibleLocationInfo brandPossibleLocation;
         
         public AddBrandPossibleLocationRequest() {
         }
         
-        public AddBrandPossibleLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandPossibleLocationInfo brandPossibleLocation) {
+        public AddBrandPossibleLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandPossibleLocationInfo brandPossibleLocation) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.brandPossibleLocation = brandPossibleLocation;
         }
@@ -328,7 +328,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteBrandPossibleLocationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -336,7 +336,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteBrandPossibleLocationRequest() {
         }
         
-        public DeleteBrandPossibleLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteBrandPossibleLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -349,15 +349,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetBrandPossibleLocationsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandPossibleLocationsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandPossibleLocationsFilter filter;
         
         public GetBrandPossibleLocationsRequest() {
         }
         
-        public GetBrandPossibleLocationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandPossibleLocationsFilter filter) {
+        public GetBrandPossibleLocationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandPossibleLocationsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -370,12 +370,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetBrandPossibleLocationsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewBrandPossibleLocationInfo[] GetBrandPossibleLocationsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewBrandPossibleLocationInfo[] GetBrandPossibleLocationsResult;
         
         public GetBrandPossibleLocationsResponse() {
         }
         
-        public GetBrandPossibleLocationsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewBrandPossibleLocationInfo[] GetBrandPossibleLocationsResult) {
+        public GetBrandPossibleLocationsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewBrandPossibleLocationInfo[] GetBrandPossibleLocationsResult) {
             this.GetBrandPossibleLocationsResult = GetBrandPossibleLocationsResult;
         }
     }
@@ -387,7 +387,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleBrandPossibleLocationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -395,7 +395,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleBrandPossibleLocationRequest() {
         }
         
-        public GetSingleBrandPossibleLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleBrandPossibleLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -408,10 +408,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateBrandPossibleLocationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandPossibleLocationInfo brandPossibleLocation;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandPossibleLocationInfo brandPossibleLocation;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -419,7 +419,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateBrandPossibleLocationRequest() {
         }
         
-        public UpdateBrandPossibleLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandPossibleLocationInfo brandPossibleLocation, bool isForceUpdate) {
+        public UpdateBrandPossibleLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandPossibleLocationInfo brandPossibleLocation, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.brandPossibleLocation = brandPossibleLocation;
             this.isForceUpdate = isForceUpdate;
@@ -450,10 +450,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyBrandPossibleLocationInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandPossibleLocationInfo brandPossibleLocation;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandPossibleLocationInfo brandPossibleLocation;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -461,7 +461,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyBrandPossibleLocationInfoRequest() {
         }
         
-        public VerifyBrandPossibleLocationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandPossibleLocationInfo brandPossibleLocation, bool isAddingRecord) {
+        public VerifyBrandPossibleLocationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandPossibleLocationInfo brandPossibleLocation, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.brandPossibleLocation = brandPossibleLocation;
             this.isAddingRecord = isAddingRecord;

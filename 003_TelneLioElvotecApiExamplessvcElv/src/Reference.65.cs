@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -27,10 +27,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdatePosTransactionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosTransactionInfo posTransaction;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosTransactionInfo posTransaction;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -38,7 +38,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdatePosTransactionRequest() {
         }
         
-        public UpdatePosTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosTransactionInfo posTransaction, bool isForceUpdate) {
+        public UpdatePosTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosTransactionInfo posTransaction, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.posTransaction = posTransaction;
             this.isForceUpdate = isForceUpdate;
@@ -69,10 +69,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ReProcessTransactionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosTransactionInfo posTransaction;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosTransactionInfo posTransaction;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -80,29 +80,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ReProcessTransactionRequest() {
         }
         
-        public ReProcessTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosTransactionInfo posTransaction, bool isForceUpdate) {
+        public ReProcessTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosTransactionInfo posTransaction, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.posTransaction = posTransaction;
             this.isForceUpdate = isForceUpdate;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ReProcessTransactionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class ReProcessTransactionResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int ReProcessTransactionResult;
-        
-        public ReProcessTransactionResponse() {
-        }
-        
-        public ReProcessTransactionResponse(int ReProcessTransactionResult) {
-            this.ReProcessTransactionResult = ReProcessTransactionResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="ReprocessRejectedTransactions", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
@@ -111,7 +95,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ReprocessRejectedTransactionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int storeId;
@@ -125,7 +109,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ReprocessRejectedTransactionsRequest() {
         }
         
-        public ReprocessRejectedTransactionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, System.DateTime dateFrom, System.DateTime dateTo) {
+        public ReprocessRejectedTransactionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, System.DateTime dateFrom, System.DateTime dateTo) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.dateFrom = dateFrom;
@@ -157,12 +141,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewReceiptPrinterInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewReceiptPrinterInfoRequest() {
         }
         
-        public NewReceiptPrinterInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewReceiptPrinterInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -174,12 +158,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewReceiptPrinterInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo NewReceiptPrinterInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo NewReceiptPrinterInfoResult;
         
         public NewReceiptPrinterInfoResponse() {
         }
         
-        public NewReceiptPrinterInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo NewReceiptPrinterInfoResult) {
+        public NewReceiptPrinterInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo NewReceiptPrinterInfoResult) {
             this.NewReceiptPrinterInfoResult = NewReceiptPrinterInfoResult;
         }
     }
@@ -191,10 +175,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddReceiptPrinterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo receiptPrinter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo receiptPrinter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -202,29 +186,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddReceiptPrinterRequest() {
         }
         
-        public AddReceiptPrinterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo receiptPrinter, bool isAutoClaim) {
+        public AddReceiptPrinterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo receiptPrinter, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receiptPrinter = receiptPrinter;
             this.isAutoClaim = isAutoClaim;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddReceiptPrinterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class AddReceiptPrinterResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int AddReceiptPrinterResult;
-        
-        public AddReceiptPrinterResponse() {
-        }
-        
-        public AddReceiptPrinterResponse(int AddReceiptPrinterResult) {
-            this.AddReceiptPrinterResult = AddReceiptPrinterResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteReceiptPrinter", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
@@ -233,7 +201,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteReceiptPrinterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -244,7 +212,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteReceiptPrinterRequest() {
         }
         
-        public DeleteReceiptPrinterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
+        public DeleteReceiptPrinterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
             this.isDeleteDerivedRecord = isDeleteDerivedRecord;
@@ -275,7 +243,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleReceiptPrinterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -283,7 +251,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleReceiptPrinterRequest() {
         }
         
-        public GetSingleReceiptPrinterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleReceiptPrinterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -296,24 +264,24 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetReceiptPrintersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public string description;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompanyReceiptPrintersOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCompanyReceiptPrintersOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=3)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isPosPrintersOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isPosPrintersOnly;
         
         public GetReceiptPrintersRequest() {
         }
         
-        public GetReceiptPrintersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompanyReceiptPrintersOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isPosPrintersOnly) {
+        public GetReceiptPrintersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCompanyReceiptPrintersOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isPosPrintersOnly) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.description = description;
             this.isCancelledOnly = isCancelledOnly;
@@ -329,12 +297,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetReceiptPrintersResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo[] GetReceiptPrintersResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo[] GetReceiptPrintersResult;
         
         public GetReceiptPrintersResponse() {
         }
         
-        public GetReceiptPrintersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo[] GetReceiptPrintersResult) {
+        public GetReceiptPrintersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo[] GetReceiptPrintersResult) {
             this.GetReceiptPrintersResult = GetReceiptPrintersResult;
         }
     }
@@ -346,10 +314,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateReceiptPrinterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo receiptPrinter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo receiptPrinter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -360,7 +328,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateReceiptPrinterRequest() {
         }
         
-        public UpdateReceiptPrinterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo receiptPrinter, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateReceiptPrinterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo receiptPrinter, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receiptPrinter = receiptPrinter;
             this.isAutoClaim = isAutoClaim;
@@ -368,22 +336,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateReceiptPrinterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class UpdateReceiptPrinterResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int UpdateReceiptPrinterResult;
-        
-        public UpdateReceiptPrinterResponse() {
-        }
-        
-        public UpdateReceiptPrinterResponse(int UpdateReceiptPrinterResult) {
-            this.UpdateReceiptPrinterResult = UpdateReceiptPrinterResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesReceiptPrinters", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
@@ -392,15 +344,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesReceiptPrintersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo receiptPrinter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo receiptPrinter;
         
         public GetCompaniesReceiptPrintersRequest() {
         }
         
-        public GetCompaniesReceiptPrintersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo receiptPrinter) {
+        public GetCompaniesReceiptPrintersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo receiptPrinter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receiptPrinter = receiptPrinter;
         }
@@ -413,12 +365,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesReceiptPrintersResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewReceiptPrinterInfo[] GetCompaniesReceiptPrintersResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReceiptPrinterInfo[] GetCompaniesReceiptPrintersResult;
         
         public GetCompaniesReceiptPrintersResponse() {
         }
         
-        public GetCompaniesReceiptPrintersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewReceiptPrinterInfo[] GetCompaniesReceiptPrintersResult) {
+        public GetCompaniesReceiptPrintersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReceiptPrinterInfo[] GetCompaniesReceiptPrintersResult) {
             this.GetCompaniesReceiptPrintersResult = GetCompaniesReceiptPrintersResult;
         }
     }
@@ -430,10 +382,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateReceiptPrinterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo receiptPrinter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo receiptPrinter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -441,7 +393,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateReceiptPrinterRequest() {
         }
         
-        public SmartUpdateReceiptPrinterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo receiptPrinter, bool isForceUpdate) {
+        public SmartUpdateReceiptPrinterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo receiptPrinter, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receiptPrinter = receiptPrinter;
             this.isForceUpdate = isForceUpdate;
@@ -455,10 +407,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyReceiptPrinterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo receiptPrinter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo receiptPrinter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -466,7 +418,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyReceiptPrinterRequest() {
         }
         
-        public VerifyReceiptPrinterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptPrinterInfo receiptPrinter, bool isAddingRecord) {
+        public VerifyReceiptPrinterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptPrinterInfo receiptPrinter, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receiptPrinter = receiptPrinter;
             this.isAddingRecord = isAddingRecord;
@@ -480,12 +432,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewRfidDeviceInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewRfidDeviceInfoRequest() {
         }
         
-        public NewRfidDeviceInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewRfidDeviceInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -497,12 +449,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewRfidDevicesFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewRfidDevicesFilterRequest() {
         }
         
-        public NewRfidDevicesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewRfidDevicesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -514,12 +466,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewRfidDevicesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.RfidDevicesFilter NewRfidDevicesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.RfidDevicesFilter NewRfidDevicesFilterResult;
         
         public NewRfidDevicesFilterResponse() {
         }
         
-        public NewRfidDevicesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.RfidDevicesFilter NewRfidDevicesFilterResult) {
+        public NewRfidDevicesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.RfidDevicesFilter NewRfidDevicesFilterResult) {
             this.NewRfidDevicesFilterResult = NewRfidDevicesFilterResult;
         }
     }

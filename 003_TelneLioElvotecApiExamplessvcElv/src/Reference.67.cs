@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -6,12 +6,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewSwipeReadersFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewSwipeReadersFilterRequest() {
         }
         
-        public NewSwipeReadersFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewSwipeReadersFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -23,95 +23,19 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewSwipeReadersFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SwipeReadersFilter NewSwipeReadersFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SwipeReadersFilter NewSwipeReadersFilterResult;
         
         public NewSwipeReadersFilterResponse() {
         }
         
-        public NewSwipeReadersFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SwipeReadersFilter NewSwipeReadersFilterResult) {
+        public NewSwipeReadersFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SwipeReadersFilter NewSwipeReadersFilterResult) {
             this.NewSwipeReadersFilterResult = NewSwipeReadersFilterResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSwipeReader", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class AddSwipeReaderRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SwipeReaderInfo swipeReader;
-        
-        public AddSwipeReaderRequest() {
-        }
-        
-        public AddSwipeReaderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SwipeReaderInfo swipeReader) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.swipeReader = swipeReader;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSwipeReader", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class DeleteSwipeReaderRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int itemId;
-        
-        public DeleteSwipeReaderRequest() {
-        }
-        
-        public DeleteSwipeReaderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSwipeReaderResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class DeleteSwipeReaderResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public bool DeleteSwipeReaderResult;
-        
-        public DeleteSwipeReaderResponse() {
-        }
-        
-        public DeleteSwipeReaderResponse(bool DeleteSwipeReaderResult) {
-            this.DeleteSwipeReaderResult = DeleteSwipeReaderResult;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSwipeReader", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class GetSingleSwipeReaderRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int itemId;
-        
-        public GetSingleSwipeReaderRequest() {
-        }
-        
-        public GetSingleSwipeReaderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -120,78 +44,18 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleSwipeReaderResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SwipeReaderInfo GetSingleSwipeReaderResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SwipeReaderInfo GetSingleSwipeReaderResult;
         
         public GetSingleSwipeReaderResponse() {
         }
         
-        public GetSingleSwipeReaderResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SwipeReaderInfo GetSingleSwipeReaderResult) {
+        public GetSingleSwipeReaderResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SwipeReaderInfo GetSingleSwipeReaderResult) {
             this.GetSingleSwipeReaderResult = GetSingleSwipeReaderResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSwipeReaders", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class GetSwipeReadersRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SwipeReadersFilter filter;
-        
-        public GetSwipeReadersRequest() {
-        }
-        
-        public GetSwipeReadersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SwipeReadersFilter filter) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.filter = filter;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSwipeReadersResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class GetSwipeReadersResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSwipeReaderInfo[] GetSwipeReadersResult;
-        
-        public GetSwipeReadersResponse() {
-        }
-        
-        public GetSwipeReadersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSwipeReaderInfo[] GetSwipeReadersResult) {
-            this.GetSwipeReadersResult = GetSwipeReadersResult;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSwipeReader", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class UpdateSwipeReaderRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SwipeReaderInfo swipeReader;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isForceUpdate;
-        
-        public UpdateSwipeReaderRequest() {
-        }
-        
-        public UpdateSwipeReaderRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SwipeReaderInfo swipeReader, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.swipeReader = swipeReader;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -210,30 +74,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySwipeReaderInfo", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class VerifySwipeReaderInfoRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SwipeReaderInfo swipeReader;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isAddingRecord;
-        
-        public VerifySwipeReaderInfoRequest() {
-        }
-        
-        public VerifySwipeReaderInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SwipeReaderInfo swipeReader, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.swipeReader = swipeReader;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -242,12 +82,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifySwipeReaderInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySwipeReaderInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySwipeReaderInfoResult;
         
         public VerifySwipeReaderInfoResponse() {
         }
         
-        public VerifySwipeReaderInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySwipeReaderInfoResult) {
+        public VerifySwipeReaderInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySwipeReaderInfoResult) {
             this.VerifySwipeReaderInfoResult = VerifySwipeReaderInfoResult;
         }
     }
@@ -259,12 +99,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewAssortmentInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewAssortmentInfoRequest() {
         }
         
-        public NewAssortmentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewAssortmentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -276,12 +116,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewAssortmentsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewAssortmentsFilterRequest() {
         }
         
-        public NewAssortmentsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewAssortmentsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -293,187 +133,23 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewAssortmentsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.AssortmentsFilter NewAssortmentsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.AssortmentsFilter NewAssortmentsFilterResult;
         
         public NewAssortmentsFilterResponse() {
         }
         
-        public NewAssortmentsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.AssortmentsFilter NewAssortmentsFilterResult) {
+        public NewAssortmentsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.AssortmentsFilter NewAssortmentsFilterResult) {
             this.NewAssortmentsFilterResult = NewAssortmentsFilterResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddAssortment", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class AddAssortmentRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.AssortmentInfo assortment;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isAutoClaim;
-        
-        public AddAssortmentRequest() {
-        }
-        
-        public AddAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.AssortmentInfo assortment, bool isAutoClaim) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.assortment = assortment;
-            this.isAutoClaim = isAutoClaim;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddAssortmentResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class AddAssortmentResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int AddAssortmentResult;
-        
-        public AddAssortmentResponse() {
-        }
-        
-        public AddAssortmentResponse(int AddAssortmentResult) {
-            this.AddAssortmentResult = AddAssortmentResult;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteAssortment", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class DeleteAssortmentRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int itemId;
-        
-        public DeleteAssortmentRequest() {
-        }
-        
-        public DeleteAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleAssortment", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class GetSingleAssortmentRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int itemId;
-        
-        public GetSingleAssortmentRequest() {
-        }
-        
-        public GetSingleAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAssortments", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class GetAssortmentsRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.AssortmentsFilter filter;
-        
-        public GetAssortmentsRequest() {
-        }
-        
-        public GetAssortmentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.AssortmentsFilter filter) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.filter = filter;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateAssortment", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class UpdateAssortmentRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.AssortmentInfo assortment;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isAutoClaim;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
-        public bool isForceUpdate;
-        
-        public UpdateAssortmentRequest() {
-        }
-        
-        public UpdateAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.AssortmentInfo assortment, bool isAutoClaim, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.assortment = assortment;
-            this.isAutoClaim = isAutoClaim;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateAssortmentResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class UpdateAssortmentResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int UpdateAssortmentResult;
-        
-        public UpdateAssortmentResponse() {
-        }
-        
-        public UpdateAssortmentResponse(int UpdateAssortmentResult) {
-            this.UpdateAssortmentResult = UpdateAssortmentResult;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesAssortments", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class GetCompaniesAssortmentsRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.AssortmentInfo assortment;
-        
-        public GetCompaniesAssortmentsRequest() {
-        }
-        
-        public GetCompaniesAssortmentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.AssortmentInfo assortment) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.assortment = assortment;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -482,38 +158,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesAssortmentsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewAssortmentInfo[] GetCompaniesAssortmentsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewAssortmentInfo[] GetCompaniesAssortmentsResult;
         
         public GetCompaniesAssortmentsResponse() {
         }
         
-        public GetCompaniesAssortmentsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewAssortmentInfo[] GetCompaniesAssortmentsResult) {
+        public GetCompaniesAssortmentsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewAssortmentInfo[] GetCompaniesAssortmentsResult) {
             this.GetCompaniesAssortmentsResult = GetCompaniesAssortmentsResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateAssortment", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class SmartUpdateAssortmentRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.AssortmentInfo assortment;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isForceUpdate;
-        
-        public SmartUpdateAssortmentRequest() {
-        }
-        
-        public SmartUpdateAssortmentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.AssortmentInfo assortment, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.assortment = assortment;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
 }

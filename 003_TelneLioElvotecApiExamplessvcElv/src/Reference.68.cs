@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="NewBarcodeLabelExtensionInfo", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -6,12 +6,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewBarcodeLabelExtensionInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewBarcodeLabelExtensionInfoRequest() {
         }
         
-        public NewBarcodeLabelExtensionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewBarcodeLabelExtensionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -23,12 +23,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewBarcodeLabelExtensionInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeLabelExtensionInfo NewBarcodeLabelExtensionInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeLabelExtensionInfo NewBarcodeLabelExtensionInfoResult;
         
         public NewBarcodeLabelExtensionInfoResponse() {
         }
         
-        public NewBarcodeLabelExtensionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeLabelExtensionInfo NewBarcodeLabelExtensionInfoResult) {
+        public NewBarcodeLabelExtensionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeLabelExtensionInfo NewBarcodeLabelExtensionInfoResult) {
             this.NewBarcodeLabelExtensionInfoResult = NewBarcodeLabelExtensionInfoResult;
         }
     }
@@ -40,10 +40,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddBarcodeLabelExtensionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeLabelExtensionInfo barcodeLabelExtension;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeLabelExtensionInfo barcodeLabelExtension;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -51,7 +51,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddBarcodeLabelExtensionRequest() {
         }
         
-        public AddBarcodeLabelExtensionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeLabelExtensionInfo barcodeLabelExtension, bool isAutoClaim) {
+        public AddBarcodeLabelExtensionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeLabelExtensionInfo barcodeLabelExtension, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.barcodeLabelExtension = barcodeLabelExtension;
             this.isAutoClaim = isAutoClaim;
@@ -82,7 +82,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteBarcodeLabelExtensionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -90,7 +90,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteBarcodeLabelExtensionRequest() {
         }
         
-        public DeleteBarcodeLabelExtensionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteBarcodeLabelExtensionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -103,7 +103,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleBarcodeLabelExtensionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -111,7 +111,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleBarcodeLabelExtensionRequest() {
         }
         
-        public GetSingleBarcodeLabelExtensionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleBarcodeLabelExtensionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -124,7 +124,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteKitchenNoteShortcutRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -132,7 +132,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteKitchenNoteShortcutRequest() {
         }
         
-        public DeleteKitchenNoteShortcutRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteKitchenNoteShortcutRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -145,15 +145,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetKitchenNoteShortcutsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.KitchenNoteShortcutsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.KitchenNoteShortcutsFilter filter;
         
         public GetKitchenNoteShortcutsRequest() {
         }
         
-        public GetKitchenNoteShortcutsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.KitchenNoteShortcutsFilter filter) {
+        public GetKitchenNoteShortcutsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.KitchenNoteShortcutsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -166,12 +166,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetKitchenNoteShortcutsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewKitchenNoteShortcutInfo[] GetKitchenNoteShortcutsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewKitchenNoteShortcutInfo[] GetKitchenNoteShortcutsResult;
         
         public GetKitchenNoteShortcutsResponse() {
         }
         
-        public GetKitchenNoteShortcutsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewKitchenNoteShortcutInfo[] GetKitchenNoteShortcutsResult) {
+        public GetKitchenNoteShortcutsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewKitchenNoteShortcutInfo[] GetKitchenNoteShortcutsResult) {
             this.GetKitchenNoteShortcutsResult = GetKitchenNoteShortcutsResult;
         }
     }
@@ -183,7 +183,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleKitchenNoteShortcutRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -191,7 +191,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleKitchenNoteShortcutRequest() {
         }
         
-        public GetSingleKitchenNoteShortcutRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleKitchenNoteShortcutRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -204,10 +204,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateKitchenNoteShortcutRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.KitchenNoteShortcutInfo kitchenNoteShortcut;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.KitchenNoteShortcutInfo kitchenNoteShortcut;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -215,7 +215,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateKitchenNoteShortcutRequest() {
         }
         
-        public UpdateKitchenNoteShortcutRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.KitchenNoteShortcutInfo kitchenNoteShortcut, bool isForceUpdate) {
+        public UpdateKitchenNoteShortcutRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.KitchenNoteShortcutInfo kitchenNoteShortcut, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.kitchenNoteShortcut = kitchenNoteShortcut;
             this.isForceUpdate = isForceUpdate;
@@ -246,10 +246,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyKitchenNoteShortcutInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.KitchenNoteShortcutInfo kitchenNoteShortcut;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.KitchenNoteShortcutInfo kitchenNoteShortcut;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -257,7 +257,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyKitchenNoteShortcutInfoRequest() {
         }
         
-        public VerifyKitchenNoteShortcutInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.KitchenNoteShortcutInfo kitchenNoteShortcut, bool isAddingRecord) {
+        public VerifyKitchenNoteShortcutInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.KitchenNoteShortcutInfo kitchenNoteShortcut, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.kitchenNoteShortcut = kitchenNoteShortcut;
             this.isAddingRecord = isAddingRecord;
@@ -271,12 +271,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyKitchenNoteShortcutInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyKitchenNoteShortcutInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyKitchenNoteShortcutInfoResult;
         
         public VerifyKitchenNoteShortcutInfoResponse() {
         }
         
-        public VerifyKitchenNoteShortcutInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyKitchenNoteShortcutInfoResult) {
+        public VerifyKitchenNoteShortcutInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyKitchenNoteShortcutInfoResult) {
             this.VerifyKitchenNoteShortcutInfoResult = VerifyKitchenNoteShortcutInfoResult;
         }
     }
@@ -288,12 +288,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashPaymentDelayInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashPaymentDelayInfoRequest() {
         }
         
-        public NewCashPaymentDelayInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashPaymentDelayInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -305,12 +305,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashPaymentDelayInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashPaymentDelayInfo NewCashPaymentDelayInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashPaymentDelayInfo NewCashPaymentDelayInfoResult;
         
         public NewCashPaymentDelayInfoResponse() {
         }
         
-        public NewCashPaymentDelayInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashPaymentDelayInfo NewCashPaymentDelayInfoResult) {
+        public NewCashPaymentDelayInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashPaymentDelayInfo NewCashPaymentDelayInfoResult) {
             this.NewCashPaymentDelayInfoResult = NewCashPaymentDelayInfoResult;
         }
     }
@@ -322,12 +322,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashPaymentDelaysFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashPaymentDelaysFilterRequest() {
         }
         
-        public NewCashPaymentDelaysFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashPaymentDelaysFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -339,15 +339,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddCashPaymentDelayRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashPaymentDelayInfo cashPaymentDelay;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashPaymentDelayInfo cashPaymentDelay;
         
         public AddCashPaymentDelayRequest() {
         }
         
-        public AddCashPaymentDelayRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashPaymentDelayInfo cashPaymentDelay) {
+        public AddCashPaymentDelayRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashPaymentDelayInfo cashPaymentDelay) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashPaymentDelay = cashPaymentDelay;
         }
@@ -377,7 +377,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteCashPaymentDelayRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -385,7 +385,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCashPaymentDelayRequest() {
         }
         
-        public DeleteCashPaymentDelayRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCashPaymentDelayRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -415,15 +415,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCashPaymentDelaysRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashPaymentDelaysFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashPaymentDelaysFilter filter;
         
         public GetCashPaymentDelaysRequest() {
         }
         
-        public GetCashPaymentDelaysRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashPaymentDelaysFilter filter) {
+        public GetCashPaymentDelaysRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashPaymentDelaysFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -436,12 +436,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCashPaymentDelaysResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashPaymentDelayInfo[] GetCashPaymentDelaysResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashPaymentDelayInfo[] GetCashPaymentDelaysResult;
         
         public GetCashPaymentDelaysResponse() {
         }
         
-        public GetCashPaymentDelaysResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashPaymentDelayInfo[] GetCashPaymentDelaysResult) {
+        public GetCashPaymentDelaysResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashPaymentDelayInfo[] GetCashPaymentDelaysResult) {
             this.GetCashPaymentDelaysResult = GetCashPaymentDelaysResult;
         }
     }
@@ -453,7 +453,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleCashPaymentDelayRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -461,7 +461,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCashPaymentDelayRequest() {
         }
         
-        public GetSingleCashPaymentDelayRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCashPaymentDelayRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }

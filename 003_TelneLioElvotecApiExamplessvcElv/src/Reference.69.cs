@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     using System;
     
     
@@ -9,12 +9,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleCashPaymentDelayResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashPaymentDelayInfo GetSingleCashPaymentDelayResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashPaymentDelayInfo GetSingleCashPaymentDelayResult;
 
         public GetSingleCashPaymentDelayResponse() {
         }
 
-        public GetSingleCashPaymentDelayResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashPaymentDelayInfo GetSingleCashPaymentDelayResult) {
+        public GetSingleCashPaymentDelayResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashPaymentDelayInfo GetSingleCashPaymentDelayResult) {
             this.GetSingleCashPaymentDelayResult = GetSingleCashPaymentDelayResult;
         }
     }
@@ -26,10 +26,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateCashPaymentDelayRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashPaymentDelayInfo cashPaymentDelay;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashPaymentDelayInfo cashPaymentDelay;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=1)]
         public bool isForceUpdate;
@@ -37,7 +37,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCashPaymentDelayRequest() {
         }
 
-        public UpdateCashPaymentDelayRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashPaymentDelayInfo cashPaymentDelay, bool isForceUpdate) {
+        public UpdateCashPaymentDelayRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashPaymentDelayInfo cashPaymentDelay, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashPaymentDelay = cashPaymentDelay;
             this.isForceUpdate = isForceUpdate;
@@ -68,10 +68,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyCashPaymentDelayInfoRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashPaymentDelayInfo cashPaymentDelay;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashPaymentDelayInfo cashPaymentDelay;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=1)]
         public bool isAddingRecord;
@@ -79,7 +79,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCashPaymentDelayInfoRequest() {
         }
 
-        public VerifyCashPaymentDelayInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashPaymentDelayInfo cashPaymentDelay, bool isAddingRecord) {
+        public VerifyCashPaymentDelayInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashPaymentDelayInfo cashPaymentDelay, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashPaymentDelay = cashPaymentDelay;
             this.isAddingRecord = isAddingRecord;
@@ -93,12 +93,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyCashPaymentDelayInfoResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashPaymentDelayInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashPaymentDelayInfoResult;
 
         public VerifyCashPaymentDelayInfoResponse() {
         }
 
-        public VerifyCashPaymentDelayInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashPaymentDelayInfoResult) {
+        public VerifyCashPaymentDelayInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashPaymentDelayInfoResult) {
             this.VerifyCashPaymentDelayInfoResult = VerifyCashPaymentDelayInfoResult;
         }
     }
@@ -110,12 +110,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetAllCashPaymentDelayIdsRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public GetAllCashPaymentDelayIdsRequest() {
         }
 
-        public GetAllCashPaymentDelayIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetAllCashPaymentDelayIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -127,7 +127,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetModifiedCashPaymentDelaysRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public System.DateTime lastModifiedDateTime;
@@ -135,7 +135,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedCashPaymentDelaysRequest() {
         }
 
-        public GetModifiedCashPaymentDelaysRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public GetModifiedCashPaymentDelaysRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
         }
@@ -148,12 +148,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetModifiedCashPaymentDelaysResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedCashPaymentDelayInfo[] GetModifiedCashPaymentDelaysResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedCashPaymentDelayInfo[] GetModifiedCashPaymentDelaysResult;
 
         public GetModifiedCashPaymentDelaysResponse() {
         }
 
-        public GetModifiedCashPaymentDelaysResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedCashPaymentDelayInfo[] GetModifiedCashPaymentDelaysResult) {
+        public GetModifiedCashPaymentDelaysResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedCashPaymentDelayInfo[] GetModifiedCashPaymentDelaysResult) {
             this.GetModifiedCashPaymentDelaysResult = GetModifiedCashPaymentDelaysResult;
         }
     }
@@ -165,7 +165,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetModifiedCashPaymentDelaysCountRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public System.DateTime lastSynchronizationDateTime;
@@ -173,28 +173,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedCashPaymentDelaysCountRequest() {
         }
 
-        public GetModifiedCashPaymentDelaysCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public GetModifiedCashPaymentDelaysCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedCashPaymentDelaysCountResponse", WrapperNamespace="http://posapi.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetModifiedCashPaymentDelaysCountResponse {
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public int GetModifiedCashPaymentDelaysCountResult;
-
-        public GetModifiedCashPaymentDelaysCountResponse() {
-        }
-
-        public GetModifiedCashPaymentDelaysCountResponse(int GetModifiedCashPaymentDelaysCountResult) {
-            this.GetModifiedCashPaymentDelaysCountResult = GetModifiedCashPaymentDelaysCountResult;
-        }
-    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleLastSynchronization", WrapperNamespace="http://posapi.example/api", IsWrapped=true)]
@@ -203,7 +187,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleLastSynchronizationRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public int itemId;
@@ -211,7 +195,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleLastSynchronizationRequest() {
         }
 
-        public GetSingleLastSynchronizationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleLastSynchronizationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -224,12 +208,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleLastSynchronizationResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LastSynchronizationInfo GetSingleLastSynchronizationResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LastSynchronizationInfo GetSingleLastSynchronizationResult;
 
         public GetSingleLastSynchronizationResponse() {
         }
 
-        public GetSingleLastSynchronizationResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.LastSynchronizationInfo GetSingleLastSynchronizationResult) {
+        public GetSingleLastSynchronizationResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.LastSynchronizationInfo GetSingleLastSynchronizationResult) {
             this.GetSingleLastSynchronizationResult = GetSingleLastSynchronizationResult;
         }
     }
@@ -241,7 +225,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetLastSynchronizationsRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public int posTerminalId;
@@ -258,7 +242,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetLastSynchronizationsRequest() {
         }
 
-        public GetLastSynchronizationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int posTerminalId, int userId, string ipAddress, int skipItemId) {
+        public GetLastSynchronizationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int posTerminalId, int userId, string ipAddress, int skipItemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.posTerminalId = posTerminalId;
             this.userId = userId;
@@ -274,12 +258,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetLastSynchronizationsResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LastSynchronizationInfo[] GetLastSynchronizationsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LastSynchronizationInfo[] GetLastSynchronizationsResult;
 
         public GetLastSynchronizationsResponse() {
         }
 
-        public GetLastSynchronizationsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.LastSynchronizationInfo[] GetLastSynchronizationsResult) {
+        public GetLastSynchronizationsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.LastSynchronizationInfo[] GetLastSynchronizationsResult) {
             this.GetLastSynchronizationsResult = GetLastSynchronizationsResult;
         }
     }
@@ -291,12 +275,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewParkedPosTransactionInfoResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ParkedPosTransactionInfo NewParkedPosTransactionInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ParkedPosTransactionInfo NewParkedPosTransactionInfoResult;
 
         public NewParkedPosTransactionInfoResponse() {
         }
 
-        public NewParkedPosTransactionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ParkedPosTransactionInfo NewParkedPosTransactionInfoResult) {
+        public NewParkedPosTransactionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ParkedPosTransactionInfo NewParkedPosTransactionInfoResult) {
             this.NewParkedPosTransactionInfoResult = NewParkedPosTransactionInfoResult;
         }
     }
@@ -308,15 +292,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddParkedPosTransactionRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ParkedPosTransactionInfo parkedPosTransaction;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ParkedPosTransactionInfo parkedPosTransaction;
 
         public AddParkedPosTransactionRequest() {
         }
 
-        public AddParkedPosTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ParkedPosTransactionInfo parkedPosTransaction) {
+        public AddParkedPosTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ParkedPosTransactionInfo parkedPosTransaction) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.parkedPosTransaction = parkedPosTransaction;
         }
@@ -346,7 +330,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteParkedPosTransactionRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public int itemId;
@@ -354,7 +338,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteParkedPosTransactionRequest() {
         }
 
-        public DeleteParkedPosTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteParkedPosTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -384,7 +368,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleParkedPosTransactionRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public int itemId;
@@ -392,7 +376,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleParkedPosTransactionRequest() {
         }
 
-        public GetSingleParkedPosTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleParkedPosTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -405,7 +389,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetParkedPosTransactionsRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public int storeId;
@@ -419,7 +403,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetParkedPosTransactionsRequest() {
         }
 
-        public GetParkedPosTransactionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int posTerminalId, int parkingNumber) {
+        public GetParkedPosTransactionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int posTerminalId, int parkingNumber) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.posTerminalId = posTerminalId;
@@ -434,12 +418,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetParkedPosTransactionsResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewParkedPosTransactionInfo[] GetParkedPosTransactionsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewParkedPosTransactionInfo[] GetParkedPosTransactionsResult;
 
         public GetParkedPosTransactionsResponse() {
         }
 
-        public GetParkedPosTransactionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewParkedPosTransactionInfo[] GetParkedPosTransactionsResult) {
+        public GetParkedPosTransactionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewParkedPosTransactionInfo[] GetParkedPosTransactionsResult) {
             this.GetParkedPosTransactionsResult = GetParkedPosTransactionsResult;
         }
     }
@@ -451,10 +435,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyParkedPosTransactionRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ParkedPosTransactionInfo parkedPosTransaction;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ParkedPosTransactionInfo parkedPosTransaction;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=1)]
         public bool isAddingRecord;
@@ -462,7 +446,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyParkedPosTransactionRequest() {
         }
 
-        public VerifyParkedPosTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ParkedPosTransactionInfo parkedPosTransaction, bool isAddingRecord) {
+        public VerifyParkedPosTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ParkedPosTransactionInfo parkedPosTransaction, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.parkedPosTransaction = parkedPosTransaction;
             this.isAddingRecord = isAddingRecord;
@@ -476,12 +460,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyParkedPosTransactionResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyParkedPosTransactionResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyParkedPosTransactionResult;
 
         public VerifyParkedPosTransactionResponse() {
         }
 
-        public VerifyParkedPosTransactionResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyParkedPosTransactionResult) {
+        public VerifyParkedPosTransactionResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyParkedPosTransactionResult) {
             this.VerifyParkedPosTransactionResult = VerifyParkedPosTransactionResult;
         }
     }
@@ -493,12 +477,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPaymentTypeInfoRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewPaymentTypeInfoRequest() {
         }
 
-        public NewPaymentTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewPaymentTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }

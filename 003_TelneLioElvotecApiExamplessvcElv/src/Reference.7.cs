@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     /// <remarks/>
@@ -10,11 +10,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SecurityGroupInfo securityGroup;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SecurityGroupInfo securityGroup;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=1)]
@@ -23,7 +23,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifySecurityGroupRequest() {
         }
         
-        public VerifySecurityGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SecurityGroupInfo securityGroup, bool isAddingRecord) {
+        public VerifySecurityGroupRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SecurityGroupInfo securityGroup, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.securityGroup = securityGroup;
             this.isAddingRecord = isAddingRecord;
@@ -39,12 +39,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewSecurityGroupUserInfoRequest() {
         }
         
-        public NewSecurityGroupUserInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewSecurityGroupUserInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -58,12 +58,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SecurityGroupUserInfo NewSecurityGroupUserInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SecurityGroupUserInfo NewSecurityGroupUserInfoResult;
         
         public NewSecurityGroupUserInfoResponse() {
         }
         
-        public NewSecurityGroupUserInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SecurityGroupUserInfo NewSecurityGroupUserInfoResult) {
+        public NewSecurityGroupUserInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SecurityGroupUserInfo NewSecurityGroupUserInfoResult) {
             this.NewSecurityGroupUserInfoResult = NewSecurityGroupUserInfoResult;
         }
     }
@@ -77,7 +77,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
@@ -102,7 +102,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetLowestSingleUnitPurchasePriceRequest() {
         }
         
-        public GetLowestSingleUnitPurchasePriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, bool isGetSingleConsumerUnitPrice, int supplierId, bool isIncludeVat, int countryId) {
+        public GetLowestSingleUnitPurchasePriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, bool isGetSingleConsumerUnitPrice, int supplierId, bool isIncludeVat, int countryId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.isGetSingleConsumerUnitPrice = isGetSingleConsumerUnitPrice;
@@ -141,11 +141,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=1)]
@@ -154,7 +154,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public BulkUpdatePurchaseStatusIndicatorRequest() {
         }
         
-        public BulkUpdatePurchaseStatusIndicatorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter, int newStatusId) {
+        public BulkUpdatePurchaseStatusIndicatorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter, int newStatusId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.newStatusId = newStatusId;
@@ -189,11 +189,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=1)]
@@ -202,7 +202,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public BulkUpdatePurchasePreferredRowIndicatorRequest() {
         }
         
-        public BulkUpdatePurchasePreferredRowIndicatorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter, int restrictedSupplierId) {
+        public BulkUpdatePurchasePreferredRowIndicatorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter, int restrictedSupplierId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.restrictedSupplierId = restrictedSupplierId;
@@ -237,11 +237,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=1)]
@@ -258,7 +258,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public BulkUpdatePurchaseSupplierRequest() {
         }
         
-        public BulkUpdatePurchaseSupplierRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter, int oldSupplierId, int newSupplierId, bool isSetAsPreferredSupplier) {
+        public BulkUpdatePurchaseSupplierRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter, int oldSupplierId, int newSupplierId, bool isSetAsPreferredSupplier) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.oldSupplierId = oldSupplierId;
@@ -276,16 +276,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo[] purchases;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo[] purchases;
         
         public ConvertPurchaseInfoRequest() {
         }
         
-        public ConvertPurchaseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PurchaseInfo[] purchases) {
+        public ConvertPurchaseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo[] purchases) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchases = purchases;
         }
@@ -300,7 +300,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
@@ -313,7 +313,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public RecalculatePreferredPurchaseRowRequest() {
         }
         
-        public RecalculatePreferredPurchaseRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int supplierId) {
+        public RecalculatePreferredPurchaseRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int supplierId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.supplierId = supplierId;
@@ -329,7 +329,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
@@ -338,7 +338,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetDeletedPurchaseIdsRequest() {
         }
         
-        public GetDeletedPurchaseIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime deletedDateTimeFrom) {
+        public GetDeletedPurchaseIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime deletedDateTimeFrom) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.deletedDateTimeFrom = deletedDateTimeFrom;
         }
@@ -372,7 +372,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
@@ -389,7 +389,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedPurchasesRequest() {
         }
         
-        public GetModifiedPurchasesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime, int offset, int recordCount) {
+        public GetModifiedPurchasesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime, int offset, int recordCount) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
             this.offset = offset;
@@ -406,12 +406,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedPurchaseInfo[] GetModifiedPurchasesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedPurchaseInfo[] GetModifiedPurchasesResult;
         
         public GetModifiedPurchasesResponse() {
         }
         
-        public GetModifiedPurchasesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedPurchaseInfo[] GetModifiedPurchasesResult) {
+        public GetModifiedPurchasesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedPurchaseInfo[] GetModifiedPurchasesResult) {
             this.GetModifiedPurchasesResult = GetModifiedPurchasesResult;
         }
     }
@@ -425,7 +425,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
@@ -434,7 +434,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedPurchasesCountRequest() {
         }
         
-        public GetModifiedPurchasesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public GetModifiedPurchasesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
         }
@@ -468,12 +468,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         
         /// <remarks/>
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewPriceChangeInfoRequest() {
         }
         
-        public NewPriceChangeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewPriceChangeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -12,10 +12,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddPaymentTypeRequest {
         
         [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentTypeInfo paymentType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentTypeInfo paymentType;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isAutoClaim;
@@ -23,37 +23,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddPaymentTypeRequest() {
         }
         
-        public AddPaymentTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentTypeInfo paymentType, bool isAutoClaim) {
+        public AddPaymentTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentTypeInfo paymentType, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.paymentType = paymentType;
             this.isAutoClaim = isAutoClaim;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [MessageContractAttribute(WrapperName="DeletePaymentType", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
-    [DebuggerStepThroughAttribute()]
-    public partial class DeletePaymentTypeRequest {
-        
-        [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public int itemId;
-        
-        [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
-        public bool isDeleteDerivedRecord;
-        
-        public DeletePaymentTypeRequest() {
-        }
-        
-        public DeletePaymentTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-            this.isDeleteDerivedRecord = isDeleteDerivedRecord;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -79,7 +55,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSinglePaymentTypeRequest {
         
         [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -87,7 +63,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSinglePaymentTypeRequest() {
         }
         
-        public GetSinglePaymentTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSinglePaymentTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -100,7 +76,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetPaymentTypesRequest {
         
         [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public string shortDescription;
@@ -112,18 +88,18 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public string shortKey;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=3)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentType paymentType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentType paymentType;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=4)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentType skipPaymentType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentType skipPaymentType;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=5)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly;
         
         public GetPaymentTypesRequest() {
         }
         
-        public GetPaymentTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string shortDescription, string description, string shortKey, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentType paymentType, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentType skipPaymentType, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly) {
+        public GetPaymentTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string shortDescription, string description, string shortKey, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentType paymentType, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentType skipPaymentType, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.shortDescription = shortDescription;
             this.description = description;
@@ -141,15 +117,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesPaymentTypesRequest {
         
         [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentTypeInfo paymentType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentTypeInfo paymentType;
         
         public GetCompaniesPaymentTypesRequest() {
         }
         
-        public GetCompaniesPaymentTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentTypeInfo paymentType) {
+        public GetCompaniesPaymentTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentTypeInfo paymentType) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.paymentType = paymentType;
         }
@@ -162,10 +138,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdatePaymentTypeRequest {
         
         [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentTypeInfo paymentType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentTypeInfo paymentType;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isAutoClaim;
@@ -176,7 +152,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdatePaymentTypeRequest() {
         }
         
-        public UpdatePaymentTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentTypeInfo paymentType, bool isAutoClaim, bool isForceUpdate) {
+        public UpdatePaymentTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentTypeInfo paymentType, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.paymentType = paymentType;
             this.isAutoClaim = isAutoClaim;
@@ -184,22 +160,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [MessageContractAttribute(WrapperName="UpdatePaymentTypeResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
-    [DebuggerStepThroughAttribute()]
-    public partial class UpdatePaymentTypeResponse {
-        
-        [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public int UpdatePaymentTypeResult;
-        
-        public UpdatePaymentTypeResponse() {
-        }
-        
-        public UpdatePaymentTypeResponse(int UpdatePaymentTypeResult) {
-            this.UpdatePaymentTypeResult = UpdatePaymentTypeResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -208,10 +168,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdatePaymentTypeRequest {
         
         [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentTypeInfo paymentType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentTypeInfo paymentType;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -219,7 +179,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdatePaymentTypeRequest() {
         }
         
-        public SmartUpdatePaymentTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentTypeInfo paymentType, bool isForceUpdate) {
+        public SmartUpdatePaymentTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentTypeInfo paymentType, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.paymentType = paymentType;
             this.isForceUpdate = isForceUpdate;
@@ -250,10 +210,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyPaymentTypeRequest {
         
         [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentTypeInfo paymentType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentTypeInfo paymentType;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -261,7 +221,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyPaymentTypeRequest() {
         }
         
-        public VerifyPaymentTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PaymentTypeInfo paymentType, bool isAddingRecord) {
+        public VerifyPaymentTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PaymentTypeInfo paymentType, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.paymentType = paymentType;
             this.isAddingRecord = isAddingRecord;
@@ -275,12 +235,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewPosDailyNoticeInfoRequest {
         
         [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewPosDailyNoticeInfoRequest() {
         }
         
-        public NewPosDailyNoticeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewPosDailyNoticeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -292,12 +252,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewPosDailyNoticeInfoResponse {
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosDailyNoticeInfo NewPosDailyNoticeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosDailyNoticeInfo NewPosDailyNoticeInfoResult;
         
         public NewPosDailyNoticeInfoResponse() {
         }
         
-        public NewPosDailyNoticeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosDailyNoticeInfo NewPosDailyNoticeInfoResult) {
+        public NewPosDailyNoticeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosDailyNoticeInfo NewPosDailyNoticeInfoResult) {
             this.NewPosDailyNoticeInfoResult = NewPosDailyNoticeInfoResult;
         }
     }
@@ -309,15 +269,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddPosDailyNoticeRequest {
         
         [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosDailyNoticeInfo posDailyNotice;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosDailyNoticeInfo posDailyNotice;
         
         public AddPosDailyNoticeRequest() {
         }
         
-        public AddPosDailyNoticeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosDailyNoticeInfo posDailyNotice) {
+        public AddPosDailyNoticeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosDailyNoticeInfo posDailyNotice) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.posDailyNotice = posDailyNotice;
         }
@@ -347,7 +307,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeletePosDailyNoticeRequest {
         
         [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -355,7 +315,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeletePosDailyNoticeRequest() {
         }
         
-        public DeletePosDailyNoticeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeletePosDailyNoticeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -385,7 +345,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSinglePosDailyNoticeRequest {
         
         [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -393,7 +353,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSinglePosDailyNoticeRequest() {
         }
         
-        public GetSinglePosDailyNoticeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSinglePosDailyNoticeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -406,44 +366,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSinglePosDailyNoticeResponse {
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosDailyNoticeInfo GetSinglePosDailyNoticeResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosDailyNoticeInfo GetSinglePosDailyNoticeResult;
         
         public GetSinglePosDailyNoticeResponse() {
         }
         
-        public GetSinglePosDailyNoticeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosDailyNoticeInfo GetSinglePosDailyNoticeResult) {
+        public GetSinglePosDailyNoticeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosDailyNoticeInfo GetSinglePosDailyNoticeResult) {
             this.GetSinglePosDailyNoticeResult = GetSinglePosDailyNoticeResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [MessageContractAttribute(WrapperName="GetPosDailyNotices", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
-    [DebuggerStepThroughAttribute()]
-    public partial class GetPosDailyNoticesRequest {
-        
-        [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public int storeId;
-        
-        [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
-        public System.DateTime dateFrom;
-        
-        [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=2)]
-        public System.DateTime dateTo;
-        
-        public GetPosDailyNoticesRequest() {
-        }
-        
-        public GetPosDailyNoticesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, System.DateTime dateFrom, System.DateTime dateTo) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.storeId = storeId;
-            this.dateFrom = dateFrom;
-            this.dateTo = dateTo;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -452,12 +384,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetPosDailyNoticesResponse {
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPosDailyNoticeInfo[] GetPosDailyNoticesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPosDailyNoticeInfo[] GetPosDailyNoticesResult;
         
         public GetPosDailyNoticesResponse() {
         }
         
-        public GetPosDailyNoticesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPosDailyNoticeInfo[] GetPosDailyNoticesResult) {
+        public GetPosDailyNoticesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPosDailyNoticeInfo[] GetPosDailyNoticesResult) {
             this.GetPosDailyNoticesResult = GetPosDailyNoticesResult;
         }
     }
@@ -469,10 +401,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdatePosDailyNoticeRequest {
         
         [MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosDailyNoticeInfo posDailyNotice;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosDailyNoticeInfo posDailyNotice;
         
         [MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -480,7 +412,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdatePosDailyNoticeRequest() {
         }
         
-        public UpdatePosDailyNoticeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosDailyNoticeInfo posDailyNotice, bool isForceUpdate) {
+        public UpdatePosDailyNoticeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosDailyNoticeInfo posDailyNotice, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.posDailyNotice = posDailyNotice;
             this.isForceUpdate = isForceUpdate;

@@ -1,55 +1,7 @@
 #pragma warning disable 1591
 
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyPosDailyNotice", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class VerifyPosDailyNoticeRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosDailyNoticeInfo posDailyNotice;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
-        public bool isAddingRecord;
-        
-        public VerifyPosDailyNoticeRequest() {
-        }
-        
-        public VerifyPosDailyNoticeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosDailyNoticeInfo posDailyNotice, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.posDailyNotice = posDailyNotice;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdatePosDailyNotice", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class SmartUpdatePosDailyNoticeRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosDailyNoticeInfo posDailyNotice;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
-        public bool isForceUpdate;
-        
-        public SmartUpdatePosDailyNoticeRequest() {
-        }
-        
-        public SmartUpdatePosDailyNoticeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosDailyNoticeInfo posDailyNotice, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.posDailyNotice = posDailyNotice;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdatePosDailyNoticeResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
@@ -68,22 +20,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewPosFastExecuteInfo", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class NewPosFastExecuteInfoRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        public NewPosFastExecuteInfoRequest() {
-        }
-        
-        public NewPosFastExecuteInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="NewPosFastExecuteInfoResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
@@ -92,40 +28,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPosFastExecuteInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosFastExecuteInfo NewPosFastExecuteInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosFastExecuteInfo NewPosFastExecuteInfoResult;
         
         public NewPosFastExecuteInfoResponse() {
         }
         
-        public NewPosFastExecuteInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosFastExecuteInfo NewPosFastExecuteInfoResult) {
+        public NewPosFastExecuteInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosFastExecuteInfo NewPosFastExecuteInfoResult) {
             this.NewPosFastExecuteInfoResult = NewPosFastExecuteInfoResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPosFastExecute", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class AddPosFastExecuteRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosFastExecuteInfo posFastExecute;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
-        public bool isAutoClaim;
-        
-        public AddPosFastExecuteRequest() {
-        }
-        
-        public AddPosFastExecuteRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosFastExecuteInfo posFastExecute, bool isAutoClaim) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.posFastExecute = posFastExecute;
-            this.isAutoClaim = isAutoClaim;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddPosFastExecuteResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
@@ -151,7 +63,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeletePosFastExecuteRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -159,28 +71,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeletePosFastExecuteRequest() {
         }
         
-        public DeletePosFastExecuteRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeletePosFastExecuteRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePosFastExecuteResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class DeletePosFastExecuteResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public bool DeletePosFastExecuteResult;
-        
-        public DeletePosFastExecuteResponse() {
-        }
-        
-        public DeletePosFastExecuteResponse(bool DeletePosFastExecuteResult) {
-            this.DeletePosFastExecuteResult = DeletePosFastExecuteResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSinglePosFastExecute", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
@@ -189,7 +85,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePosFastExecuteRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -197,103 +93,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSinglePosFastExecuteRequest() {
         }
         
-        public GetSinglePosFastExecuteRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSinglePosFastExecuteRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPosFastExecute", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetPosFastExecuteRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public string description;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
-        public string fastExecuteText;
-        
-        public GetPosFastExecuteRequest() {
-        }
-        
-        public GetPosFastExecuteRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, string fastExecuteText) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.description = description;
-            this.fastExecuteText = fastExecuteText;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPosFastExecuteResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetPosFastExecuteResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPosFastExecuteInfo[] GetPosFastExecuteResult;
-        
-        public GetPosFastExecuteResponse() {
-        }
-        
-        public GetPosFastExecuteResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPosFastExecuteInfo[] GetPosFastExecuteResult) {
-            this.GetPosFastExecuteResult = GetPosFastExecuteResult;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesPosFastExecute", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetCompaniesPosFastExecuteRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosFastExecuteInfo posFastExecute;
-        
-        public GetCompaniesPosFastExecuteRequest() {
-        }
-        
-        public GetCompaniesPosFastExecuteRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosFastExecuteInfo posFastExecute) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.posFastExecute = posFastExecute;
-        }
-    }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdatePosFastExecute", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class UpdatePosFastExecuteRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosFastExecuteInfo posFastExecute;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
-        public bool isAutoClaim;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=2)]
-        public bool isForceUpdate;
-        
-        public UpdatePosFastExecuteRequest() {
-        }
-        
-        public UpdatePosFastExecuteRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosFastExecuteInfo posFastExecute, bool isAutoClaim, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.posFastExecute = posFastExecute;
-            this.isAutoClaim = isAutoClaim;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="UpdatePosFastExecuteResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
@@ -312,30 +120,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyPosFastExecute", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class VerifyPosFastExecuteRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosFastExecuteInfo posFastExecute;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
-        public bool isAddingRecord;
-        
-        public VerifyPosFastExecuteRequest() {
-        }
-        
-        public VerifyPosFastExecuteRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosFastExecuteInfo posFastExecute, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.posFastExecute = posFastExecute;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyPosFastExecuteResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
@@ -344,12 +128,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyPosFastExecuteResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPosFastExecuteResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPosFastExecuteResult;
         
         public VerifyPosFastExecuteResponse() {
         }
         
-        public VerifyPosFastExecuteResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyPosFastExecuteResult) {
+        public VerifyPosFastExecuteResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPosFastExecuteResult) {
             this.VerifyPosFastExecuteResult = VerifyPosFastExecuteResult;
         }
     }
@@ -361,12 +145,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPosTerminalInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosTerminalInfo NewPosTerminalInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosTerminalInfo NewPosTerminalInfoResult;
         
         public NewPosTerminalInfoResponse() {
         }
         
-        public NewPosTerminalInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosTerminalInfo NewPosTerminalInfoResult) {
+        public NewPosTerminalInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosTerminalInfo NewPosTerminalInfoResult) {
             this.NewPosTerminalInfoResult = NewPosTerminalInfoResult;
         }
     }
@@ -378,15 +162,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddPosTerminalRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosTerminalInfo posTerminal;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosTerminalInfo posTerminal;
         
         public AddPosTerminalRequest() {
         }
         
-        public AddPosTerminalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosTerminalInfo posTerminal) {
+        public AddPosTerminalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosTerminalInfo posTerminal) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.posTerminal = posTerminal;
         }
@@ -399,7 +183,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeletePosTerminalRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -407,7 +191,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeletePosTerminalRequest() {
         }
         
-        public DeletePosTerminalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeletePosTerminalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -437,7 +221,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePosTerminalRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -445,7 +229,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSinglePosTerminalRequest() {
         }
         
-        public GetSinglePosTerminalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSinglePosTerminalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -458,60 +242,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePosTerminalResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosTerminalInfo GetSinglePosTerminalResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosTerminalInfo GetSinglePosTerminalResult;
         
         public GetSinglePosTerminalResponse() {
         }
         
-        public GetSinglePosTerminalResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PosTerminalInfo GetSinglePosTerminalResult) {
+        public GetSinglePosTerminalResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PosTerminalInfo GetSinglePosTerminalResult) {
             this.GetSinglePosTerminalResult = GetSinglePosTerminalResult;
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPosTerminals", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class GetPosTerminalsRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public int companyId;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
-        public int storeId;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=2)]
-        public short posTerminalNumber;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=3)]
-        public string description;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=4)]
-        public string computerName;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=5)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=6)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isUnassignedOnly;
-        
-        public GetPosTerminalsRequest() {
-        }
-        
-        public GetPosTerminalsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int companyId, int storeId, short posTerminalNumber, string description, string computerName, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isUnassignedOnly) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.companyId = companyId;
-            this.storeId = storeId;
-            this.posTerminalNumber = posTerminalNumber;
-            this.description = description;
-            this.computerName = computerName;
-            this.isCancelledOnly = isCancelledOnly;
-            this.isUnassignedOnly = isUnassignedOnly;
-        }
-    }
 }
 
 #pragma warning restore 1591

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     // CODEGEN: Generating message contract since the wrapper name (VerifyExpenseTypeInfo) of message VerifyExpenseTypeInfoRequest does not match the default value (VerifyExpenseTypeInfo)
@@ -9,10 +9,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyExpenseTypeInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExpenseTypeInfo expenseType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExpenseTypeInfo expenseType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -20,7 +20,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyExpenseTypeInfoRequest() {
         }
         
-        public VerifyExpenseTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExpenseTypeInfo expenseType, bool isAddingRecord) {
+        public VerifyExpenseTypeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExpenseTypeInfo expenseType, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.expenseType = expenseType;
             this.isAddingRecord = isAddingRecord;
@@ -34,12 +34,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyExpenseTypeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyExpenseTypeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyExpenseTypeInfoResult;
         
         public VerifyExpenseTypeInfoResponse() {
         }
         
-        public VerifyExpenseTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyExpenseTypeInfoResult) {
+        public VerifyExpenseTypeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyExpenseTypeInfoResult) {
             this.VerifyExpenseTypeInfoResult = VerifyExpenseTypeInfoResult;
         }
     }
@@ -52,12 +52,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetAllExpenseTypeIdsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetAllExpenseTypeIdsRequest() {
         }
         
-        public GetAllExpenseTypeIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetAllExpenseTypeIdsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -70,7 +70,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedExpenseTypesRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public System.DateTime lastModifiedDateTime;
@@ -78,7 +78,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedExpenseTypesRequest() {
         }
 
-        public GetModifiedExpenseTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
+        public GetModifiedExpenseTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastModifiedDateTime = lastModifiedDateTime;
         }
@@ -91,12 +91,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedExpenseTypesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedExpenseTypeInfo[] GetModifiedExpenseTypesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedExpenseTypeInfo[] GetModifiedExpenseTypesResult;
         
         public GetModifiedExpenseTypesResponse() {
         }
         
-        public GetModifiedExpenseTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ModifiedExpenseTypeInfo[] GetModifiedExpenseTypesResult) {
+        public GetModifiedExpenseTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedExpenseTypeInfo[] GetModifiedExpenseTypesResult) {
             this.GetModifiedExpenseTypesResult = GetModifiedExpenseTypesResult;
         }
     }
@@ -109,7 +109,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedExpenseTypesCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public System.DateTime lastSynchronizationDateTime;
@@ -117,7 +117,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedExpenseTypesCountRequest() {
         }
         
-        public GetModifiedExpenseTypesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public GetModifiedExpenseTypesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
         }
@@ -148,12 +148,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewGiftCardDefinitionInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewGiftCardDefinitionInfoRequest() {
         }
         
-        public NewGiftCardDefinitionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewGiftCardDefinitionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -165,12 +165,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewGiftCardDefinitionInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionInfo NewGiftCardDefinitionInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionInfo NewGiftCardDefinitionInfoResult;
         
         public NewGiftCardDefinitionInfoResponse() {
         }
         
-        public NewGiftCardDefinitionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionInfo NewGiftCardDefinitionInfoResult) {
+        public NewGiftCardDefinitionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionInfo NewGiftCardDefinitionInfoResult) {
             this.NewGiftCardDefinitionInfoResult = NewGiftCardDefinitionInfoResult;
         }
     }
@@ -183,12 +183,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewGiftCardDefinitionsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewGiftCardDefinitionsFilterRequest() {
         }
         
-        public NewGiftCardDefinitionsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewGiftCardDefinitionsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -200,12 +200,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewGiftCardDefinitionsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionsFilter NewGiftCardDefinitionsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionsFilter NewGiftCardDefinitionsFilterResult;
         
         public NewGiftCardDefinitionsFilterResponse() {
         }
         
-        public NewGiftCardDefinitionsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionsFilter NewGiftCardDefinitionsFilterResult) {
+        public NewGiftCardDefinitionsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionsFilter NewGiftCardDefinitionsFilterResult) {
             this.NewGiftCardDefinitionsFilterResult = NewGiftCardDefinitionsFilterResult;
         }
     }
@@ -218,15 +218,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddGiftCardDefinitionRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionInfo giftCardDefinition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionInfo giftCardDefinition;
 
         public AddGiftCardDefinitionRequest() {
         }
 
-        public AddGiftCardDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionInfo giftCardDefinition) {
+        public AddGiftCardDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionInfo giftCardDefinition) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.giftCardDefinition = giftCardDefinition;
         }
@@ -240,7 +240,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteGiftCardDefinitionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -248,7 +248,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteGiftCardDefinitionRequest() {
         }
         
-        public DeleteGiftCardDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteGiftCardDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -262,15 +262,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetGiftCardDefinitionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionsFilter filter;
         
         public GetGiftCardDefinitionsRequest() {
         }
         
-        public GetGiftCardDefinitionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionsFilter filter) {
+        public GetGiftCardDefinitionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -283,12 +283,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetGiftCardDefinitionsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewGiftCardDefinitionInfo[] GetGiftCardDefinitionsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewGiftCardDefinitionInfo[] GetGiftCardDefinitionsResult;
         
         public GetGiftCardDefinitionsResponse() {
         }
         
-        public GetGiftCardDefinitionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewGiftCardDefinitionInfo[] GetGiftCardDefinitionsResult) {
+        public GetGiftCardDefinitionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewGiftCardDefinitionInfo[] GetGiftCardDefinitionsResult) {
             this.GetGiftCardDefinitionsResult = GetGiftCardDefinitionsResult;
         }
     }
@@ -301,7 +301,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleGiftCardDefinitionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -309,7 +309,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleGiftCardDefinitionRequest() {
         }
         
-        public GetSingleGiftCardDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleGiftCardDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -322,12 +322,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleGiftCardDefinitionResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionInfo GetSingleGiftCardDefinitionResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionInfo GetSingleGiftCardDefinitionResult;
         
         public GetSingleGiftCardDefinitionResponse() {
         }
         
-        public GetSingleGiftCardDefinitionResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionInfo GetSingleGiftCardDefinitionResult) {
+        public GetSingleGiftCardDefinitionResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionInfo GetSingleGiftCardDefinitionResult) {
             this.GetSingleGiftCardDefinitionResult = GetSingleGiftCardDefinitionResult;
         }
     }
@@ -340,10 +340,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateGiftCardDefinitionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionInfo giftCardDefinition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionInfo giftCardDefinition;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -351,7 +351,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateGiftCardDefinitionRequest() {
         }
         
-        public UpdateGiftCardDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionInfo giftCardDefinition, bool isForceUpdate) {
+        public UpdateGiftCardDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionInfo giftCardDefinition, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.giftCardDefinition = giftCardDefinition;
             this.isForceUpdate = isForceUpdate;
@@ -383,10 +383,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyGiftCardDefinitionInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionInfo giftCardDefinition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionInfo giftCardDefinition;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -394,7 +394,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyGiftCardDefinitionInfoRequest() {
         }
         
-        public VerifyGiftCardDefinitionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardDefinitionInfo giftCardDefinition, bool isAddingRecord) {
+        public VerifyGiftCardDefinitionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardDefinitionInfo giftCardDefinition, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.giftCardDefinition = giftCardDefinition;
             this.isAddingRecord = isAddingRecord;
@@ -408,12 +408,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyGiftCardDefinitionInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyGiftCardDefinitionInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyGiftCardDefinitionInfoResult;
         
         public VerifyGiftCardDefinitionInfoResponse() {
         }
         
-        public VerifyGiftCardDefinitionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyGiftCardDefinitionInfoResult) {
+        public VerifyGiftCardDefinitionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyGiftCardDefinitionInfoResult) {
             this.VerifyGiftCardDefinitionInfoResult = VerifyGiftCardDefinitionInfoResult;
         }
     }
@@ -425,12 +425,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCustomerDisplayInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerDisplayInfo NewCustomerDisplayInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerDisplayInfo NewCustomerDisplayInfoResult;
         
         public NewCustomerDisplayInfoResponse() {
         }
         
-        public NewCustomerDisplayInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerDisplayInfo NewCustomerDisplayInfoResult) {
+        public NewCustomerDisplayInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerDisplayInfo NewCustomerDisplayInfoResult) {
             this.NewCustomerDisplayInfoResult = NewCustomerDisplayInfoResult;
         }
     }
@@ -443,10 +443,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCustomerDisplayRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerDisplayInfo customerDisplay;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerDisplayInfo customerDisplay;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -454,7 +454,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddCustomerDisplayRequest() {
         }
 
-        public AddCustomerDisplayRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerDisplayInfo customerDisplay, bool isAutoClaim) {
+        public AddCustomerDisplayRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerDisplayInfo customerDisplay, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.customerDisplay = customerDisplay;
             this.isAutoClaim = isAutoClaim;
@@ -486,7 +486,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteCustomerDisplayRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -497,7 +497,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCustomerDisplayRequest() {
         }
         
-        public DeleteCustomerDisplayRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
+        public DeleteCustomerDisplayRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
             this.isDeleteDerivedRecord = isDeleteDerivedRecord;

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -6,15 +6,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCustomerCountingRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerCountingInfo CustomerCounting;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerCountingInfo CustomerCounting;
         
         public AddCustomerCountingRequest() {
         }
         
-        public AddCustomerCountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerCountingInfo CustomerCounting) {
+        public AddCustomerCountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerCountingInfo CustomerCounting) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.CustomerCounting = CustomerCounting;
         }
@@ -27,7 +27,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteCustomerCountingRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -35,7 +35,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCustomerCountingRequest() {
         }
         
-        public DeleteCustomerCountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCustomerCountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -65,7 +65,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCustomerCountingRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -73,7 +73,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCustomerCountingRequest() {
         }
         
-        public GetSingleCustomerCountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCustomerCountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -86,7 +86,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCustomerCountingsRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int storeId;
@@ -98,7 +98,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public System.DateTime timestamp;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=3)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter ignoreOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter ignoreOnly;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=4)]
         public int skipItemId;
@@ -106,7 +106,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetCustomerCountingsRequest() {
         }
         
-        public GetCustomerCountingsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int customerCounterId, System.DateTime timestamp, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter ignoreOnly, int skipItemId) {
+        public GetCustomerCountingsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int customerCounterId, System.DateTime timestamp, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter ignoreOnly, int skipItemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.customerCounterId = customerCounterId;
@@ -123,12 +123,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCustomerCountingsResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCustomerCountingInfo[] GetCustomerCountingsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCustomerCountingInfo[] GetCustomerCountingsResult;
         
         public GetCustomerCountingsResponse() {
         }
         
-        public GetCustomerCountingsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCustomerCountingInfo[] GetCustomerCountingsResult) {
+        public GetCustomerCountingsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCustomerCountingInfo[] GetCustomerCountingsResult) {
             this.GetCustomerCountingsResult = GetCustomerCountingsResult;
         }
     }
@@ -140,10 +140,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateCustomerCountingRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerCountingInfo CustomerCounting;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerCountingInfo CustomerCounting;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isForceUpdate;
@@ -151,29 +151,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCustomerCountingRequest() {
         }
         
-        public UpdateCustomerCountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerCountingInfo CustomerCounting, bool isForceUpdate) {
+        public UpdateCustomerCountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerCountingInfo CustomerCounting, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.CustomerCounting = CustomerCounting;
             this.isForceUpdate = isForceUpdate;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCustomerCountingResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    public partial class UpdateCustomerCountingResponse {
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public int UpdateCustomerCountingResult;
-        
-        public UpdateCustomerCountingResponse() {
-        }
-        
-        public UpdateCustomerCountingResponse(int UpdateCustomerCountingResult) {
-            this.UpdateCustomerCountingResult = UpdateCustomerCountingResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -182,10 +166,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCustomerCountingRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerCountingInfo CustomerCounting;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerCountingInfo CustomerCounting;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isAddingRecord;
@@ -193,7 +177,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCustomerCountingRequest() {
         }
         
-        public VerifyCustomerCountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CustomerCountingInfo CustomerCounting, bool isAddingRecord) {
+        public VerifyCustomerCountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerCountingInfo CustomerCounting, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.CustomerCounting = CustomerCounting;
             this.isAddingRecord = isAddingRecord;
@@ -207,12 +191,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewEftDeviceInfoRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewEftDeviceInfoRequest() {
         }
         
-        public NewEftDeviceInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewEftDeviceInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -224,10 +208,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddEftDeviceRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.EftDeviceInfo eftDevice;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EftDeviceInfo eftDevice;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isAutoClaim;
@@ -235,29 +219,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddEftDeviceRequest() {
         }
         
-        public AddEftDeviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.EftDeviceInfo eftDevice, bool isAutoClaim) {
+        public AddEftDeviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.EftDeviceInfo eftDevice, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.eftDevice = eftDevice;
             this.isAutoClaim = isAutoClaim;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddEftDeviceResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    public partial class AddEftDeviceResponse {
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public int AddEftDeviceResult;
-        
-        public AddEftDeviceResponse() {
-        }
-        
-        public AddEftDeviceResponse(int AddEftDeviceResult) {
-            this.AddEftDeviceResult = AddEftDeviceResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -266,7 +234,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteEftDeviceRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -277,7 +245,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteEftDeviceRequest() {
         }
         
-        public DeleteEftDeviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
+        public DeleteEftDeviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
             this.isDeleteDerivedRecord = isDeleteDerivedRecord;
@@ -291,7 +259,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleEftDeviceRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -299,7 +267,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleEftDeviceRequest() {
         }
         
-        public GetSingleEftDeviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleEftDeviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -312,24 +280,24 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetEftDevicesRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public string description;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.EftDeviceType eftDeviceType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EftDeviceType eftDeviceType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=3)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompanyEftDevicesOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCompanyEftDevicesOnly;
         
         public GetEftDevicesRequest() {
         }
         
-        public GetEftDevicesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_3.EftDeviceType eftDeviceType, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompanyEftDevicesOnly) {
+        public GetEftDevicesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.EftDeviceType eftDeviceType, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCompanyEftDevicesOnly) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.description = description;
             this.eftDeviceType = eftDeviceType;
@@ -338,22 +306,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetEftDevicesResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    public partial class GetEftDevicesResponse {
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewEftDeviceInfo[] GetEftDevicesResult;
-        
-        public GetEftDevicesResponse() {
-        }
-        
-        public GetEftDevicesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewEftDeviceInfo[] GetEftDevicesResult) {
-            this.GetEftDevicesResult = GetEftDevicesResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -362,15 +314,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesEftDevicesRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.EftDeviceInfo eftDevice;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EftDeviceInfo eftDevice;
         
         public GetCompaniesEftDevicesRequest() {
         }
         
-        public GetCompaniesEftDevicesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.EftDeviceInfo eftDevice) {
+        public GetCompaniesEftDevicesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.EftDeviceInfo eftDevice) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.eftDevice = eftDevice;
         }
@@ -383,10 +335,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateEftDeviceRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.EftDeviceInfo eftDevice;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EftDeviceInfo eftDevice;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isAutoClaim;
@@ -397,7 +349,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateEftDeviceRequest() {
         }
         
-        public UpdateEftDeviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.EftDeviceInfo eftDevice, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateEftDeviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.EftDeviceInfo eftDevice, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.eftDevice = eftDevice;
             this.isAutoClaim = isAutoClaim;
@@ -405,22 +357,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateEftDeviceResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
-    public partial class UpdateEftDeviceResponse {
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public int UpdateEftDeviceResult;
-        
-        public UpdateEftDeviceResponse() {
-        }
-        
-        public UpdateEftDeviceResponse(int UpdateEftDeviceResult) {
-            this.UpdateEftDeviceResult = UpdateEftDeviceResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -429,10 +365,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateEftDeviceRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.EftDeviceInfo eftDevice;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EftDeviceInfo eftDevice;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isForceUpdate;
@@ -440,7 +376,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateEftDeviceRequest() {
         }
         
-        public SmartUpdateEftDeviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.EftDeviceInfo eftDevice, bool isForceUpdate) {
+        public SmartUpdateEftDeviceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.EftDeviceInfo eftDevice, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.eftDevice = eftDevice;
             this.isForceUpdate = isForceUpdate;

@@ -1,11 +1,11 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="ActivateGiftCards", WrapperNamespace="http://posapi.example/api", IsWrapped=true)]
     public partial class ActivateGiftCardsRequest {
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public int storeId;
@@ -37,7 +37,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ActivateGiftCardsRequest() {
         }
         
-        public ActivateGiftCardsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int customerId, int debtorId, int giftCardSaleProductId, int giftCardTypeId, int giftCardDefinitionId, long giftCardNumberFrom, int requestedNumberOfCards, decimal value) {
+        public ActivateGiftCardsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int customerId, int debtorId, int giftCardSaleProductId, int giftCardTypeId, int giftCardDefinitionId, long giftCardNumberFrom, int requestedNumberOfCards, decimal value) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.customerId = customerId;
@@ -68,7 +68,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
 }
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -76,12 +76,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewGiftCardTransactionsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewGiftCardTransactionsFilterRequest() {
         }
         
-        public NewGiftCardTransactionsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewGiftCardTransactionsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -93,17 +93,17 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewGiftCardTransactionsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTransactionsFilter NewGiftCardTransactionsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTransactionsFilter NewGiftCardTransactionsFilterResult;
         
         public NewGiftCardTransactionsFilterResponse() {
         }
         
-        public NewGiftCardTransactionsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTransactionsFilter NewGiftCardTransactionsFilterResult) {
+        public NewGiftCardTransactionsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTransactionsFilter NewGiftCardTransactionsFilterResult) {
             this.NewGiftCardTransactionsFilterResult = NewGiftCardTransactionsFilterResult;
         }
     }
 }
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -111,15 +111,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddGiftCardTransactionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTransactionInfo giftCardTransaction;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTransactionInfo giftCardTransaction;
         
         public AddGiftCardTransactionRequest() {
         }
         
-        public AddGiftCardTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTransactionInfo giftCardTransaction) {
+        public AddGiftCardTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTransactionInfo giftCardTransaction) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.giftCardTransaction = giftCardTransaction;
         }
@@ -132,7 +132,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteGiftCardTransactionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public int itemId;
@@ -140,7 +140,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteGiftCardTransactionRequest() {
         }
         
-        public DeleteGiftCardTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteGiftCardTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -153,15 +153,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetGiftCardTransactionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTransactionsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTransactionsFilter filter;
         
         public GetGiftCardTransactionsRequest() {
         }
         
-        public GetGiftCardTransactionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTransactionsFilter filter) {
+        public GetGiftCardTransactionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTransactionsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -174,12 +174,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetGiftCardTransactionsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewGiftCardTransactionInfo[] GetGiftCardTransactionsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewGiftCardTransactionInfo[] GetGiftCardTransactionsResult;
         
         public GetGiftCardTransactionsResponse() {
         }
         
-        public GetGiftCardTransactionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewGiftCardTransactionInfo[] GetGiftCardTransactionsResult) {
+        public GetGiftCardTransactionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewGiftCardTransactionInfo[] GetGiftCardTransactionsResult) {
             this.GetGiftCardTransactionsResult = GetGiftCardTransactionsResult;
         }
     }
@@ -191,7 +191,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleGiftCardTransactionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public int itemId;
@@ -199,7 +199,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleGiftCardTransactionRequest() {
         }
         
-        public GetSingleGiftCardTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleGiftCardTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -212,10 +212,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateGiftCardTransactionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTransactionInfo giftCardTransaction;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTransactionInfo giftCardTransaction;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=1)]
         public bool isForceUpdate;
@@ -223,7 +223,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateGiftCardTransactionRequest() {
         }
         
-        public UpdateGiftCardTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTransactionInfo giftCardTransaction, bool isForceUpdate) {
+        public UpdateGiftCardTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTransactionInfo giftCardTransaction, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.giftCardTransaction = giftCardTransaction;
             this.isForceUpdate = isForceUpdate;
@@ -254,10 +254,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyGiftCardTransactionInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTransactionInfo giftCardTransaction;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTransactionInfo giftCardTransaction;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=1)]
         public bool isAddingRecord;
@@ -265,7 +265,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyGiftCardTransactionInfoRequest() {
         }
         
-        public VerifyGiftCardTransactionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GiftCardTransactionInfo giftCardTransaction, bool isAddingRecord) {
+        public VerifyGiftCardTransactionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTransactionInfo giftCardTransaction, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.giftCardTransaction = giftCardTransaction;
             this.isAddingRecord = isAddingRecord;
@@ -279,12 +279,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyGiftCardTransactionInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyGiftCardTransactionInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyGiftCardTransactionInfoResult;
         
         public VerifyGiftCardTransactionInfoResponse() {
         }
         
-        public VerifyGiftCardTransactionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyGiftCardTransactionInfoResult) {
+        public VerifyGiftCardTransactionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyGiftCardTransactionInfoResult) {
             this.VerifyGiftCardTransactionInfoResult = VerifyGiftCardTransactionInfoResult;
         }
     }
@@ -296,12 +296,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewKitchenNoteShortcutInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewKitchenNoteShortcutInfoRequest() {
         }
         
-        public NewKitchenNoteShortcutInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewKitchenNoteShortcutInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -313,12 +313,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewKitchenNoteShortcutInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.KitchenNoteShortcutInfo NewKitchenNoteShortcutInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.KitchenNoteShortcutInfo NewKitchenNoteShortcutInfoResult;
         
         public NewKitchenNoteShortcutInfoResponse() {
         }
         
-        public NewKitchenNoteShortcutInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.KitchenNoteShortcutInfo NewKitchenNoteShortcutInfoResult) {
+        public NewKitchenNoteShortcutInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.KitchenNoteShortcutInfo NewKitchenNoteShortcutInfoResult) {
             this.NewKitchenNoteShortcutInfoResult = NewKitchenNoteShortcutInfoResult;
         }
     }
@@ -330,12 +330,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewKitchenNoteShortcutsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewKitchenNoteShortcutsFilterRequest() {
         }
         
-        public NewKitchenNoteShortcutsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewKitchenNoteShortcutsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -347,15 +347,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddKitchenNoteShortcutRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.KitchenNoteShortcutInfo kitchenNoteShortcut;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.KitchenNoteShortcutInfo kitchenNoteShortcut;
         
         public AddKitchenNoteShortcutRequest() {
         }
         
-        public AddKitchenNoteShortcutRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.KitchenNoteShortcutInfo kitchenNoteShortcut) {
+        public AddKitchenNoteShortcutRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.KitchenNoteShortcutInfo kitchenNoteShortcut) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.kitchenNoteShortcut = kitchenNoteShortcut;
         }
@@ -368,15 +368,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCashDeclarationExpenseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseInfo cashDeclarationExpense;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseInfo cashDeclarationExpense;
         
         public AddCashDeclarationExpenseRequest() {
         }
         
-        public AddCashDeclarationExpenseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseInfo cashDeclarationExpense) {
+        public AddCashDeclarationExpenseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseInfo cashDeclarationExpense) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationExpense = cashDeclarationExpense;
         }
@@ -406,7 +406,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteCashDeclarationExpenseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public int itemId;
@@ -414,7 +414,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCashDeclarationExpenseRequest() {
         }
         
-        public DeleteCashDeclarationExpenseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCashDeclarationExpenseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -444,15 +444,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashDeclarationExpensesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://posapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpensesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpensesFilter filter;
         
         public GetCashDeclarationExpensesRequest() {
         }
         
-        public GetCashDeclarationExpensesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpensesFilter filter) {
+        public GetCashDeclarationExpensesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpensesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCashDeclarationExpensesResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -6,12 +6,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashDeclarationExpensesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationExpenseInfo[] GetCashDeclarationExpensesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationExpenseInfo[] GetCashDeclarationExpensesResult;
         
         public GetCashDeclarationExpensesResponse() {
         }
         
-        public GetCashDeclarationExpensesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationExpenseInfo[] GetCashDeclarationExpensesResult) {
+        public GetCashDeclarationExpensesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationExpenseInfo[] GetCashDeclarationExpensesResult) {
             this.GetCashDeclarationExpensesResult = GetCashDeclarationExpensesResult;
         }
     }
@@ -23,7 +23,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashDeclarationExpenseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -31,7 +31,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCashDeclarationExpenseRequest() {
         }
         
-        public GetSingleCashDeclarationExpenseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCashDeclarationExpenseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -44,12 +44,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashDeclarationExpenseResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseInfo GetSingleCashDeclarationExpenseResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseInfo GetSingleCashDeclarationExpenseResult;
         
         public GetSingleCashDeclarationExpenseResponse() {
         }
         
-        public GetSingleCashDeclarationExpenseResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseInfo GetSingleCashDeclarationExpenseResult) {
+        public GetSingleCashDeclarationExpenseResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseInfo GetSingleCashDeclarationExpenseResult) {
             this.GetSingleCashDeclarationExpenseResult = GetSingleCashDeclarationExpenseResult;
         }
     }
@@ -61,10 +61,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateCashDeclarationExpenseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseInfo cashDeclarationExpense;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseInfo cashDeclarationExpense;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isForceUpdate;
@@ -72,7 +72,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCashDeclarationExpenseRequest() {
         }
         
-        public UpdateCashDeclarationExpenseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseInfo cashDeclarationExpense, bool isForceUpdate) {
+        public UpdateCashDeclarationExpenseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseInfo cashDeclarationExpense, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationExpense = cashDeclarationExpense;
             this.isForceUpdate = isForceUpdate;
@@ -103,10 +103,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCashDeclarationExpenseInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseInfo cashDeclarationExpense;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseInfo cashDeclarationExpense;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isAddingRecord;
@@ -114,7 +114,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCashDeclarationExpenseInfoRequest() {
         }
         
-        public VerifyCashDeclarationExpenseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseInfo cashDeclarationExpense, bool isAddingRecord) {
+        public VerifyCashDeclarationExpenseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseInfo cashDeclarationExpense, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationExpense = cashDeclarationExpense;
             this.isAddingRecord = isAddingRecord;
@@ -128,12 +128,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCashDeclarationExpenseInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationExpenseInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationExpenseInfoResult;
         
         public VerifyCashDeclarationExpenseInfoResponse() {
         }
         
-        public VerifyCashDeclarationExpenseInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationExpenseInfoResult) {
+        public VerifyCashDeclarationExpenseInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationExpenseInfoResult) {
             this.VerifyCashDeclarationExpenseInfoResult = VerifyCashDeclarationExpenseInfoResult;
         }
     }
@@ -145,12 +145,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationExpenseSpecificationInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashDeclarationExpenseSpecificationInfoRequest() {
         }
         
-        public NewCashDeclarationExpenseSpecificationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationExpenseSpecificationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -162,12 +162,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationExpenseSpecificationInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationInfo NewCashDeclarationExpenseSpecificationInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationInfo NewCashDeclarationExpenseSpecificationInfoResult;
         
         public NewCashDeclarationExpenseSpecificationInfoResponse() {
         }
         
-        public NewCashDeclarationExpenseSpecificationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationInfo NewCashDeclarationExpenseSpecificationInfoResult) {
+        public NewCashDeclarationExpenseSpecificationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationInfo NewCashDeclarationExpenseSpecificationInfoResult) {
             this.NewCashDeclarationExpenseSpecificationInfoResult = NewCashDeclarationExpenseSpecificationInfoResult;
         }
     }
@@ -179,12 +179,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationExpenseSpecificationsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashDeclarationExpenseSpecificationsFilterRequest() {
         }
         
-        public NewCashDeclarationExpenseSpecificationsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationExpenseSpecificationsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -196,12 +196,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationExpenseSpecificationsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationsFilter NewCashDeclarationExpenseSpecificationsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationsFilter NewCashDeclarationExpenseSpecificationsFilterResult;
         
         public NewCashDeclarationExpenseSpecificationsFilterResponse() {
         }
         
-        public NewCashDeclarationExpenseSpecificationsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationsFilter NewCashDeclarationExpenseSpecificationsFilterResult) {
+        public NewCashDeclarationExpenseSpecificationsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationsFilter NewCashDeclarationExpenseSpecificationsFilterResult) {
             this.NewCashDeclarationExpenseSpecificationsFilterResult = NewCashDeclarationExpenseSpecificationsFilterResult;
         }
     }
@@ -213,15 +213,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCashDeclarationExpenseSpecificationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationInfo cashDeclarationExpenseSpecification;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationInfo cashDeclarationExpenseSpecification;
         
         public AddCashDeclarationExpenseSpecificationRequest() {
         }
         
-        public AddCashDeclarationExpenseSpecificationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationInfo cashDeclarationExpenseSpecification) {
+        public AddCashDeclarationExpenseSpecificationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationInfo cashDeclarationExpenseSpecification) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationExpenseSpecification = cashDeclarationExpenseSpecification;
         }
@@ -251,7 +251,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteCashDeclarationExpenseSpecificationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -259,7 +259,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCashDeclarationExpenseSpecificationRequest() {
         }
         
-        public DeleteCashDeclarationExpenseSpecificationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCashDeclarationExpenseSpecificationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -289,15 +289,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashDeclarationExpenseSpecificationsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationsFilter filter;
         
         public GetCashDeclarationExpenseSpecificationsRequest() {
         }
         
-        public GetCashDeclarationExpenseSpecificationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationsFilter filter) {
+        public GetCashDeclarationExpenseSpecificationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -310,12 +310,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashDeclarationExpenseSpecificationsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationExpenseSpecificationInfo[] GetCashDeclarationExpenseSpecificationsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationExpenseSpecificationInfo[] GetCashDeclarationExpenseSpecificationsResult;
         
         public GetCashDeclarationExpenseSpecificationsResponse() {
         }
         
-        public GetCashDeclarationExpenseSpecificationsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationExpenseSpecificationInfo[] GetCashDeclarationExpenseSpecificationsResult) {
+        public GetCashDeclarationExpenseSpecificationsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationExpenseSpecificationInfo[] GetCashDeclarationExpenseSpecificationsResult) {
             this.GetCashDeclarationExpenseSpecificationsResult = GetCashDeclarationExpenseSpecificationsResult;
         }
     }
@@ -327,7 +327,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashDeclarationExpenseSpecificationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int itemId;
@@ -335,7 +335,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCashDeclarationExpenseSpecificationRequest() {
         }
         
-        public GetSingleCashDeclarationExpenseSpecificationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCashDeclarationExpenseSpecificationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -348,12 +348,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashDeclarationExpenseSpecificationResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationInfo GetSingleCashDeclarationExpenseSpecificationResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationInfo GetSingleCashDeclarationExpenseSpecificationResult;
         
         public GetSingleCashDeclarationExpenseSpecificationResponse() {
         }
         
-        public GetSingleCashDeclarationExpenseSpecificationResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationInfo GetSingleCashDeclarationExpenseSpecificationResult) {
+        public GetSingleCashDeclarationExpenseSpecificationResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationInfo GetSingleCashDeclarationExpenseSpecificationResult) {
             this.GetSingleCashDeclarationExpenseSpecificationResult = GetSingleCashDeclarationExpenseSpecificationResult;
         }
     }
@@ -365,10 +365,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateCashDeclarationExpenseSpecificationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationInfo cashDeclarationExpenseSpecification;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationInfo cashDeclarationExpenseSpecification;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isForceUpdate;
@@ -376,7 +376,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCashDeclarationExpenseSpecificationRequest() {
         }
         
-        public UpdateCashDeclarationExpenseSpecificationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationInfo cashDeclarationExpenseSpecification, bool isForceUpdate) {
+        public UpdateCashDeclarationExpenseSpecificationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationInfo cashDeclarationExpenseSpecification, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationExpenseSpecification = cashDeclarationExpenseSpecification;
             this.isForceUpdate = isForceUpdate;
@@ -407,10 +407,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCashDeclarationExpenseSpecificationInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationInfo cashDeclarationExpenseSpecification;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationInfo cashDeclarationExpenseSpecification;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
         public bool isAddingRecord;
@@ -418,7 +418,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCashDeclarationExpenseSpecificationInfoRequest() {
         }
         
-        public VerifyCashDeclarationExpenseSpecificationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseSpecificationInfo cashDeclarationExpenseSpecification, bool isAddingRecord) {
+        public VerifyCashDeclarationExpenseSpecificationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseSpecificationInfo cashDeclarationExpenseSpecification, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationExpenseSpecification = cashDeclarationExpenseSpecification;
             this.isAddingRecord = isAddingRecord;
@@ -432,12 +432,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCashDeclarationExpenseSpecificationInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationExpenseSpecificationInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationExpenseSpecificationInfoResult;
         
         public VerifyCashDeclarationExpenseSpecificationInfoResponse() {
         }
         
-        public VerifyCashDeclarationExpenseSpecificationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationExpenseSpecificationInfoResult) {
+        public VerifyCashDeclarationExpenseSpecificationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationExpenseSpecificationInfoResult) {
             this.VerifyCashDeclarationExpenseSpecificationInfoResult = VerifyCashDeclarationExpenseSpecificationInfoResult;
         }
     }
@@ -449,12 +449,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationJournalInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashDeclarationJournalInfoRequest() {
         }
         
-        public NewCashDeclarationJournalInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationJournalInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -466,12 +466,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationJournalInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationJournalInfo NewCashDeclarationJournalInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationJournalInfo NewCashDeclarationJournalInfoResult;
         
         public NewCashDeclarationJournalInfoResponse() {
         }
         
-        public NewCashDeclarationJournalInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationJournalInfo NewCashDeclarationJournalInfoResult) {
+        public NewCashDeclarationJournalInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationJournalInfo NewCashDeclarationJournalInfoResult) {
             this.NewCashDeclarationJournalInfoResult = NewCashDeclarationJournalInfoResult;
         }
     }
@@ -483,12 +483,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationJournalsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashDeclarationJournalsFilterRequest() {
         }
         
-        public NewCashDeclarationJournalsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationJournalsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -500,12 +500,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationJournalsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationJournalsFilter NewCashDeclarationJournalsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationJournalsFilter NewCashDeclarationJournalsFilterResult;
         
         public NewCashDeclarationJournalsFilterResponse() {
         }
         
-        public NewCashDeclarationJournalsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationJournalsFilter NewCashDeclarationJournalsFilterResult) {
+        public NewCashDeclarationJournalsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationJournalsFilter NewCashDeclarationJournalsFilterResult) {
             this.NewCashDeclarationJournalsFilterResult = NewCashDeclarationJournalsFilterResult;
         }
     }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCashDeclarationJournalRow", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
@@ -6,10 +6,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateCashDeclarationJournalRowRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationJournalRowInfo cashDeclarationJournalRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationJournalRowInfo cashDeclarationJournalRow;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -17,7 +17,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCashDeclarationJournalRowRequest() {
         }
 
-        public UpdateCashDeclarationJournalRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationJournalRowInfo cashDeclarationJournalRow, bool isForceUpdate) {
+        public UpdateCashDeclarationJournalRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationJournalRowInfo cashDeclarationJournalRow, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationJournalRow = cashDeclarationJournalRow;
             this.isForceUpdate = isForceUpdate;
@@ -48,10 +48,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCashDeclarationJournalRowInfoRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationJournalRowInfo cashDeclarationJournalRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationJournalRowInfo cashDeclarationJournalRow;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -59,7 +59,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCashDeclarationJournalRowInfoRequest() {
         }
 
-        public VerifyCashDeclarationJournalRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationJournalRowInfo cashDeclarationJournalRow, bool isAddingRecord) {
+        public VerifyCashDeclarationJournalRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationJournalRowInfo cashDeclarationJournalRow, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationJournalRow = cashDeclarationJournalRow;
             this.isAddingRecord = isAddingRecord;
@@ -73,12 +73,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCashDeclarationJournalRowInfoResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationJournalRowInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationJournalRowInfoResult;
 
         public VerifyCashDeclarationJournalRowInfoResponse() {
         }
 
-        public VerifyCashDeclarationJournalRowInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationJournalRowInfoResult) {
+        public VerifyCashDeclarationJournalRowInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationJournalRowInfoResult) {
             this.VerifyCashDeclarationJournalRowInfoResult = VerifyCashDeclarationJournalRowInfoResult;
         }
     }
@@ -90,12 +90,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationPaymentInfoRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewCashDeclarationPaymentInfoRequest() {
         }
 
-        public NewCashDeclarationPaymentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationPaymentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -107,12 +107,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationPaymentInfoResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentInfo NewCashDeclarationPaymentInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentInfo NewCashDeclarationPaymentInfoResult;
 
         public NewCashDeclarationPaymentInfoResponse() {
         }
         
-        public NewCashDeclarationPaymentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentInfo NewCashDeclarationPaymentInfoResult) {
+        public NewCashDeclarationPaymentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentInfo NewCashDeclarationPaymentInfoResult) {
             this.NewCashDeclarationPaymentInfoResult = NewCashDeclarationPaymentInfoResult;
         }
     }
@@ -124,12 +124,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationPaymentsFilterRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewCashDeclarationPaymentsFilterRequest() {
         }
 
-        public NewCashDeclarationPaymentsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationPaymentsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -141,12 +141,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationPaymentsFilterResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentsFilter NewCashDeclarationPaymentsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentsFilter NewCashDeclarationPaymentsFilterResult;
 
         public NewCashDeclarationPaymentsFilterResponse() {
         }
 
-        public NewCashDeclarationPaymentsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentsFilter NewCashDeclarationPaymentsFilterResult) {
+        public NewCashDeclarationPaymentsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentsFilter NewCashDeclarationPaymentsFilterResult) {
             this.NewCashDeclarationPaymentsFilterResult = NewCashDeclarationPaymentsFilterResult;
         }
     }
@@ -158,15 +158,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCashDeclarationPaymentRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentInfo cashDeclarationPayment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentInfo cashDeclarationPayment;
 
         public AddCashDeclarationPaymentRequest() {
         }
 
-        public AddCashDeclarationPaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentInfo cashDeclarationPayment) {
+        public AddCashDeclarationPaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentInfo cashDeclarationPayment) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationPayment = cashDeclarationPayment;
         }
@@ -196,7 +196,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteCashDeclarationPaymentRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -204,7 +204,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCashDeclarationPaymentRequest() {
         }
 
-        public DeleteCashDeclarationPaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCashDeclarationPaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -234,15 +234,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashDeclarationPaymentsRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentsFilter filter;
 
         public GetCashDeclarationPaymentsRequest() {
         }
 
-        public GetCashDeclarationPaymentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentsFilter filter) {
+        public GetCashDeclarationPaymentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -255,12 +255,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashDeclarationPaymentsResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationPaymentInfo[] GetCashDeclarationPaymentsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationPaymentInfo[] GetCashDeclarationPaymentsResult;
 
         public GetCashDeclarationPaymentsResponse() {
         }
 
-        public GetCashDeclarationPaymentsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationPaymentInfo[] GetCashDeclarationPaymentsResult) {
+        public GetCashDeclarationPaymentsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationPaymentInfo[] GetCashDeclarationPaymentsResult) {
             this.GetCashDeclarationPaymentsResult = GetCashDeclarationPaymentsResult;
         }
     }
@@ -272,7 +272,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashDeclarationPaymentRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -280,7 +280,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCashDeclarationPaymentRequest() {
         }
 
-        public GetSingleCashDeclarationPaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCashDeclarationPaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -293,12 +293,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashDeclarationPaymentResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentInfo GetSingleCashDeclarationPaymentResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentInfo GetSingleCashDeclarationPaymentResult;
 
         public GetSingleCashDeclarationPaymentResponse() {
         }
 
-        public GetSingleCashDeclarationPaymentResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentInfo GetSingleCashDeclarationPaymentResult) {
+        public GetSingleCashDeclarationPaymentResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentInfo GetSingleCashDeclarationPaymentResult) {
             this.GetSingleCashDeclarationPaymentResult = GetSingleCashDeclarationPaymentResult;
         }
     }
@@ -310,10 +310,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateCashDeclarationPaymentRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentInfo cashDeclarationPayment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentInfo cashDeclarationPayment;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -321,7 +321,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCashDeclarationPaymentRequest() {
         }
 
-        public UpdateCashDeclarationPaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentInfo cashDeclarationPayment, bool isForceUpdate) {
+        public UpdateCashDeclarationPaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentInfo cashDeclarationPayment, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationPayment = cashDeclarationPayment;
             this.isForceUpdate = isForceUpdate;
@@ -352,10 +352,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCashDeclarationPaymentInfoRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentInfo cashDeclarationPayment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentInfo cashDeclarationPayment;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -363,7 +363,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCashDeclarationPaymentInfoRequest() {
         }
 
-        public VerifyCashDeclarationPaymentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationPaymentInfo cashDeclarationPayment, bool isAddingRecord) {
+        public VerifyCashDeclarationPaymentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationPaymentInfo cashDeclarationPayment, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationPayment = cashDeclarationPayment;
             this.isAddingRecord = isAddingRecord;
@@ -377,12 +377,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCashDeclarationPaymentInfoResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationPaymentInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationPaymentInfoResult;
 
         public VerifyCashDeclarationPaymentInfoResponse() {
         }
 
-        public VerifyCashDeclarationPaymentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationPaymentInfoResult) {
+        public VerifyCashDeclarationPaymentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationPaymentInfoResult) {
             this.VerifyCashDeclarationPaymentInfoResult = VerifyCashDeclarationPaymentInfoResult;
         }
     }
@@ -394,12 +394,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationInfoRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewCashDeclarationInfoRequest() {
         }
 
-        public NewCashDeclarationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -411,12 +411,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationInfoResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationInfo NewCashDeclarationInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationInfo NewCashDeclarationInfoResult;
 
         public NewCashDeclarationInfoResponse() {
         }
 
-        public NewCashDeclarationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationInfo NewCashDeclarationInfoResult) {
+        public NewCashDeclarationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationInfo NewCashDeclarationInfoResult) {
             this.NewCashDeclarationInfoResult = NewCashDeclarationInfoResult;
         }
     }
@@ -428,12 +428,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationsFilterRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewCashDeclarationsFilterRequest() {
         }
 
-        public NewCashDeclarationsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -445,12 +445,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationsFilterResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationsFilter NewCashDeclarationsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationsFilter NewCashDeclarationsFilterResult;
 
         public NewCashDeclarationsFilterResponse() {
         }
 
-        public NewCashDeclarationsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationsFilter NewCashDeclarationsFilterResult) {
+        public NewCashDeclarationsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationsFilter NewCashDeclarationsFilterResult) {
             this.NewCashDeclarationsFilterResult = NewCashDeclarationsFilterResult;
         }
     }
@@ -462,15 +462,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCashDeclarationRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationInfo cashDeclaration;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationInfo cashDeclaration;
 
         public AddCashDeclarationRequest() {
         }
 
-        public AddCashDeclarationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationInfo cashDeclaration) {
+        public AddCashDeclarationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationInfo cashDeclaration) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclaration = cashDeclaration;
         }
@@ -500,7 +500,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteCashDeclarationRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -508,7 +508,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCashDeclarationRequest() {
         }
 
-        public DeleteCashDeclarationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCashDeclarationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -538,10 +538,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashDeclarationsRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationsFilter filter;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public int offset;
@@ -555,7 +555,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetCashDeclarationsRequest() {
         }
 
-        public GetCashDeclarationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationsFilter filter, int offset, int maxRecords, string orderBy) {
+        public GetCashDeclarationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationsFilter filter, int offset, int maxRecords, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -8,10 +8,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateCashDeclarationSafeTransactionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationSafeTransactionInfo cashDeclarationSafeTransaction;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationSafeTransactionInfo cashDeclarationSafeTransaction;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=1)]
         public bool isForceUpdate;
@@ -19,7 +19,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCashDeclarationSafeTransactionRequest() {
         }
         
-        public UpdateCashDeclarationSafeTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationSafeTransactionInfo cashDeclarationSafeTransaction, bool isForceUpdate) {
+        public UpdateCashDeclarationSafeTransactionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationSafeTransactionInfo cashDeclarationSafeTransaction, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationSafeTransaction = cashDeclarationSafeTransaction;
             this.isForceUpdate = isForceUpdate;
@@ -33,10 +33,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyCashDeclarationSafeTransactionInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationSafeTransactionInfo cashDeclarationSafeTransaction;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationSafeTransactionInfo cashDeclarationSafeTransaction;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=1)]
         public bool isAddingRecord;
@@ -44,7 +44,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCashDeclarationSafeTransactionInfoRequest() {
         }
         
-        public VerifyCashDeclarationSafeTransactionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationSafeTransactionInfo cashDeclarationSafeTransaction, bool isAddingRecord) {
+        public VerifyCashDeclarationSafeTransactionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationSafeTransactionInfo cashDeclarationSafeTransaction, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationSafeTransaction = cashDeclarationSafeTransaction;
             this.isAddingRecord = isAddingRecord;
@@ -58,12 +58,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyCashDeclarationSafeTransactionInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationSafeTransactionInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationSafeTransactionInfoResult;
         
         public VerifyCashDeclarationSafeTransactionInfoResponse() {
         }
         
-        public VerifyCashDeclarationSafeTransactionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationSafeTransactionInfoResult) {
+        public VerifyCashDeclarationSafeTransactionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationSafeTransactionInfoResult) {
             this.VerifyCashDeclarationSafeTransactionInfoResult = VerifyCashDeclarationSafeTransactionInfoResult;
         }
     }
@@ -75,7 +75,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetTotalCashDeclarationPosSafeTransactionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
         public int cashDeclarationId;
@@ -84,12 +84,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public System.DateTime dueDate;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationSafeTransactionType cashDeclarationSafeTransactionType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationSafeTransactionType cashDeclarationSafeTransactionType;
         
         public GetTotalCashDeclarationPosSafeTransactionsRequest() {
         }
         
-        public GetTotalCashDeclarationPosSafeTransactionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int cashDeclarationId, System.DateTime dueDate, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationSafeTransactionType cashDeclarationSafeTransactionType) {
+        public GetTotalCashDeclarationPosSafeTransactionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int cashDeclarationId, System.DateTime dueDate, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationSafeTransactionType cashDeclarationSafeTransactionType) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationId = cashDeclarationId;
             this.dueDate = dueDate;
@@ -104,12 +104,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetTotalCashDeclarationPosSafeTransactionsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationTotalPosSafeTransactions[] GetTotalCashDeclarationPosSafeTransactionsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationTotalPosSafeTransactions[] GetTotalCashDeclarationPosSafeTransactionsResult;
         
         public GetTotalCashDeclarationPosSafeTransactionsResponse() {
         }
         
-        public GetTotalCashDeclarationPosSafeTransactionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationTotalPosSafeTransactions[] GetTotalCashDeclarationPosSafeTransactionsResult) {
+        public GetTotalCashDeclarationPosSafeTransactionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationTotalPosSafeTransactions[] GetTotalCashDeclarationPosSafeTransactionsResult) {
             this.GetTotalCashDeclarationPosSafeTransactionsResult = GetTotalCashDeclarationPosSafeTransactionsResult;
         }
     }
@@ -121,12 +121,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashDeclarationCashSaleInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashDeclarationCashSaleInfoRequest() {
         }
         
-        public NewCashDeclarationCashSaleInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationCashSaleInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -138,12 +138,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashDeclarationCashSaleInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo NewCashDeclarationCashSaleInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSaleInfo NewCashDeclarationCashSaleInfoResult;
         
         public NewCashDeclarationCashSaleInfoResponse() {
         }
         
-        public NewCashDeclarationCashSaleInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo NewCashDeclarationCashSaleInfoResult) {
+        public NewCashDeclarationCashSaleInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSaleInfo NewCashDeclarationCashSaleInfoResult) {
             this.NewCashDeclarationCashSaleInfoResult = NewCashDeclarationCashSaleInfoResult;
         }
     }
@@ -155,12 +155,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashDeclarationCashSalesFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashDeclarationCashSalesFilterRequest() {
         }
         
-        public NewCashDeclarationCashSalesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationCashSalesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -172,12 +172,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashDeclarationCashSalesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSalesFilter NewCashDeclarationCashSalesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSalesFilter NewCashDeclarationCashSalesFilterResult;
         
         public NewCashDeclarationCashSalesFilterResponse() {
         }
         
-        public NewCashDeclarationCashSalesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSalesFilter NewCashDeclarationCashSalesFilterResult) {
+        public NewCashDeclarationCashSalesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSalesFilter NewCashDeclarationCashSalesFilterResult) {
             this.NewCashDeclarationCashSalesFilterResult = NewCashDeclarationCashSalesFilterResult;
         }
     }
@@ -189,15 +189,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddCashDeclarationCashSaleRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo CashDeclarationCashSale;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSaleInfo CashDeclarationCashSale;
         
         public AddCashDeclarationCashSaleRequest() {
         }
         
-        public AddCashDeclarationCashSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo CashDeclarationCashSale) {
+        public AddCashDeclarationCashSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSaleInfo CashDeclarationCashSale) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.CashDeclarationCashSale = CashDeclarationCashSale;
         }
@@ -210,7 +210,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteCashDeclarationCashSaleRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
         public int itemId;
@@ -218,7 +218,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCashDeclarationCashSaleRequest() {
         }
         
-        public DeleteCashDeclarationCashSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCashDeclarationCashSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -248,15 +248,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCashDeclarationCashSalesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSalesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSalesFilter filter;
         
         public GetCashDeclarationCashSalesRequest() {
         }
         
-        public GetCashDeclarationCashSalesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSalesFilter filter) {
+        public GetCashDeclarationCashSalesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSalesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -269,12 +269,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCashDeclarationCashSalesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationCashSaleInfo[] GetCashDeclarationCashSalesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationCashSaleInfo[] GetCashDeclarationCashSalesResult;
         
         public GetCashDeclarationCashSalesResponse() {
         }
         
-        public GetCashDeclarationCashSalesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationCashSaleInfo[] GetCashDeclarationCashSalesResult) {
+        public GetCashDeclarationCashSalesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationCashSaleInfo[] GetCashDeclarationCashSalesResult) {
             this.GetCashDeclarationCashSalesResult = GetCashDeclarationCashSalesResult;
         }
     }
@@ -286,7 +286,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleCashDeclarationCashSaleRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
         public int itemId;
@@ -294,7 +294,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCashDeclarationCashSaleRequest() {
         }
         
-        public GetSingleCashDeclarationCashSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCashDeclarationCashSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -307,10 +307,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateCashDeclarationCashSaleRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo CashDeclarationCashSale;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSaleInfo CashDeclarationCashSale;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=1)]
         public bool isForceUpdate;
@@ -318,7 +318,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCashDeclarationCashSaleRequest() {
         }
         
-        public UpdateCashDeclarationCashSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo CashDeclarationCashSale, bool isForceUpdate) {
+        public UpdateCashDeclarationCashSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSaleInfo CashDeclarationCashSale, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.CashDeclarationCashSale = CashDeclarationCashSale;
             this.isForceUpdate = isForceUpdate;
@@ -332,10 +332,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyCashDeclarationCashSaleInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo CashDeclarationCashSale;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSaleInfo CashDeclarationCashSale;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=1)]
         public bool isAddingRecord;
@@ -343,7 +343,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCashDeclarationCashSaleInfoRequest() {
         }
         
-        public VerifyCashDeclarationCashSaleInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationCashSaleInfo CashDeclarationCashSale, bool isAddingRecord) {
+        public VerifyCashDeclarationCashSaleInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSaleInfo CashDeclarationCashSale, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.CashDeclarationCashSale = CashDeclarationCashSale;
             this.isAddingRecord = isAddingRecord;
@@ -357,12 +357,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyCashDeclarationCashSaleInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationCashSaleInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationCashSaleInfoResult;
         
         public VerifyCashDeclarationCashSaleInfoResponse() {
         }
         
-        public VerifyCashDeclarationCashSaleInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationCashSaleInfoResult) {
+        public VerifyCashDeclarationCashSaleInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationCashSaleInfoResult) {
             this.VerifyCashDeclarationCashSaleInfoResult = VerifyCashDeclarationCashSaleInfoResult;
         }
     }
@@ -374,12 +374,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashGuardInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashGuardInfoRequest() {
         }
         
-        public NewCashGuardInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashGuardInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -391,12 +391,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashGuardInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashGuardInfo NewCashGuardInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashGuardInfo NewCashGuardInfoResult;
         
         public NewCashGuardInfoResponse() {
         }
         
-        public NewCashGuardInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashGuardInfo NewCashGuardInfoResult) {
+        public NewCashGuardInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashGuardInfo NewCashGuardInfoResult) {
             this.NewCashGuardInfoResult = NewCashGuardInfoResult;
         }
     }
@@ -408,12 +408,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashGuardsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashGuardsFilterRequest() {
         }
         
-        public NewCashGuardsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashGuardsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -425,15 +425,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddCashGuardRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-backend.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashGuardInfo cashGuard;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashGuardInfo cashGuard;
         
         public AddCashGuardRequest() {
         }
         
-        public AddCashGuardRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashGuardInfo cashGuard) {
+        public AddCashGuardRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashGuardInfo cashGuard) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashGuard = cashGuard;
         }

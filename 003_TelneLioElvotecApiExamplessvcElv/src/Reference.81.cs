@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     using System.Data.SqlTypes;
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
@@ -32,10 +32,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyBarcodeScannerInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeScannerInfo barcodeScanner;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeScannerInfo barcodeScanner;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -43,7 +43,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyBarcodeScannerInfoRequest() {
         }
         
-        public VerifyBarcodeScannerInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BarcodeScannerInfo barcodeScanner, bool isAddingRecord) {
+        public VerifyBarcodeScannerInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BarcodeScannerInfo barcodeScanner, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.barcodeScanner = barcodeScanner;
             this.isAddingRecord = isAddingRecord;
@@ -57,12 +57,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashDeclarationAccountingInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashDeclarationAccountingInfoRequest() {
         }
         
-        public NewCashDeclarationAccountingInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationAccountingInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -74,12 +74,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashDeclarationAccountingInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAccountingInfo NewCashDeclarationAccountingInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingInfo NewCashDeclarationAccountingInfoResult;
         
         public NewCashDeclarationAccountingInfoResponse() {
         }
         
-        public NewCashDeclarationAccountingInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAccountingInfo NewCashDeclarationAccountingInfoResult) {
+        public NewCashDeclarationAccountingInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingInfo NewCashDeclarationAccountingInfoResult) {
             this.NewCashDeclarationAccountingInfoResult = NewCashDeclarationAccountingInfoResult;
         }
     }
@@ -91,12 +91,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashDeclarationAccountingFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashDeclarationAccountingFilterRequest() {
         }
         
-        public NewCashDeclarationAccountingFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationAccountingFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -108,15 +108,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddCashDeclarationAccountingRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAccountingInfo cashDeclarationAccounting;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingInfo cashDeclarationAccounting;
         
         public AddCashDeclarationAccountingRequest() {
         }
         
-        public AddCashDeclarationAccountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAccountingInfo cashDeclarationAccounting) {
+        public AddCashDeclarationAccountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingInfo cashDeclarationAccounting) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationAccounting = cashDeclarationAccounting;
         }
@@ -146,7 +146,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteCashDeclarationAccountingRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
         public int itemId;
@@ -154,7 +154,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCashDeclarationAccountingRequest() {
         }
         
-        public DeleteCashDeclarationAccountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCashDeclarationAccountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -184,15 +184,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCashDeclarationAccountingRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAccountingFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingFilter filter;
         
         public GetCashDeclarationAccountingRequest() {
         }
         
-        public GetCashDeclarationAccountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAccountingFilter filter) {
+        public GetCashDeclarationAccountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -205,12 +205,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCashDeclarationAccountingResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationAccountingInfo[] GetCashDeclarationAccountingResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationAccountingInfo[] GetCashDeclarationAccountingResult;
         
         public GetCashDeclarationAccountingResponse() {
         }
         
-        public GetCashDeclarationAccountingResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationAccountingInfo[] GetCashDeclarationAccountingResult) {
+        public GetCashDeclarationAccountingResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationAccountingInfo[] GetCashDeclarationAccountingResult) {
             this.GetCashDeclarationAccountingResult = GetCashDeclarationAccountingResult;
         }
     }
@@ -222,7 +222,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleCashDeclarationAccountingRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
         public int itemId;
@@ -230,7 +230,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCashDeclarationAccountingRequest() {
         }
         
-        public GetSingleCashDeclarationAccountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCashDeclarationAccountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -243,12 +243,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleCashDeclarationAccountingResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAccountingInfo GetSingleCashDeclarationAccountingResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingInfo GetSingleCashDeclarationAccountingResult;
         
         public GetSingleCashDeclarationAccountingResponse() {
         }
         
-        public GetSingleCashDeclarationAccountingResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAccountingInfo GetSingleCashDeclarationAccountingResult) {
+        public GetSingleCashDeclarationAccountingResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingInfo GetSingleCashDeclarationAccountingResult) {
             this.GetSingleCashDeclarationAccountingResult = GetSingleCashDeclarationAccountingResult;
         }
     }
@@ -260,10 +260,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateCashDeclarationAccountingRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAccountingInfo cashDeclarationAccounting;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingInfo cashDeclarationAccounting;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -271,7 +271,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCashDeclarationAccountingRequest() {
         }
         
-        public UpdateCashDeclarationAccountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAccountingInfo cashDeclarationAccounting, bool isForceUpdate) {
+        public UpdateCashDeclarationAccountingRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingInfo cashDeclarationAccounting, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationAccounting = cashDeclarationAccounting;
             this.isForceUpdate = isForceUpdate;
@@ -285,10 +285,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyCashDeclarationAccountingInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAccountingInfo cashDeclarationAccounting;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingInfo cashDeclarationAccounting;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -296,7 +296,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCashDeclarationAccountingInfoRequest() {
         }
         
-        public VerifyCashDeclarationAccountingInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAccountingInfo cashDeclarationAccounting, bool isAddingRecord) {
+        public VerifyCashDeclarationAccountingInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingInfo cashDeclarationAccounting, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationAccounting = cashDeclarationAccounting;
             this.isAddingRecord = isAddingRecord;
@@ -310,12 +310,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyCashDeclarationAccountingInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationAccountingInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationAccountingInfoResult;
         
         public VerifyCashDeclarationAccountingInfoResponse() {
         }
         
-        public VerifyCashDeclarationAccountingInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationAccountingInfoResult) {
+        public VerifyCashDeclarationAccountingInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationAccountingInfoResult) {
             this.VerifyCashDeclarationAccountingInfoResult = VerifyCashDeclarationAccountingInfoResult;
         }
     }
@@ -327,12 +327,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashDeclarationAttributeInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashDeclarationAttributeInfoRequest() {
         }
         
-        public NewCashDeclarationAttributeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationAttributeInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -344,12 +344,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashDeclarationAttributeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAttributeInfo NewCashDeclarationAttributeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAttributeInfo NewCashDeclarationAttributeInfoResult;
         
         public NewCashDeclarationAttributeInfoResponse() {
         }
         
-        public NewCashDeclarationAttributeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAttributeInfo NewCashDeclarationAttributeInfoResult) {
+        public NewCashDeclarationAttributeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAttributeInfo NewCashDeclarationAttributeInfoResult) {
             this.NewCashDeclarationAttributeInfoResult = NewCashDeclarationAttributeInfoResult;
         }
     }
@@ -361,12 +361,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCashDeclarationAttributesFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashDeclarationAttributesFilterRequest() {
         }
         
-        public NewCashDeclarationAttributesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationAttributesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -378,15 +378,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddCashDeclarationAttributeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAttributeInfo cashDeclarationAttribute;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAttributeInfo cashDeclarationAttribute;
         
         public AddCashDeclarationAttributeRequest() {
         }
         
-        public AddCashDeclarationAttributeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAttributeInfo cashDeclarationAttribute) {
+        public AddCashDeclarationAttributeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAttributeInfo cashDeclarationAttribute) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationAttribute = cashDeclarationAttribute;
         }
@@ -416,15 +416,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCashDeclarationAttributesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://store-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAttributesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAttributesFilter filter;
         
         public GetCashDeclarationAttributesRequest() {
         }
         
-        public GetCashDeclarationAttributesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationAttributesFilter filter) {
+        public GetCashDeclarationAttributesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAttributesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -437,12 +437,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCashDeclarationAttributesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationAttributeInfo[] GetCashDeclarationAttributesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationAttributeInfo[] GetCashDeclarationAttributesResult;
         
         public GetCashDeclarationAttributesResponse() {
         }
         
-        public GetCashDeclarationAttributesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationAttributeInfo[] GetCashDeclarationAttributesResult) {
+        public GetCashDeclarationAttributesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationAttributeInfo[] GetCashDeclarationAttributesResult) {
             this.GetCashDeclarationAttributesResult = GetCashDeclarationAttributesResult;
         }
     }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -8,15 +8,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCashDeclarationWithdrawalRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationWithdrawalInfo cashDeclarationWithdrawal;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationWithdrawalInfo cashDeclarationWithdrawal;
         
         public AddCashDeclarationWithdrawalRequest() {
         }
         
-        public AddCashDeclarationWithdrawalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationWithdrawalInfo cashDeclarationWithdrawal) {
+        public AddCashDeclarationWithdrawalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationWithdrawalInfo cashDeclarationWithdrawal) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationWithdrawal = cashDeclarationWithdrawal;
         }
@@ -46,7 +46,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteCashDeclarationWithdrawalRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -54,7 +54,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCashDeclarationWithdrawalRequest() {
         }
         
-        public DeleteCashDeclarationWithdrawalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCashDeclarationWithdrawalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -84,15 +84,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashDeclarationWithdrawalsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationWithdrawalsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationWithdrawalsFilter filter;
         
         public GetCashDeclarationWithdrawalsRequest() {
         }
         
-        public GetCashDeclarationWithdrawalsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationWithdrawalsFilter filter) {
+        public GetCashDeclarationWithdrawalsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationWithdrawalsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -105,12 +105,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashDeclarationWithdrawalsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationWithdrawalInfo[] GetCashDeclarationWithdrawalsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationWithdrawalInfo[] GetCashDeclarationWithdrawalsResult;
         
         public GetCashDeclarationWithdrawalsResponse() {
         }
         
-        public GetCashDeclarationWithdrawalsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashDeclarationWithdrawalInfo[] GetCashDeclarationWithdrawalsResult) {
+        public GetCashDeclarationWithdrawalsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashDeclarationWithdrawalInfo[] GetCashDeclarationWithdrawalsResult) {
             this.GetCashDeclarationWithdrawalsResult = GetCashDeclarationWithdrawalsResult;
         }
     }
@@ -122,7 +122,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashDeclarationWithdrawalRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -130,7 +130,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCashDeclarationWithdrawalRequest() {
         }
         
-        public GetSingleCashDeclarationWithdrawalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCashDeclarationWithdrawalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -143,12 +143,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashDeclarationWithdrawalResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationWithdrawalInfo GetSingleCashDeclarationWithdrawalResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationWithdrawalInfo GetSingleCashDeclarationWithdrawalResult;
         
         public GetSingleCashDeclarationWithdrawalResponse() {
         }
         
-        public GetSingleCashDeclarationWithdrawalResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationWithdrawalInfo GetSingleCashDeclarationWithdrawalResult) {
+        public GetSingleCashDeclarationWithdrawalResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationWithdrawalInfo GetSingleCashDeclarationWithdrawalResult) {
             this.GetSingleCashDeclarationWithdrawalResult = GetSingleCashDeclarationWithdrawalResult;
         }
     }
@@ -160,10 +160,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateCashDeclarationWithdrawalRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationWithdrawalInfo cashDeclarationWithdrawal;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationWithdrawalInfo cashDeclarationWithdrawal;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -171,29 +171,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCashDeclarationWithdrawalRequest() {
         }
         
-        public UpdateCashDeclarationWithdrawalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationWithdrawalInfo cashDeclarationWithdrawal, bool isForceUpdate) {
+        public UpdateCashDeclarationWithdrawalRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationWithdrawalInfo cashDeclarationWithdrawal, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationWithdrawal = cashDeclarationWithdrawal;
             this.isForceUpdate = isForceUpdate;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCashDeclarationWithdrawalResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public partial class UpdateCashDeclarationWithdrawalResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int UpdateCashDeclarationWithdrawalResult;
-        
-        public UpdateCashDeclarationWithdrawalResponse() {
-        }
-        
-        public UpdateCashDeclarationWithdrawalResponse(int UpdateCashDeclarationWithdrawalResult) {
-            this.UpdateCashDeclarationWithdrawalResult = UpdateCashDeclarationWithdrawalResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -202,10 +186,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCashDeclarationWithdrawalInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationWithdrawalInfo cashDeclarationWithdrawal;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationWithdrawalInfo cashDeclarationWithdrawal;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -213,7 +197,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCashDeclarationWithdrawalInfoRequest() {
         }
         
-        public VerifyCashDeclarationWithdrawalInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationWithdrawalInfo cashDeclarationWithdrawal, bool isAddingRecord) {
+        public VerifyCashDeclarationWithdrawalInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationWithdrawalInfo cashDeclarationWithdrawal, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashDeclarationWithdrawal = cashDeclarationWithdrawal;
             this.isAddingRecord = isAddingRecord;
@@ -227,12 +211,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCashDeclarationWithdrawalInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationWithdrawalInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationWithdrawalInfoResult;
         
         public VerifyCashDeclarationWithdrawalInfoResponse() {
         }
         
-        public VerifyCashDeclarationWithdrawalInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashDeclarationWithdrawalInfoResult) {
+        public VerifyCashDeclarationWithdrawalInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashDeclarationWithdrawalInfoResult) {
             this.VerifyCashDeclarationWithdrawalInfoResult = VerifyCashDeclarationWithdrawalInfoResult;
         }
     }
@@ -244,12 +228,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationExpenseInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashDeclarationExpenseInfoRequest() {
         }
         
-        public NewCashDeclarationExpenseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationExpenseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -261,12 +245,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationExpenseInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseInfo NewCashDeclarationExpenseInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseInfo NewCashDeclarationExpenseInfoResult;
         
         public NewCashDeclarationExpenseInfoResponse() {
         }
         
-        public NewCashDeclarationExpenseInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpenseInfo NewCashDeclarationExpenseInfoResult) {
+        public NewCashDeclarationExpenseInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpenseInfo NewCashDeclarationExpenseInfoResult) {
             this.NewCashDeclarationExpenseInfoResult = NewCashDeclarationExpenseInfoResult;
         }
     }
@@ -278,12 +262,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationExpensesFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashDeclarationExpensesFilterRequest() {
         }
         
-        public NewCashDeclarationExpensesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashDeclarationExpensesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -295,12 +279,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashDeclarationExpensesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpensesFilter NewCashDeclarationExpensesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpensesFilter NewCashDeclarationExpensesFilterResult;
         
         public NewCashDeclarationExpensesFilterResponse() {
         }
         
-        public NewCashDeclarationExpensesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashDeclarationExpensesFilter NewCashDeclarationExpensesFilterResult) {
+        public NewCashDeclarationExpensesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationExpensesFilter NewCashDeclarationExpensesFilterResult) {
             this.NewCashDeclarationExpensesFilterResult = NewCashDeclarationExpensesFilterResult;
         }
     }
@@ -312,12 +296,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewLogInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewLogInfoRequest() {
         }
         
-        public NewLogInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewLogInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -329,12 +313,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewLogInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LogInfo NewLogInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LogInfo NewLogInfoResult;
         
         public NewLogInfoResponse() {
         }
         
-        public NewLogInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.LogInfo NewLogInfoResult) {
+        public NewLogInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.LogInfo NewLogInfoResult) {
             this.NewLogInfoResult = NewLogInfoResult;
         }
     }
@@ -346,36 +330,20 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddLogRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LogInfo log;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LogInfo log;
         
         public AddLogRequest() {
         }
         
-        public AddLogRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LogInfo log) {
+        public AddLogRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LogInfo log) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.log = log;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddLogResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public partial class AddLogResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int AddLogResult;
-        
-        public AddLogResponse() {
-        }
-        
-        public AddLogResponse(int AddLogResult) {
-            this.AddLogResult = AddLogResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -384,7 +352,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleLogRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -392,7 +360,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleLogRequest() {
         }
         
-        public GetSingleLogRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleLogRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -405,12 +373,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleLogResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LogInfo GetSingleLogResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LogInfo GetSingleLogResult;
         
         public GetSingleLogResponse() {
         }
         
-        public GetSingleLogResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.LogInfo GetSingleLogResult) {
+        public GetSingleLogResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.LogInfo GetSingleLogResult) {
             this.GetSingleLogResult = GetSingleLogResult;
         }
     }
@@ -422,13 +390,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetLogsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public string process;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MessageType messageType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MessageType messageType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
         public System.DateTime dateFrom;
@@ -448,7 +416,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetLogsRequest() {
         }
         
-        public GetLogsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string process, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MessageType messageType, System.DateTime dateFrom, System.DateTime dateTo, int offset, int recordCount, string orderBy) {
+        public GetLogsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string process, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MessageType messageType, System.DateTime dateFrom, System.DateTime dateTo, int offset, int recordCount, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.process = process;
             this.messageType = messageType;
@@ -467,12 +435,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetLogsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LogInfo[] GetLogsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LogInfo[] GetLogsResult;
         
         public GetLogsResponse() {
         }
         
-        public GetLogsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.LogInfo[] GetLogsResult) {
+        public GetLogsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.LogInfo[] GetLogsResult) {
             this.GetLogsResult = GetLogsResult;
         }
     }
@@ -484,13 +452,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetLogsCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public string process;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.MessageType messageType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.MessageType messageType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
         public System.DateTime dateFrom;
@@ -501,7 +469,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetLogsCountRequest() {
         }
         
-        public GetLogsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string process, TelneLio.Elvotec.ApiExamples.svcElvotec_3.MessageType messageType, System.DateTime dateFrom, System.DateTime dateTo) {
+        public GetLogsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string process, TelneLio.Elvotec.ApiExamples.svcElvotec_2.MessageType messageType, System.DateTime dateFrom, System.DateTime dateTo) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.process = process;
             this.messageType = messageType;
@@ -510,22 +478,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLogsCountResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public partial class GetLogsCountResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int GetLogsCountResult;
-        
-        public GetLogsCountResponse() {
-        }
-        
-        public GetLogsCountResponse(int GetLogsCountResult) {
-            this.GetLogsCountResult = GetLogsCountResult;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -534,7 +486,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleRecordChangeHistoryRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -542,7 +494,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleRecordChangeHistoryRequest() {
         }
         
-        public GetSingleRecordChangeHistoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleRecordChangeHistoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -555,12 +507,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleRecordChangeHistoryResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.RecordChangeHistoryInfo GetSingleRecordChangeHistoryResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.RecordChangeHistoryInfo GetSingleRecordChangeHistoryResult;
         
         public GetSingleRecordChangeHistoryResponse() {
         }
         
-        public GetSingleRecordChangeHistoryResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.RecordChangeHistoryInfo GetSingleRecordChangeHistoryResult) {
+        public GetSingleRecordChangeHistoryResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.RecordChangeHistoryInfo GetSingleRecordChangeHistoryResult) {
             this.GetSingleRecordChangeHistoryResult = GetSingleRecordChangeHistoryResult;
         }
     }

@@ -1,44 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecordChangeHistory", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
-    public partial class GetRecordChangeHistoryRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public string tableName;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
-        public int recordId;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=2)]
-        public string process;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=3)]
-        public int bookMark;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=4)]
-        public System.DateTime createdDateFrom;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=5)]
-        public System.DateTime createdDateTo;
-        
-        public GetRecordChangeHistoryRequest() {
-        }
-        
-        public GetRecordChangeHistoryRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string tableName, int recordId, string process, int bookMark, System.DateTime createdDateFrom, System.DateTime createdDateTo) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.tableName = tableName;
-            this.recordId = recordId;
-            this.process = process;
-            this.bookMark = bookMark;
-            this.createdDateFrom = createdDateFrom;
-            this.createdDateTo = createdDateTo;
-        }
-    }
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -47,12 +7,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetRecordChangeHistoryResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.RecordChangeHistoryInfo[] GetRecordChangeHistoryResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.RecordChangeHistoryInfo[] GetRecordChangeHistoryResult;
         
         public GetRecordChangeHistoryResponse() {
         }
         
-        public GetRecordChangeHistoryResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.RecordChangeHistoryInfo[] GetRecordChangeHistoryResult) {
+        public GetRecordChangeHistoryResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.RecordChangeHistoryInfo[] GetRecordChangeHistoryResult) {
             this.GetRecordChangeHistoryResult = GetRecordChangeHistoryResult;
         }
     }
@@ -64,12 +24,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewProcessInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewProcessInfoRequest() {
         }
         
-        public NewProcessInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewProcessInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -81,12 +41,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewProcessInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProcessInfo NewProcessInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProcessInfo NewProcessInfoResult;
         
         public NewProcessInfoResponse() {
         }
         
-        public NewProcessInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProcessInfo NewProcessInfoResult) {
+        public NewProcessInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProcessInfo NewProcessInfoResult) {
             this.NewProcessInfoResult = NewProcessInfoResult;
         }
     }
@@ -98,12 +58,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class IsStartBackgroundProcessAllowedRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public IsStartBackgroundProcessAllowedRequest() {
         }
         
-        public IsStartBackgroundProcessAllowedRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public IsStartBackgroundProcessAllowedRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -132,15 +92,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddProcessRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProcessInfo process;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProcessInfo process;
         
         public AddProcessRequest() {
         }
         
-        public AddProcessRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProcessInfo process) {
+        public AddProcessRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProcessInfo process) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.process = process;
         }
@@ -170,7 +130,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleProcessRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -178,7 +138,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleProcessRequest() {
         }
         
-        public GetSingleProcessRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleProcessRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -191,60 +151,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleProcessResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProcessInfo GetSingleProcessResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProcessInfo GetSingleProcessResult;
         
         public GetSingleProcessResponse() {
         }
         
-        public GetSingleProcessResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProcessInfo GetSingleProcessResult) {
+        public GetSingleProcessResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProcessInfo GetSingleProcessResult) {
             this.GetSingleProcessResult = GetSingleProcessResult;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProcesses", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
-    public partial class GetProcessesRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public string description;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompletedOnly;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=2)]
-        public System.DateTime dateFrom;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=3)]
-        public System.DateTime dateTo;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=4)]
-        public int offset;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=5)]
-        public int recordCount;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=6)]
-        public string orderBy;
-        
-        public GetProcessesRequest() {
-        }
-        
-        public GetProcessesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompletedOnly, System.DateTime dateFrom, System.DateTime dateTo, int offset, int recordCount, string orderBy) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.description = description;
-            this.isCompletedOnly = isCompletedOnly;
-            this.dateFrom = dateFrom;
-            this.dateTo = dateTo;
-            this.offset = offset;
-            this.recordCount = recordCount;
-            this.orderBy = orderBy;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -253,48 +169,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetProcessesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProcessInfo[] GetProcessesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProcessInfo[] GetProcessesResult;
         
         public GetProcessesResponse() {
         }
         
-        public GetProcessesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProcessInfo[] GetProcessesResult) {
+        public GetProcessesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProcessInfo[] GetProcessesResult) {
             this.GetProcessesResult = GetProcessesResult;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProcessesCount", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
-    public partial class GetProcessesCountRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public string description;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompletedOnly;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=2)]
-        public System.DateTime dateFrom;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=3)]
-        public System.DateTime dateTo;
-        
-        public GetProcessesCountRequest() {
-        }
-        
-        public GetProcessesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompletedOnly, System.DateTime dateFrom, System.DateTime dateTo) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.description = description;
-            this.isCompletedOnly = isCompletedOnly;
-            this.dateFrom = dateFrom;
-            this.dateTo = dateTo;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -313,30 +197,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProcess", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
-    public partial class UpdateProcessRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProcessInfo process;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
-        public bool isForceUpdate;
-        
-        public UpdateProcessRequest() {
-        }
-        
-        public UpdateProcessRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProcessInfo process, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.process = process;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -355,30 +215,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyProcess", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
-    public partial class VerifyProcessRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProcessInfo process;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
-        public bool isAddingRecord;
-        
-        public VerifyProcessRequest() {
-        }
-        
-        public VerifyProcessRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProcessInfo process, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.process = process;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -387,12 +223,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyProcessResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProcessResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProcessResult;
         
         public VerifyProcessResponse() {
         }
         
-        public VerifyProcessResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProcessResult) {
+        public VerifyProcessResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProcessResult) {
             this.VerifyProcessResult = VerifyProcessResult;
         }
     }
@@ -404,12 +240,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewTableInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewTableInfoRequest() {
         }
         
-        public NewTableInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewTableInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -421,12 +257,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewTableInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableInfo NewTableInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableInfo NewTableInfoResult;
         
         public NewTableInfoResponse() {
         }
         
-        public NewTableInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableInfo NewTableInfoResult) {
+        public NewTableInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableInfo NewTableInfoResult) {
             this.NewTableInfoResult = NewTableInfoResult;
         }
     }
@@ -438,15 +274,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddTableRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableInfo table;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableInfo table;
         
         public AddTableRequest() {
         }
         
-        public AddTableRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableInfo table) {
+        public AddTableRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableInfo table) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.table = table;
         }
@@ -476,7 +312,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteTableRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -484,7 +320,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteTableRequest() {
         }
         
-        public DeleteTableRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteTableRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -514,7 +350,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleTableRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int itemId;
@@ -522,7 +358,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleTableRequest() {
         }
         
-        public GetSingleTableRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleTableRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -535,12 +371,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleTableResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableInfo GetSingleTableResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableInfo GetSingleTableResult;
         
         public GetSingleTableResponse() {
         }
         
-        public GetSingleTableResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableInfo GetSingleTableResult) {
+        public GetSingleTableResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableInfo GetSingleTableResult) {
             this.GetSingleTableResult = GetSingleTableResult;
         }
     }
@@ -552,15 +388,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetTablesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableNames tableName;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableNames tableName;
         
         public GetTablesRequest() {
         }
         
-        public GetTablesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableNames tableName) {
+        public GetTablesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableNames tableName) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.tableName = tableName;
         }
@@ -573,40 +409,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetTablesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableInfo[] GetTablesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableInfo[] GetTablesResult;
         
         public GetTablesResponse() {
         }
         
-        public GetTablesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableInfo[] GetTablesResult) {
+        public GetTablesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableInfo[] GetTablesResult) {
             this.GetTablesResult = GetTablesResult;
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateTable", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
-    public partial class UpdateTableRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableInfo table;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=1)]
-        public bool isForceUpdate;
-        
-        public UpdateTableRequest() {
-        }
-        
-        public UpdateTableRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableInfo table, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.table = table;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -632,15 +444,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ExportTablesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableNames tableName;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableNames tableName;
         
         public ExportTablesRequest() {
         }
         
-        public ExportTablesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableNames tableName) {
+        public ExportTablesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableNames tableName) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.tableName = tableName;
         }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Xml.Schema;
@@ -11,12 +11,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewTableColumnInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewTableColumnInfoRequest() {
         }
         
-        public NewTableColumnInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewTableColumnInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -45,7 +45,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteTableColumnRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -53,7 +53,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteTableColumnRequest() {
         }
         
-        public DeleteTableColumnRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteTableColumnRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -83,7 +83,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleTableColumnRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -91,7 +91,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleTableColumnRequest() {
         }
         
-        public GetSingleTableColumnRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleTableColumnRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -104,7 +104,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetTableColumnsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int tableId;
@@ -113,12 +113,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public string fieldName;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ColumnFieldType fieldType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ColumnFieldType fieldType;
         
         public GetTableColumnsRequest() {
         }
         
-        public GetTableColumnsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int tableId, string fieldName, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ColumnFieldType fieldType) {
+        public GetTableColumnsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int tableId, string fieldName, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ColumnFieldType fieldType) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.tableId = tableId;
             this.fieldName = fieldName;
@@ -133,12 +133,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetTableColumnsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableColumnInfo[] GetTableColumnsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableColumnInfo[] GetTableColumnsResult;
         
         public GetTableColumnsResponse() {
         }
         
-        public GetTableColumnsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableColumnInfo[] GetTableColumnsResult) {
+        public GetTableColumnsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableColumnInfo[] GetTableColumnsResult) {
             this.GetTableColumnsResult = GetTableColumnsResult;
         }
     }
@@ -150,7 +150,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetTableColumnsLocalizedRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int tableId;
@@ -159,7 +159,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public string fieldName;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ColumnFieldType fieldType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ColumnFieldType fieldType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=3)]
         public int languageId;
@@ -167,7 +167,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetTableColumnsLocalizedRequest() {
         }
         
-        public GetTableColumnsLocalizedRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int tableId, string fieldName, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ColumnFieldType fieldType, int languageId) {
+        public GetTableColumnsLocalizedRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int tableId, string fieldName, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ColumnFieldType fieldType, int languageId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.tableId = tableId;
             this.fieldName = fieldName;
@@ -183,12 +183,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetTableColumnsLocalizedResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableColumnInfo[] GetTableColumnsLocalizedResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableColumnInfo[] GetTableColumnsLocalizedResult;
         
         public GetTableColumnsLocalizedResponse() {
         }
         
-        public GetTableColumnsLocalizedResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableColumnInfo[] GetTableColumnsLocalizedResult) {
+        public GetTableColumnsLocalizedResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableColumnInfo[] GetTableColumnsLocalizedResult) {
             this.GetTableColumnsLocalizedResult = GetTableColumnsLocalizedResult;
         }
     }
@@ -200,10 +200,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateTableColumnRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableColumnInfo tableColumn;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableColumnInfo tableColumn;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -211,7 +211,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateTableColumnRequest() {
         }
         
-        public UpdateTableColumnRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TableColumnInfo tableColumn, bool isForceUpdate) {
+        public UpdateTableColumnRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TableColumnInfo tableColumn, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.tableColumn = tableColumn;
             this.isForceUpdate = isForceUpdate;
@@ -242,7 +242,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class ImportTablesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public string xml;
@@ -250,7 +250,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ImportTablesRequest() {
         }
         
-        public ImportTablesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string xml) {
+        public ImportTablesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string xml) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.xml = xml;
         }
@@ -280,12 +280,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class SynchronizeTablesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public SynchronizeTablesRequest() {
         }
         
-        public SynchronizeTablesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public SynchronizeTablesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -297,12 +297,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewBaseEmailTemplateInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewBaseEmailTemplateInfoRequest() {
         }
         
-        public NewBaseEmailTemplateInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewBaseEmailTemplateInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -314,12 +314,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewBaseEmailTemplateInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BaseEmailTemplateInfo NewBaseEmailTemplateInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BaseEmailTemplateInfo NewBaseEmailTemplateInfoResult;
         
         public NewBaseEmailTemplateInfoResponse() {
         }
         
-        public NewBaseEmailTemplateInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.BaseEmailTemplateInfo NewBaseEmailTemplateInfoResult) {
+        public NewBaseEmailTemplateInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.BaseEmailTemplateInfo NewBaseEmailTemplateInfoResult) {
             this.NewBaseEmailTemplateInfoResult = NewBaseEmailTemplateInfoResult;
         }
     }
@@ -331,15 +331,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddBaseEmailTemplateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BaseEmailTemplateInfo BaseEmailTemplate;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BaseEmailTemplateInfo BaseEmailTemplate;
         
         public AddBaseEmailTemplateRequest() {
         }
         
-        public AddBaseEmailTemplateRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BaseEmailTemplateInfo BaseEmailTemplate) {
+        public AddBaseEmailTemplateRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BaseEmailTemplateInfo BaseEmailTemplate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.BaseEmailTemplate = BaseEmailTemplate;
         }
@@ -352,7 +352,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteBaseEmailTemplateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -360,7 +360,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteBaseEmailTemplateRequest() {
         }
         
-        public DeleteBaseEmailTemplateRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteBaseEmailTemplateRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -390,7 +390,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleBaseEmailTemplateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -398,7 +398,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleBaseEmailTemplateRequest() {
         }
         
-        public GetSingleBaseEmailTemplateRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleBaseEmailTemplateRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -411,12 +411,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleBaseEmailTemplateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BaseEmailTemplateInfo GetSingleBaseEmailTemplateResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BaseEmailTemplateInfo GetSingleBaseEmailTemplateResult;
         
         public GetSingleBaseEmailTemplateResponse() {
         }
         
-        public GetSingleBaseEmailTemplateResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.BaseEmailTemplateInfo GetSingleBaseEmailTemplateResult) {
+        public GetSingleBaseEmailTemplateResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.BaseEmailTemplateInfo GetSingleBaseEmailTemplateResult) {
             this.GetSingleBaseEmailTemplateResult = GetSingleBaseEmailTemplateResult;
         }
     }
@@ -428,21 +428,21 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetBaseEmailTemplatesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int languageId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailType emailType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailType emailType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isOverridableOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isOverridableOnly;
         
         public GetBaseEmailTemplatesRequest() {
         }
         
-        public GetBaseEmailTemplatesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int languageId, TelneLio.Elvotec.ApiExamples.svcElvotec_3.EmailType emailType, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isOverridableOnly) {
+        public GetBaseEmailTemplatesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int languageId, TelneLio.Elvotec.ApiExamples.svcElvotec_2.EmailType emailType, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isOverridableOnly) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.languageId = languageId;
             this.emailType = emailType;
@@ -457,10 +457,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateBaseEmailTemplateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BaseEmailTemplateInfo BaseEmailTemplate;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BaseEmailTemplateInfo BaseEmailTemplate;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -468,7 +468,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateBaseEmailTemplateRequest() {
         }
         
-        public UpdateBaseEmailTemplateRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BaseEmailTemplateInfo BaseEmailTemplate, bool isForceUpdate) {
+        public UpdateBaseEmailTemplateRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BaseEmailTemplateInfo BaseEmailTemplate, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.BaseEmailTemplate = BaseEmailTemplate;
             this.isForceUpdate = isForceUpdate;

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetLabelDefinitions", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
@@ -6,7 +6,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetLabelDefinitionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public string externalCode;
@@ -15,18 +15,18 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public string description;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelType labelType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelType labelType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=3)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompanyLabelDefinitionsOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCompanyLabelDefinitionsOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=4)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly;
         
         public GetLabelDefinitionsRequest() {
         }
         
-        public GetLabelDefinitionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string externalCode, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelType labelType, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompanyLabelDefinitionsOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly) {
+        public GetLabelDefinitionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string externalCode, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelType labelType, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCompanyLabelDefinitionsOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.externalCode = externalCode;
             this.description = description;
@@ -43,15 +43,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesLabelDefinitionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionInfo labelDefinition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionInfo labelDefinition;
         
         public GetCompaniesLabelDefinitionsRequest() {
         }
         
-        public GetCompaniesLabelDefinitionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionInfo labelDefinition) {
+        public GetCompaniesLabelDefinitionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionInfo labelDefinition) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.labelDefinition = labelDefinition;
         }
@@ -64,12 +64,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesLabelDefinitionsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewLabelDefinitionInfo[] GetCompaniesLabelDefinitionsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLabelDefinitionInfo[] GetCompaniesLabelDefinitionsResult;
         
         public GetCompaniesLabelDefinitionsResponse() {
         }
         
-        public GetCompaniesLabelDefinitionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewLabelDefinitionInfo[] GetCompaniesLabelDefinitionsResult) {
+        public GetCompaniesLabelDefinitionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLabelDefinitionInfo[] GetCompaniesLabelDefinitionsResult) {
             this.GetCompaniesLabelDefinitionsResult = GetCompaniesLabelDefinitionsResult;
         }
     }
@@ -81,10 +81,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateLabelDefinitionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionInfo labelDefinition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionInfo labelDefinition;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -95,7 +95,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateLabelDefinitionRequest() {
         }
         
-        public UpdateLabelDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionInfo labelDefinition, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateLabelDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionInfo labelDefinition, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.labelDefinition = labelDefinition;
             this.isAutoClaim = isAutoClaim;
@@ -110,10 +110,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateLabelDefinitionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionInfo labelDefinition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionInfo labelDefinition;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -121,7 +121,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateLabelDefinitionRequest() {
         }
         
-        public SmartUpdateLabelDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionInfo labelDefinition, bool isForceUpdate) {
+        public SmartUpdateLabelDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionInfo labelDefinition, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.labelDefinition = labelDefinition;
             this.isForceUpdate = isForceUpdate;
@@ -135,10 +135,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyLabelDefinitionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionInfo labelDefinition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionInfo labelDefinition;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -146,7 +146,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyLabelDefinitionRequest() {
         }
         
-        public VerifyLabelDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionInfo labelDefinition, bool isAddingRecord) {
+        public VerifyLabelDefinitionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionInfo labelDefinition, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.labelDefinition = labelDefinition;
             this.isAddingRecord = isAddingRecord;
@@ -160,7 +160,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ExportLabelDefinitionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public string externalCode;
@@ -169,18 +169,18 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public string description;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelType labelType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelType labelType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=3)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompanyLabelDefinitionsOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCompanyLabelDefinitionsOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=4)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly;
         
         public ExportLabelDefinitionsRequest() {
         }
         
-        public ExportLabelDefinitionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string externalCode, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelType labelType, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompanyLabelDefinitionsOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCancelledOnly) {
+        public ExportLabelDefinitionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string externalCode, string description, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelType labelType, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCompanyLabelDefinitionsOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCancelledOnly) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.externalCode = externalCode;
             this.description = description;
@@ -190,22 +190,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ExportLabelDefinitionsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class ExportLabelDefinitionsResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public string ExportLabelDefinitionsResult;
-        
-        public ExportLabelDefinitionsResponse() {
-        }
-        
-        public ExportLabelDefinitionsResponse(string ExportLabelDefinitionsResult) {
-            this.ExportLabelDefinitionsResult = ExportLabelDefinitionsResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -214,7 +198,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ImportLabelDefinitionsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public string xml;
@@ -222,7 +206,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ImportLabelDefinitionsRequest() {
         }
         
-        public ImportLabelDefinitionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string xml) {
+        public ImportLabelDefinitionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string xml) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.xml = xml;
         }
@@ -235,12 +219,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewLabelDefinitionTextConstantInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionTextConstantInfo NewLabelDefinitionTextConstantInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionTextConstantInfo NewLabelDefinitionTextConstantInfoResult;
         
         public NewLabelDefinitionTextConstantInfoResponse() {
         }
         
-        public NewLabelDefinitionTextConstantInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionTextConstantInfo NewLabelDefinitionTextConstantInfoResult) {
+        public NewLabelDefinitionTextConstantInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionTextConstantInfo NewLabelDefinitionTextConstantInfoResult) {
             this.NewLabelDefinitionTextConstantInfoResult = NewLabelDefinitionTextConstantInfoResult;
         }
     }
@@ -252,10 +236,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddLabelDefinitionTextConstantRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionTextConstantInfo labelDefinitionTextConstant;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionTextConstantInfo labelDefinitionTextConstant;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -263,29 +247,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddLabelDefinitionTextConstantRequest() {
         }
         
-        public AddLabelDefinitionTextConstantRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionTextConstantInfo labelDefinitionTextConstant, bool isAutoClaim) {
+        public AddLabelDefinitionTextConstantRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionTextConstantInfo labelDefinitionTextConstant, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.labelDefinitionTextConstant = labelDefinitionTextConstant;
             this.isAutoClaim = isAutoClaim;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddLabelDefinitionTextConstantResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class AddLabelDefinitionTextConstantResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int AddLabelDefinitionTextConstantResult;
-        
-        public AddLabelDefinitionTextConstantResponse() {
-        }
-        
-        public AddLabelDefinitionTextConstantResponse(int AddLabelDefinitionTextConstantResult) {
-            this.AddLabelDefinitionTextConstantResult = AddLabelDefinitionTextConstantResult;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -294,7 +262,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteLabelDefinitionTextConstantRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -305,7 +273,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteLabelDefinitionTextConstantRequest() {
         }
         
-        public DeleteLabelDefinitionTextConstantRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
+        public DeleteLabelDefinitionTextConstantRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isDeleteDerivedRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
             this.isDeleteDerivedRecord = isDeleteDerivedRecord;
@@ -319,7 +287,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleLabelDefinitionTextConstantRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -327,7 +295,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleLabelDefinitionTextConstantRequest() {
         }
         
-        public GetSingleLabelDefinitionTextConstantRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleLabelDefinitionTextConstantRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -340,18 +308,18 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetLabelDefinitionTextConstantsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public byte code;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompanyLabelDefinitionTextConstantsOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCompanyLabelDefinitionTextConstantsOnly;
         
         public GetLabelDefinitionTextConstantsRequest() {
         }
         
-        public GetLabelDefinitionTextConstantsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, byte code, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isCompanyLabelDefinitionTextConstantsOnly) {
+        public GetLabelDefinitionTextConstantsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, byte code, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isCompanyLabelDefinitionTextConstantsOnly) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.code = code;
             this.isCompanyLabelDefinitionTextConstantsOnly = isCompanyLabelDefinitionTextConstantsOnly;
@@ -365,10 +333,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateLabelDefinitionTextConstantRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionTextConstantInfo labelDefinitionTextConstant;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionTextConstantInfo labelDefinitionTextConstant;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -379,7 +347,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateLabelDefinitionTextConstantRequest() {
         }
         
-        public UpdateLabelDefinitionTextConstantRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LabelDefinitionTextConstantInfo labelDefinitionTextConstant, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateLabelDefinitionTextConstantRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LabelDefinitionTextConstantInfo labelDefinitionTextConstant, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.labelDefinitionTextConstant = labelDefinitionTextConstant;
             this.isAutoClaim = isAutoClaim;

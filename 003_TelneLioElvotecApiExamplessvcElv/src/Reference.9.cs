@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     using System;
     
     
@@ -9,7 +9,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ProcessScheduledSalePriceChangesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public System.DateTime untilDate;
@@ -17,7 +17,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ProcessScheduledSalePriceChangesRequest() {
         }
         
-        public ProcessScheduledSalePriceChangesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime untilDate) {
+        public ProcessScheduledSalePriceChangesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime untilDate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.untilDate = untilDate;
         }
@@ -47,7 +47,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ExportScheduledSalePricesToProductListRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public System.DateTime untilDate;
@@ -58,7 +58,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ExportScheduledSalePricesToProductListRequest() {
         }
         
-        public ExportScheduledSalePricesToProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime untilDate, int productListId) {
+        public ExportScheduledSalePricesToProductListRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime untilDate, int productListId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.untilDate = untilDate;
             this.productListId = productListId;
@@ -72,12 +72,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewScheduledPurchasePricesFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewScheduledPurchasePricesFilterRequest() {
         }
         
-        public NewScheduledPurchasePricesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewScheduledPurchasePricesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -89,12 +89,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewScheduledPurchasePriceInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewScheduledPurchasePriceInfoRequest() {
         }
         
-        public NewScheduledPurchasePriceInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewScheduledPurchasePriceInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -106,15 +106,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddScheduledPurchasePriceRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ScheduledPurchasePriceInfo ScheduledPurchasePrice;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ScheduledPurchasePriceInfo ScheduledPurchasePrice;
         
         public AddScheduledPurchasePriceRequest() {
         }
         
-        public AddScheduledPurchasePriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ScheduledPurchasePriceInfo ScheduledPurchasePrice) {
+        public AddScheduledPurchasePriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ScheduledPurchasePriceInfo ScheduledPurchasePrice) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.ScheduledPurchasePrice = ScheduledPurchasePrice;
         }
@@ -144,7 +144,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteScheduledPurchasePriceRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public int itemId;
@@ -152,7 +152,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteScheduledPurchasePriceRequest() {
         }
         
-        public DeleteScheduledPurchasePriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteScheduledPurchasePriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -165,10 +165,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetScheduledPurchasePricesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ScheduledPurchasePricesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ScheduledPurchasePricesFilter filter;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
         public int offset;
@@ -182,7 +182,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetScheduledPurchasePricesRequest() {
         }
         
-        public GetScheduledPurchasePricesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ScheduledPurchasePricesFilter filter, int offset, int maxRecords, string orderBy) {
+        public GetScheduledPurchasePricesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ScheduledPurchasePricesFilter filter, int offset, int maxRecords, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;
@@ -198,15 +198,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetScheduledPurchasePricesCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ScheduledPurchasePricesFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ScheduledPurchasePricesFilter filter;
         
         public GetScheduledPurchasePricesCountRequest() {
         }
         
-        public GetScheduledPurchasePricesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ScheduledPurchasePricesFilter filter) {
+        public GetScheduledPurchasePricesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ScheduledPurchasePricesFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -219,7 +219,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleScheduledPurchasePriceRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public int itemId;
@@ -227,7 +227,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleScheduledPurchasePriceRequest() {
         }
         
-        public GetSingleScheduledPurchasePriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleScheduledPurchasePriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -240,10 +240,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateScheduledPurchasePriceRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ScheduledPurchasePriceInfo ScheduledPurchasePrice;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ScheduledPurchasePriceInfo ScheduledPurchasePrice;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
         public bool isForceUpdate;
@@ -251,7 +251,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateScheduledPurchasePriceRequest() {
         }
         
-        public UpdateScheduledPurchasePriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ScheduledPurchasePriceInfo ScheduledPurchasePrice, bool isForceUpdate) {
+        public UpdateScheduledPurchasePriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ScheduledPurchasePriceInfo ScheduledPurchasePrice, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.ScheduledPurchasePrice = ScheduledPurchasePrice;
             this.isForceUpdate = isForceUpdate;
@@ -265,10 +265,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateScheduledPurchasePriceRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ScheduledPurchasePriceInfo ScheduledPurchasePrice;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ScheduledPurchasePriceInfo ScheduledPurchasePrice;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
         public bool isForceUpdate;
@@ -276,7 +276,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateScheduledPurchasePriceRequest() {
         }
         
-        public SmartUpdateScheduledPurchasePriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ScheduledPurchasePriceInfo ScheduledPurchasePrice, bool isForceUpdate) {
+        public SmartUpdateScheduledPurchasePriceRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ScheduledPurchasePriceInfo ScheduledPurchasePrice, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.ScheduledPurchasePrice = ScheduledPurchasePrice;
             this.isForceUpdate = isForceUpdate;
@@ -290,10 +290,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyScheduledPurchasePriceInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ScheduledPurchasePriceInfo ScheduledPurchasePrice;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ScheduledPurchasePriceInfo ScheduledPurchasePrice;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=1)]
         public bool isAddingRecord;
@@ -301,7 +301,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyScheduledPurchasePriceInfoRequest() {
         }
         
-        public VerifyScheduledPurchasePriceInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ScheduledPurchasePriceInfo ScheduledPurchasePrice, bool isAddingRecord) {
+        public VerifyScheduledPurchasePriceInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ScheduledPurchasePriceInfo ScheduledPurchasePrice, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.ScheduledPurchasePrice = ScheduledPurchasePrice;
             this.isAddingRecord = isAddingRecord;
@@ -315,7 +315,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ProcessScheduledPurchasePriceChangesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://storeapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public System.DateTime untilDate;
@@ -323,7 +323,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ProcessScheduledPurchasePriceChangesRequest() {
         }
         
-        public ProcessScheduledPurchasePriceChangesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime untilDate) {
+        public ProcessScheduledPurchasePriceChangesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime untilDate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.untilDate = untilDate;
         }

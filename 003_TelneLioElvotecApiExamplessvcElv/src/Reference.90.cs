@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -8,10 +8,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyLedgerRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerInfo registerBook;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LedgerInfo registerBook;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -19,7 +19,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyLedgerRequest() {
         }
         
-        public VerifyLedgerRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerInfo registerBook, bool isAddingRecord) {
+        public VerifyLedgerRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LedgerInfo registerBook, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.registerBook = registerBook;
             this.isAddingRecord = isAddingRecord;
@@ -33,12 +33,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewLedgerRelationInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewLedgerRelationInfoRequest() {
         }
         
-        public NewLedgerRelationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewLedgerRelationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -50,40 +50,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewLedgerRelationsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationsFilter NewLedgerRelationsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LedgerRelationsFilter NewLedgerRelationsFilterResult;
         
         public NewLedgerRelationsFilterResponse() {
         }
         
-        public NewLedgerRelationsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationsFilter NewLedgerRelationsFilterResult) {
+        public NewLedgerRelationsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.LedgerRelationsFilter NewLedgerRelationsFilterResult) {
             this.NewLedgerRelationsFilterResult = NewLedgerRelationsFilterResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddLedgerRelation", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class AddLedgerRelationRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationInfo registerBookRelation;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isAutoClaim;
-        
-        public AddLedgerRelationRequest() {
-        }
-        
-        public AddLedgerRelationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationInfo registerBookRelation, bool isAutoClaim) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.registerBookRelation = registerBookRelation;
-            this.isAutoClaim = isAutoClaim;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -102,64 +78,8 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteLedgerRelation", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class DeleteLedgerRelationRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int itemId;
-        
-        public DeleteLedgerRelationRequest() {
-        }
-        
-        public DeleteLedgerRelationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteLedgerRelationResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class DeleteLedgerRelationResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public bool DeleteLedgerRelationResult;
-        
-        public DeleteLedgerRelationResponse() {
-        }
-        
-        public DeleteLedgerRelationResponse(bool DeleteLedgerRelationResult) {
-            this.DeleteLedgerRelationResult = DeleteLedgerRelationResult;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLedgerRelations", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class GetLedgerRelationsRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationsFilter filter;
-        
-        public GetLedgerRelationsRequest() {
-        }
-        
-        public GetLedgerRelationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationsFilter filter) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.filter = filter;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -168,36 +88,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetLedgerRelationsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewLedgerRelationInfo[] GetLedgerRelationsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLedgerRelationInfo[] GetLedgerRelationsResult;
         
         public GetLedgerRelationsResponse() {
         }
         
-        public GetLedgerRelationsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewLedgerRelationInfo[] GetLedgerRelationsResult) {
+        public GetLedgerRelationsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLedgerRelationInfo[] GetLedgerRelationsResult) {
             this.GetLedgerRelationsResult = GetLedgerRelationsResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleLedgerRelation", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class GetSingleLedgerRelationRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int itemId;
-        
-        public GetSingleLedgerRelationRequest() {
-        }
-        
-        public GetSingleLedgerRelationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -206,90 +106,18 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleLedgerRelationResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationInfo GetSingleLedgerRelationResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LedgerRelationInfo GetSingleLedgerRelationResult;
         
         public GetSingleLedgerRelationResponse() {
         }
         
-        public GetSingleLedgerRelationResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationInfo GetSingleLedgerRelationResult) {
+        public GetSingleLedgerRelationResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.LedgerRelationInfo GetSingleLedgerRelationResult) {
             this.GetSingleLedgerRelationResult = GetSingleLedgerRelationResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateLedgerRelation", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class UpdateLedgerRelationRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationInfo registerBookRelation;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isAutoClaim;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
-        public bool isForceUpdate;
-        
-        public UpdateLedgerRelationRequest() {
-        }
-        
-        public UpdateLedgerRelationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationInfo registerBookRelation, bool isAutoClaim, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.registerBookRelation = registerBookRelation;
-            this.isAutoClaim = isAutoClaim;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateLedgerRelationResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class UpdateLedgerRelationResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int UpdateLedgerRelationResult;
-        
-        public UpdateLedgerRelationResponse() {
-        }
-        
-        public UpdateLedgerRelationResponse(int UpdateLedgerRelationResult) {
-            this.UpdateLedgerRelationResult = UpdateLedgerRelationResult;
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateLedgerRelation", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class SmartUpdateLedgerRelationRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationInfo registerBookRelation;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isAutoClaim;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
-        public bool isForceUpdate;
-        
-        public SmartUpdateLedgerRelationRequest() {
-        }
-        
-        public SmartUpdateLedgerRelationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationInfo registerBookRelation, bool isAutoClaim, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.registerBookRelation = registerBookRelation;
-            this.isAutoClaim = isAutoClaim;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -308,30 +136,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyLedgerRelation", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class VerifyLedgerRelationRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationInfo registerBookRelation;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public bool isAddingRecord;
-        
-        public VerifyLedgerRelationRequest() {
-        }
-        
-        public VerifyLedgerRelationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LedgerRelationInfo registerBookRelation, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.registerBookRelation = registerBookRelation;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -340,12 +144,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyLedgerRelationResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyLedgerRelationResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyLedgerRelationResult;
         
         public VerifyLedgerRelationResponse() {
         }
         
-        public VerifyLedgerRelationResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyLedgerRelationResult) {
+        public VerifyLedgerRelationResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyLedgerRelationResult) {
             this.VerifyLedgerRelationResult = VerifyLedgerRelationResult;
         }
     }
@@ -357,7 +161,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPosReportRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public System.DateTime dateFrom;
@@ -375,16 +179,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public int posTerminalId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=5)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleType saleType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleType saleType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=6)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SpecificationType specificationType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SpecificationType specificationType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=7)]
         public bool isAlsoPrintTotals;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=8)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GroupType groupType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GroupType groupType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=9)]
         public string encodingWebname;
@@ -392,7 +196,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetPosReportRequest() {
         }
         
-        public GetPosReportRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime dateFrom, System.DateTime dateTo, int userId, int storeId, int posTerminalId, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleType saleType, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SpecificationType specificationType, bool isAlsoPrintTotals, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GroupType groupType, string encodingWebname) {
+        public GetPosReportRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime dateFrom, System.DateTime dateTo, int userId, int storeId, int posTerminalId, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleType saleType, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SpecificationType specificationType, bool isAlsoPrintTotals, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GroupType groupType, string encodingWebname) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.dateFrom = dateFrom;
             this.dateTo = dateTo;
@@ -431,12 +235,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPrePaymentInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentInfo NewPrePaymentInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentInfo NewPrePaymentInfoResult;
         
         public NewPrePaymentInfoResponse() {
         }
         
-        public NewPrePaymentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentInfo NewPrePaymentInfoResult) {
+        public NewPrePaymentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentInfo NewPrePaymentInfoResult) {
             this.NewPrePaymentInfoResult = NewPrePaymentInfoResult;
         }
     }
@@ -448,36 +252,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPrePaymentsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewPrePaymentsFilterRequest() {
         }
         
-        public NewPrePaymentsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewPrePaymentsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPrePayment", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class AddPrePaymentRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentInfo prePayment;
-        
-        public AddPrePaymentRequest() {
-        }
-        
-        public AddPrePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentInfo prePayment) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.prePayment = prePayment;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -496,24 +280,4 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePrePayment", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    public class DeletePrePaymentRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int itemId;
-        
-        public DeletePrePaymentRequest() {
-        }
-        
-        public DeletePrePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.itemId = itemId;
-        }
-    }
 }

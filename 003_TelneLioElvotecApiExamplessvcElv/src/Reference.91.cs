@@ -1,34 +1,6 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCurrency", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
-    public partial class UpdateCurrencyRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyInfo currency;
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
-        public bool isAutoClaim;
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=2)]
-        public bool isForceUpdate;
-
-        public UpdateCurrencyRequest() {
-        }
-        
-        public UpdateCurrencyRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyInfo currency, bool isAutoClaim, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.currency = currency;
-            this.isAutoClaim = isAutoClaim;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -54,10 +26,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCurrencyRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyInfo currency;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyInfo currency;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -65,7 +37,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCurrencyRequest() {
         }
         
-        public VerifyCurrencyRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyInfo currency, bool isAddingRecord) {
+        public VerifyCurrencyRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyInfo currency, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.currency = currency;
             this.isAddingRecord = isAddingRecord;
@@ -79,12 +51,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCurrencyResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCurrencyResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCurrencyResult;
 
         public VerifyCurrencyResponse() {
         }
         
-        public VerifyCurrencyResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCurrencyResult) {
+        public VerifyCurrencyResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCurrencyResult) {
             this.VerifyCurrencyResult = VerifyCurrencyResult;
         }
     }
@@ -96,15 +68,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesCurrenciesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyInfo currency;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyInfo currency;
 
         public GetCompaniesCurrenciesRequest() {
         }
         
-        public GetCompaniesCurrenciesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyInfo currency) {
+        public GetCompaniesCurrenciesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyInfo currency) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.currency = currency;
         }
@@ -117,40 +89,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesCurrenciesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCurrencyInfo[] GetCompaniesCurrenciesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCurrencyInfo[] GetCompaniesCurrenciesResult;
 
         public GetCompaniesCurrenciesResponse() {
         }
         
-        public GetCompaniesCurrenciesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCurrencyInfo[] GetCompaniesCurrenciesResult) {
+        public GetCompaniesCurrenciesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCurrencyInfo[] GetCompaniesCurrenciesResult) {
             this.GetCompaniesCurrenciesResult = GetCompaniesCurrenciesResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateCurrency", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
-    public partial class SmartUpdateCurrencyRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyInfo currency;
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
-        public bool isForceUpdate;
-
-        public SmartUpdateCurrencyRequest() {
-        }
-        
-        public SmartUpdateCurrencyRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyInfo currency, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.currency = currency;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -176,12 +124,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCurrencyUnitInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewCurrencyUnitInfoRequest() {
         }
         
-        public NewCurrencyUnitInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCurrencyUnitInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -193,12 +141,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCurrencyUnitInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitInfo NewCurrencyUnitInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitInfo NewCurrencyUnitInfoResult;
 
         public NewCurrencyUnitInfoResponse() {
         }
         
-        public NewCurrencyUnitInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitInfo NewCurrencyUnitInfoResult) {
+        public NewCurrencyUnitInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitInfo NewCurrencyUnitInfoResult) {
             this.NewCurrencyUnitInfoResult = NewCurrencyUnitInfoResult;
         }
     }
@@ -210,12 +158,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCurrencyUnitsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewCurrencyUnitsFilterRequest() {
         }
         
-        public NewCurrencyUnitsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCurrencyUnitsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -227,12 +175,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCurrencyUnitsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitsFilter NewCurrencyUnitsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitsFilter NewCurrencyUnitsFilterResult;
 
         public NewCurrencyUnitsFilterResponse() {
         }
         
-        public NewCurrencyUnitsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitsFilter NewCurrencyUnitsFilterResult) {
+        public NewCurrencyUnitsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitsFilter NewCurrencyUnitsFilterResult) {
             this.NewCurrencyUnitsFilterResult = NewCurrencyUnitsFilterResult;
         }
     }
@@ -244,15 +192,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCurrencyUnitRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitInfo currencyUnit;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitInfo currencyUnit;
 
         public AddCurrencyUnitRequest() {
         }
         
-        public AddCurrencyUnitRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitInfo currencyUnit) {
+        public AddCurrencyUnitRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitInfo currencyUnit) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.currencyUnit = currencyUnit;
         }
@@ -282,7 +230,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteCurrencyUnitRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -290,7 +238,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCurrencyUnitRequest() {
         }
         
-        public DeleteCurrencyUnitRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCurrencyUnitRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -320,15 +268,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCurrencyUnitsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitsFilter filter;
 
         public GetCurrencyUnitsRequest() {
         }
         
-        public GetCurrencyUnitsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitsFilter filter) {
+        public GetCurrencyUnitsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -341,12 +289,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCurrencyUnitsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCurrencyUnitInfo[] GetCurrencyUnitsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCurrencyUnitInfo[] GetCurrencyUnitsResult;
 
         public GetCurrencyUnitsResponse() {
         }
         
-        public GetCurrencyUnitsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCurrencyUnitInfo[] GetCurrencyUnitsResult) {
+        public GetCurrencyUnitsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCurrencyUnitInfo[] GetCurrencyUnitsResult) {
             this.GetCurrencyUnitsResult = GetCurrencyUnitsResult;
         }
     }
@@ -358,7 +306,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCurrencyUnitRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -366,7 +314,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCurrencyUnitRequest() {
         }
         
-        public GetSingleCurrencyUnitRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCurrencyUnitRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -379,40 +327,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCurrencyUnitResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitInfo GetSingleCurrencyUnitResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitInfo GetSingleCurrencyUnitResult;
 
         public GetSingleCurrencyUnitResponse() {
         }
         
-        public GetSingleCurrencyUnitResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitInfo GetSingleCurrencyUnitResult) {
+        public GetSingleCurrencyUnitResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitInfo GetSingleCurrencyUnitResult) {
             this.GetSingleCurrencyUnitResult = GetSingleCurrencyUnitResult;
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCurrencyUnit", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
-    public partial class UpdateCurrencyUnitRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitInfo currencyUnit;
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
-        public bool isForceUpdate;
-
-        public UpdateCurrencyUnitRequest() {
-        }
-        
-        public UpdateCurrencyUnitRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitInfo currencyUnit, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.currencyUnit = currencyUnit;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -431,30 +355,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyCurrencyUnitInfo", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
-    public partial class VerifyCurrencyUnitInfoRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitInfo currencyUnit;
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
-        public bool isAddingRecord;
-
-        public VerifyCurrencyUnitInfoRequest() {
-        }
-        
-        public VerifyCurrencyUnitInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitInfo currencyUnit, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.currencyUnit = currencyUnit;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -463,12 +363,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCurrencyUnitInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCurrencyUnitInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCurrencyUnitInfoResult;
 
         public VerifyCurrencyUnitInfoResponse() {
         }
         
-        public VerifyCurrencyUnitInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCurrencyUnitInfoResult) {
+        public VerifyCurrencyUnitInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCurrencyUnitInfoResult) {
             this.VerifyCurrencyUnitInfoResult = VerifyCurrencyUnitInfoResult;
         }
     }
@@ -480,12 +380,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCurrencyUnitCountInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewCurrencyUnitCountInfoRequest() {
         }
         
-        public NewCurrencyUnitCountInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCurrencyUnitCountInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -497,12 +397,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCurrencyUnitCountInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountInfo NewCurrencyUnitCountInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountInfo NewCurrencyUnitCountInfoResult;
 
         public NewCurrencyUnitCountInfoResponse() {
         }
         
-        public NewCurrencyUnitCountInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountInfo NewCurrencyUnitCountInfoResult) {
+        public NewCurrencyUnitCountInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountInfo NewCurrencyUnitCountInfoResult) {
             this.NewCurrencyUnitCountInfoResult = NewCurrencyUnitCountInfoResult;
         }
     }
@@ -514,12 +414,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCurrencyUnitCountsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewCurrencyUnitCountsFilterRequest() {
         }
         
-        public NewCurrencyUnitCountsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCurrencyUnitCountsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -531,12 +431,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCurrencyUnitCountsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountsFilter NewCurrencyUnitCountsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountsFilter NewCurrencyUnitCountsFilterResult;
 
         public NewCurrencyUnitCountsFilterResponse() {
         }
         
-        public NewCurrencyUnitCountsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountsFilter NewCurrencyUnitCountsFilterResult) {
+        public NewCurrencyUnitCountsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountsFilter NewCurrencyUnitCountsFilterResult) {
             this.NewCurrencyUnitCountsFilterResult = NewCurrencyUnitCountsFilterResult;
         }
     }
@@ -548,18 +448,18 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCurrencyUnitCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountInfo currencyUnitCount;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountInfo currencyUnitCount;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountValues[] unitValues;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountValues[] unitValues;
 
         public AddCurrencyUnitCountRequest() {
         }
         
-        public AddCurrencyUnitCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountInfo currencyUnitCount, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountValues[] unitValues) {
+        public AddCurrencyUnitCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountInfo currencyUnitCount, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountValues[] unitValues) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.currencyUnitCount = currencyUnitCount;
             this.unitValues = unitValues;

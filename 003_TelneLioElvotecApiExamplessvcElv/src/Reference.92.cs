@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteCurrencyUnitCount", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -6,7 +6,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteCurrencyUnitCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -14,7 +14,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCurrencyUnitCountRequest() {
         }
         
-        public DeleteCurrencyUnitCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCurrencyUnitCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -44,10 +44,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCurrencyUnitCountsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public int offset;
@@ -64,7 +64,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetCurrencyUnitCountsRequest() {
         }
         
-        public GetCurrencyUnitCountsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountsFilter filter, int offset, int maxRecords, string orderBy, int skipItemId) {
+        public GetCurrencyUnitCountsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountsFilter filter, int offset, int maxRecords, string orderBy, int skipItemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;
@@ -81,15 +81,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCurrencyUnitCountsCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountsFilter filter;
         
         public GetCurrencyUnitCountsCountRequest() {
         }
         
-        public GetCurrencyUnitCountsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountsFilter filter) {
+        public GetCurrencyUnitCountsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -119,7 +119,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleCurrencyUnitCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -127,7 +127,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCurrencyUnitCountRequest() {
         }
         
-        public GetSingleCurrencyUnitCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCurrencyUnitCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -140,12 +140,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleCurrencyUnitCountResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountInfo GetSingleCurrencyUnitCountResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountInfo GetSingleCurrencyUnitCountResult;
         
         public GetSingleCurrencyUnitCountResponse() {
         }
         
-        public GetSingleCurrencyUnitCountResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountInfo GetSingleCurrencyUnitCountResult) {
+        public GetSingleCurrencyUnitCountResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountInfo GetSingleCurrencyUnitCountResult) {
             this.GetSingleCurrencyUnitCountResult = GetSingleCurrencyUnitCountResult;
         }
     }
@@ -157,13 +157,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateCurrencyUnitCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountInfo currencyUnitCount;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountInfo currencyUnitCount;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountValues[] unitValues;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountValues[] unitValues;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
         public bool isForceUpdate;
@@ -171,7 +171,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCurrencyUnitCountRequest() {
         }
         
-        public UpdateCurrencyUnitCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountInfo currencyUnitCount, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountValues[] unitValues, bool isForceUpdate) {
+        public UpdateCurrencyUnitCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountInfo currencyUnitCount, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountValues[] unitValues, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.currencyUnitCount = currencyUnitCount;
             this.unitValues = unitValues;
@@ -203,10 +203,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyCurrencyUnitCountInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountInfo currencyUnitCount;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountInfo currencyUnitCount;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -214,7 +214,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCurrencyUnitCountInfoRequest() {
         }
         
-        public VerifyCurrencyUnitCountInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountInfo currencyUnitCount, bool isAddingRecord) {
+        public VerifyCurrencyUnitCountInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountInfo currencyUnitCount, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.currencyUnitCount = currencyUnitCount;
             this.isAddingRecord = isAddingRecord;
@@ -228,12 +228,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyCurrencyUnitCountInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCurrencyUnitCountInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCurrencyUnitCountInfoResult;
         
         public VerifyCurrencyUnitCountInfoResponse() {
         }
         
-        public VerifyCurrencyUnitCountInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCurrencyUnitCountInfoResult) {
+        public VerifyCurrencyUnitCountInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCurrencyUnitCountInfoResult) {
             this.VerifyCurrencyUnitCountInfoResult = VerifyCurrencyUnitCountInfoResult;
         }
     }
@@ -245,12 +245,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetUniqueCurrencyUnitCountNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetUniqueCurrencyUnitCountNumberRequest() {
         }
         
-        public GetUniqueCurrencyUnitCountNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetUniqueCurrencyUnitCountNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -279,12 +279,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCurrencyUnitCountDetailInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCurrencyUnitCountDetailInfoRequest() {
         }
         
-        public NewCurrencyUnitCountDetailInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCurrencyUnitCountDetailInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -296,12 +296,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewCurrencyUnitCountDetailInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountDetailInfo NewCurrencyUnitCountDetailInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountDetailInfo NewCurrencyUnitCountDetailInfoResult;
         
         public NewCurrencyUnitCountDetailInfoResponse() {
         }
         
-        public NewCurrencyUnitCountDetailInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CurrencyUnitCountDetailInfo NewCurrencyUnitCountDetailInfoResult) {
+        public NewCurrencyUnitCountDetailInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CurrencyUnitCountDetailInfo NewCurrencyUnitCountDetailInfoResult) {
             this.NewCurrencyUnitCountDetailInfoResult = NewCurrencyUnitCountDetailInfoResult;
         }
     }
@@ -313,7 +313,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteReservationFromInvoiceSaleRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int invoiceSaleId;
@@ -324,7 +324,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteReservationFromInvoiceSaleRequest() {
         }
         
-        public DeleteReservationFromInvoiceSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int invoiceSaleId, int reservationId) {
+        public DeleteReservationFromInvoiceSaleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int invoiceSaleId, int reservationId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.invoiceSaleId = invoiceSaleId;
             this.reservationId = reservationId;
@@ -355,12 +355,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewInvoicePaymentConditionInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewInvoicePaymentConditionInfoRequest() {
         }
         
-        public NewInvoicePaymentConditionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewInvoicePaymentConditionInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -372,12 +372,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewInvoicePaymentConditionInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo NewInvoicePaymentConditionInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo NewInvoicePaymentConditionInfoResult;
         
         public NewInvoicePaymentConditionInfoResponse() {
         }
         
-        public NewInvoicePaymentConditionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo NewInvoicePaymentConditionInfoResult) {
+        public NewInvoicePaymentConditionInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo NewInvoicePaymentConditionInfoResult) {
             this.NewInvoicePaymentConditionInfoResult = NewInvoicePaymentConditionInfoResult;
         }
     }
@@ -389,10 +389,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddInvoicePaymentConditionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo invoicePaymentCondition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo invoicePaymentCondition;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -400,7 +400,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddInvoicePaymentConditionRequest() {
         }
         
-        public AddInvoicePaymentConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo invoicePaymentCondition, bool isAutoClaim) {
+        public AddInvoicePaymentConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo invoicePaymentCondition, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.invoicePaymentCondition = invoicePaymentCondition;
             this.isAutoClaim = isAutoClaim;
@@ -414,7 +414,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteInvoicePaymentConditionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -422,7 +422,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteInvoicePaymentConditionRequest() {
         }
         
-        public DeleteInvoicePaymentConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteInvoicePaymentConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -435,7 +435,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleInvoicePaymentConditionRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -443,7 +443,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleInvoicePaymentConditionRequest() {
         }
         
-        public GetSingleInvoicePaymentConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleInvoicePaymentConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetInvoicePaymentConditionsResponse", WrapperNamespace="http://shopservice.example/api", IsWrapped=true)]
@@ -7,12 +7,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetInvoicePaymentConditionsResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo[] GetInvoicePaymentConditionsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo[] GetInvoicePaymentConditionsResult;
 
         public GetInvoicePaymentConditionsResponse() {
         }
 
-        public GetInvoicePaymentConditionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo[] GetInvoicePaymentConditionsResult) {
+        public GetInvoicePaymentConditionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo[] GetInvoicePaymentConditionsResult) {
             this.GetInvoicePaymentConditionsResult = GetInvoicePaymentConditionsResult;
         }
     }
@@ -24,15 +24,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesInvoicePaymentConditionsRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo invoicePaymentCondition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo invoicePaymentCondition;
 
         public GetCompaniesInvoicePaymentConditionsRequest() {
         }
 
-        public GetCompaniesInvoicePaymentConditionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo invoicePaymentCondition) {
+        public GetCompaniesInvoicePaymentConditionsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo invoicePaymentCondition) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.invoicePaymentCondition = invoicePaymentCondition;
         }
@@ -45,12 +45,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetCompaniesInvoicePaymentConditionsResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewInvoicePaymentConditionInfo[] GetCompaniesInvoicePaymentConditionsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewInvoicePaymentConditionInfo[] GetCompaniesInvoicePaymentConditionsResult;
 
         public GetCompaniesInvoicePaymentConditionsResponse() {
         }
 
-        public GetCompaniesInvoicePaymentConditionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewInvoicePaymentConditionInfo[] GetCompaniesInvoicePaymentConditionsResult) {
+        public GetCompaniesInvoicePaymentConditionsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewInvoicePaymentConditionInfo[] GetCompaniesInvoicePaymentConditionsResult) {
             this.GetCompaniesInvoicePaymentConditionsResult = GetCompaniesInvoicePaymentConditionsResult;
         }
     }
@@ -62,10 +62,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateInvoicePaymentConditionRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo invoicePaymentCondition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo invoicePaymentCondition;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=1)]
         public bool isAutoClaim;
@@ -76,7 +76,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateInvoicePaymentConditionRequest() {
         }
 
-        public UpdateInvoicePaymentConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo invoicePaymentCondition, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateInvoicePaymentConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo invoicePaymentCondition, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.invoicePaymentCondition = invoicePaymentCondition;
             this.isAutoClaim = isAutoClaim;
@@ -91,10 +91,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class SmartUpdateInvoicePaymentConditionRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo invoicePaymentCondition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo invoicePaymentCondition;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=1)]
         public bool isForceUpdate;
@@ -102,7 +102,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateInvoicePaymentConditionRequest() {
         }
 
-        public SmartUpdateInvoicePaymentConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo invoicePaymentCondition, bool isForceUpdate) {
+        public SmartUpdateInvoicePaymentConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo invoicePaymentCondition, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.invoicePaymentCondition = invoicePaymentCondition;
             this.isForceUpdate = isForceUpdate;
@@ -133,10 +133,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyInvoicePaymentConditionRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo invoicePaymentCondition;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo invoicePaymentCondition;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=1)]
         public bool isAddingRecord;
@@ -144,7 +144,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyInvoicePaymentConditionRequest() {
         }
 
-        public VerifyInvoicePaymentConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentConditionInfo invoicePaymentCondition, bool isAddingRecord) {
+        public VerifyInvoicePaymentConditionRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo invoicePaymentCondition, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.invoicePaymentCondition = invoicePaymentCondition;
             this.isAddingRecord = isAddingRecord;
@@ -158,12 +158,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyInvoicePaymentConditionResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyInvoicePaymentConditionResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyInvoicePaymentConditionResult;
 
         public VerifyInvoicePaymentConditionResponse() {
         }
 
-        public VerifyInvoicePaymentConditionResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyInvoicePaymentConditionResult) {
+        public VerifyInvoicePaymentConditionResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyInvoicePaymentConditionResult) {
             this.VerifyInvoicePaymentConditionResult = VerifyInvoicePaymentConditionResult;
         }
     }
@@ -175,12 +175,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewInvoiceSalePaymentInfoRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewInvoiceSalePaymentInfoRequest() {
         }
 
-        public NewInvoiceSalePaymentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewInvoiceSalePaymentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -192,12 +192,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewInvoiceSalePaymentInfoResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoiceSalePaymentInfo NewInvoiceSalePaymentInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSalePaymentInfo NewInvoiceSalePaymentInfoResult;
 
         public NewInvoiceSalePaymentInfoResponse() {
         }
 
-        public NewInvoiceSalePaymentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoiceSalePaymentInfo NewInvoiceSalePaymentInfoResult) {
+        public NewInvoiceSalePaymentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSalePaymentInfo NewInvoiceSalePaymentInfoResult) {
             this.NewInvoiceSalePaymentInfoResult = NewInvoiceSalePaymentInfoResult;
         }
     }
@@ -209,12 +209,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewInvoiceSalePaymentsFilterRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewInvoiceSalePaymentsFilterRequest() {
         }
 
-        public NewInvoiceSalePaymentsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewInvoiceSalePaymentsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -226,15 +226,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddInvoiceSalePaymentRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoiceSalePaymentInfo invoiceSalePayment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSalePaymentInfo invoiceSalePayment;
 
         public AddInvoiceSalePaymentRequest() {
         }
 
-        public AddInvoiceSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoiceSalePaymentInfo invoiceSalePayment) {
+        public AddInvoiceSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSalePaymentInfo invoiceSalePayment) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.invoiceSalePayment = invoiceSalePayment;
         }
@@ -264,7 +264,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteInvoiceSalePaymentRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
         public int itemId;
@@ -272,7 +272,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteInvoiceSalePaymentRequest() {
         }
 
-        public DeleteInvoiceSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteInvoiceSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -285,15 +285,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetInvoiceSalePaymentsRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoiceSalePaymentsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSalePaymentsFilter filter;
 
         public GetInvoiceSalePaymentsRequest() {
         }
 
-        public GetInvoiceSalePaymentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoiceSalePaymentsFilter filter) {
+        public GetInvoiceSalePaymentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSalePaymentsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -306,12 +306,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetInvoiceSalePaymentsResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewInvoiceSalePaymentInfo[] GetInvoiceSalePaymentsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewInvoiceSalePaymentInfo[] GetInvoiceSalePaymentsResult;
 
         public GetInvoiceSalePaymentsResponse() {
         }
 
-        public GetInvoiceSalePaymentsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewInvoiceSalePaymentInfo[] GetInvoiceSalePaymentsResult) {
+        public GetInvoiceSalePaymentsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewInvoiceSalePaymentInfo[] GetInvoiceSalePaymentsResult) {
             this.GetInvoiceSalePaymentsResult = GetInvoiceSalePaymentsResult;
         }
     }
@@ -323,7 +323,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleInvoiceSalePaymentRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
         public int itemId;
@@ -331,7 +331,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleInvoiceSalePaymentRequest() {
         }
 
-        public GetSingleInvoiceSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleInvoiceSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -344,12 +344,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleInvoiceSalePaymentResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoiceSalePaymentInfo GetSingleInvoiceSalePaymentResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSalePaymentInfo GetSingleInvoiceSalePaymentResult;
 
         public GetSingleInvoiceSalePaymentResponse() {
         }
 
-        public GetSingleInvoiceSalePaymentResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoiceSalePaymentInfo GetSingleInvoiceSalePaymentResult) {
+        public GetSingleInvoiceSalePaymentResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSalePaymentInfo GetSingleInvoiceSalePaymentResult) {
             this.GetSingleInvoiceSalePaymentResult = GetSingleInvoiceSalePaymentResult;
         }
     }
@@ -361,10 +361,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateInvoiceSalePaymentRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoiceSalePaymentInfo invoiceSalePayment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSalePaymentInfo invoiceSalePayment;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=1)]
         public bool isForceUpdate;
@@ -372,7 +372,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateInvoiceSalePaymentRequest() {
         }
 
-        public UpdateInvoiceSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoiceSalePaymentInfo invoiceSalePayment, bool isForceUpdate) {
+        public UpdateInvoiceSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSalePaymentInfo invoiceSalePayment, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.invoiceSalePayment = invoiceSalePayment;
             this.isForceUpdate = isForceUpdate;
@@ -403,10 +403,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyInvoiceSalePaymentRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoiceSalePaymentInfo invoiceSalePayment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSalePaymentInfo invoiceSalePayment;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=1)]
         public bool isAddingRecord;
@@ -414,7 +414,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyInvoiceSalePaymentRequest() {
         }
 
-        public VerifyInvoiceSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoiceSalePaymentInfo invoiceSalePayment, bool isAddingRecord) {
+        public VerifyInvoiceSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSalePaymentInfo invoiceSalePayment, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.invoiceSalePayment = invoiceSalePayment;
             this.isAddingRecord = isAddingRecord;
@@ -428,12 +428,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewInvoicePaymentInfoRequest {
 
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewInvoicePaymentInfoRequest() {
         }
 
-        public NewInvoicePaymentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewInvoicePaymentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -445,12 +445,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewInvoicePaymentInfoResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentInfo NewInvoicePaymentInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentInfo NewInvoicePaymentInfoResult;
 
         public NewInvoicePaymentInfoResponse() {
         }
 
-        public NewInvoicePaymentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.InvoicePaymentInfo NewInvoicePaymentInfoResult) {
+        public NewInvoicePaymentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentInfo NewInvoicePaymentInfoResult) {
             this.NewInvoicePaymentInfoResult = NewInvoicePaymentInfoResult;
         }
     }

@@ -1,175 +1,11 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSaleType", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    public partial class UpdateSaleTypeRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleTypeInfo saleType;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
-        public bool isAutoClaim;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=2)]
-        public bool isForceUpdate;
-        
-        public UpdateSaleTypeRequest() {
-        }
-        
-        public UpdateSaleTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleTypeInfo saleType, bool isAutoClaim, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.saleType = saleType;
-            this.isAutoClaim = isAutoClaim;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesSaleTypes", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    public partial class GetCompaniesSaleTypesRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleTypeInfo saleType;
-        
-        public GetCompaniesSaleTypesRequest() {
-        }
-        
-        public GetCompaniesSaleTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleTypeInfo saleType) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.saleType = saleType;
-        }
-    }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesSaleTypesResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    public partial class GetCompaniesSaleTypesResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSaleTypeInfo[] GetCompaniesSaleTypesResult;
-        
-        public GetCompaniesSaleTypesResponse() {
-        }
-        
-        public GetCompaniesSaleTypesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewSaleTypeInfo[] GetCompaniesSaleTypesResult) {
-            this.GetCompaniesSaleTypesResult = GetCompaniesSaleTypesResult;
-        }
-    }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateSaleType", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    public partial class SmartUpdateSaleTypeRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleTypeInfo saleType;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
-        public bool isForceUpdate;
-        
-        public SmartUpdateSaleTypeRequest() {
-        }
-        
-        public SmartUpdateSaleTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleTypeInfo saleType, bool isForceUpdate) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.saleType = saleType;
-            this.isForceUpdate = isForceUpdate;
-        }
-    }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateSaleTypeResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    public partial class SmartUpdateSaleTypeResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public int SmartUpdateSaleTypeResult;
-        
-        public SmartUpdateSaleTypeResponse() {
-        }
-        
-        public SmartUpdateSaleTypeResponse(int SmartUpdateSaleTypeResult) {
-            this.SmartUpdateSaleTypeResult = SmartUpdateSaleTypeResult;
-        }
-    }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySaleType", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    public partial class VerifySaleTypeRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleTypeInfo saleType;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
-        public bool isAddingRecord;
-        
-        public VerifySaleTypeRequest() {
-        }
-        
-        public VerifySaleTypeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleTypeInfo saleType, bool isAddingRecord) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.saleType = saleType;
-            this.isAddingRecord = isAddingRecord;
-        }
-    }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAllSaleTypeIdsResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    public partial class GetAllSaleTypeIdsResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public int[] GetAllSaleTypeIdsResult;
-        
-        public GetAllSaleTypeIdsResponse() {
-        }
-        
-        public GetAllSaleTypeIdsResponse(int[] GetAllSaleTypeIdsResult) {
-            this.GetAllSaleTypeIdsResult = GetAllSaleTypeIdsResult;
-        }
-    }
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedSaleTypes", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
-    public partial class GetModifiedSaleTypesRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public System.DateTime lastModifiedDateTime;
-        
-        public GetModifiedSaleTypesRequest() {
-        }
-        
-        public GetModifiedSaleTypesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastModifiedDateTime) {
-            this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            this.lastModifiedDateTime = lastModifiedDateTime;
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -178,7 +14,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedSaleTypesCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public System.DateTime lastSynchronizationDateTime;
@@ -186,7 +22,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedSaleTypesCountRequest() {
         }
         
-        public GetModifiedSaleTypesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public GetModifiedSaleTypesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
         }
@@ -216,12 +52,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewSealbagInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewSealbagInfoRequest() {
         }
         
-        public NewSealbagInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewSealbagInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -233,12 +69,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewSealbagInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagInfo NewSealbagInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagInfo NewSealbagInfoResult;
         
         public NewSealbagInfoResponse() {
         }
         
-        public NewSealbagInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagInfo NewSealbagInfoResult) {
+        public NewSealbagInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagInfo NewSealbagInfoResult) {
             this.NewSealbagInfoResult = NewSealbagInfoResult;
         }
     }
@@ -250,12 +86,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewSealbagsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagsFilter NewSealbagsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagsFilter NewSealbagsFilterResult;
         
         public NewSealbagsFilterResponse() {
         }
         
-        public NewSealbagsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagsFilter NewSealbagsFilterResult) {
+        public NewSealbagsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagsFilter NewSealbagsFilterResult) {
             this.NewSealbagsFilterResult = NewSealbagsFilterResult;
         }
     }
@@ -267,15 +103,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddSealbagRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagInfo sealbag;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagInfo sealbag;
         
         public AddSealbagRequest() {
         }
         
-        public AddSealbagRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagInfo sealbag) {
+        public AddSealbagRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagInfo sealbag) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.sealbag = sealbag;
         }
@@ -305,7 +141,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteSealbagRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int itemId;
@@ -313,7 +149,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteSealbagRequest() {
         }
         
-        public DeleteSealbagRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteSealbagRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -343,15 +179,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSealbagsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagsFilter filter;
         
         public GetSealbagsRequest() {
         }
         
-        public GetSealbagsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagsFilter filter) {
+        public GetSealbagsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -364,7 +200,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleSealbagRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int itemId;
@@ -372,7 +208,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleSealbagRequest() {
         }
         
-        public GetSingleSealbagRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleSealbagRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -385,10 +221,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateSealbagRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagInfo sealbag;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagInfo sealbag;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
         public bool isForceUpdate;
@@ -396,7 +232,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateSealbagRequest() {
         }
         
-        public UpdateSealbagRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagInfo sealbag, bool isForceUpdate) {
+        public UpdateSealbagRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagInfo sealbag, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.sealbag = sealbag;
             this.isForceUpdate = isForceUpdate;
@@ -427,10 +263,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifySealbagInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagInfo sealbag;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagInfo sealbag;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=1)]
         public bool isAddingRecord;
@@ -438,7 +274,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifySealbagInfoRequest() {
         }
         
-        public VerifySealbagInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagInfo sealbag, bool isAddingRecord) {
+        public VerifySealbagInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagInfo sealbag, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.sealbag = sealbag;
             this.isAddingRecord = isAddingRecord;
@@ -452,12 +288,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifySealbagInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySealbagInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySealbagInfoResult;
         
         public VerifySealbagInfoResponse() {
         }
         
-        public VerifySealbagInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifySealbagInfoResult) {
+        public VerifySealbagInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySealbagInfoResult) {
             this.VerifySealbagInfoResult = VerifySealbagInfoResult;
         }
     }
@@ -469,15 +305,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GenerateSealbagRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagInfo sealbag;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagInfo sealbag;
         
         public GenerateSealbagRequest() {
         }
         
-        public GenerateSealbagRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.SealbagInfo sealbag) {
+        public GenerateSealbagRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.SealbagInfo sealbag) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.sealbag = sealbag;
         }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -6,10 +6,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateCashFlowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashFlowInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashFlowInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -17,7 +17,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateCashFlowRequest() {
         }
         
-        public SmartUpdateCashFlowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashFlowInfo info, bool isForceUpdate) {
+        public SmartUpdateCashFlowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashFlowInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
@@ -48,12 +48,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashSalePaymentInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashSalePaymentInfoRequest() {
         }
         
-        public NewCashSalePaymentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashSalePaymentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -65,12 +65,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashSalePaymentInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentInfo NewCashSalePaymentInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentInfo NewCashSalePaymentInfoResult;
         
         public NewCashSalePaymentInfoResponse() {
         }
         
-        public NewCashSalePaymentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentInfo NewCashSalePaymentInfoResult) {
+        public NewCashSalePaymentInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentInfo NewCashSalePaymentInfoResult) {
             this.NewCashSalePaymentInfoResult = NewCashSalePaymentInfoResult;
         }
     }
@@ -82,12 +82,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashSalePaymentsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashSalePaymentsFilterRequest() {
         }
         
-        public NewCashSalePaymentsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashSalePaymentsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -99,12 +99,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashSalePaymentsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentsFilter NewCashSalePaymentsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentsFilter NewCashSalePaymentsFilterResult;
         
         public NewCashSalePaymentsFilterResponse() {
         }
         
-        public NewCashSalePaymentsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentsFilter NewCashSalePaymentsFilterResult) {
+        public NewCashSalePaymentsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentsFilter NewCashSalePaymentsFilterResult) {
             this.NewCashSalePaymentsFilterResult = NewCashSalePaymentsFilterResult;
         }
     }
@@ -116,15 +116,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCashSalePaymentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentInfo cashSalePayment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentInfo cashSalePayment;
         
         public AddCashSalePaymentRequest() {
         }
         
-        public AddCashSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentInfo cashSalePayment) {
+        public AddCashSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentInfo cashSalePayment) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashSalePayment = cashSalePayment;
         }
@@ -154,7 +154,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteCashSalePaymentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -162,7 +162,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteCashSalePaymentRequest() {
         }
         
-        public DeleteCashSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteCashSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -192,10 +192,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashSalePaymentsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public string orderBy;
@@ -203,7 +203,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetCashSalePaymentsRequest() {
         }
         
-        public GetCashSalePaymentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentsFilter filter, string orderBy) {
+        public GetCashSalePaymentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentsFilter filter, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.orderBy = orderBy;
@@ -217,15 +217,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashSalePaymentTotalsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentsFilter filter;
         
         public GetCashSalePaymentTotalsRequest() {
         }
         
-        public GetCashSalePaymentTotalsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentsFilter filter) {
+        public GetCashSalePaymentTotalsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -238,12 +238,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashSalePaymentTotalsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentTotalInfo[] GetCashSalePaymentTotalsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentTotalInfo[] GetCashSalePaymentTotalsResult;
         
         public GetCashSalePaymentTotalsResponse() {
         }
         
-        public GetCashSalePaymentTotalsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentTotalInfo[] GetCashSalePaymentTotalsResult) {
+        public GetCashSalePaymentTotalsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentTotalInfo[] GetCashSalePaymentTotalsResult) {
             this.GetCashSalePaymentTotalsResult = GetCashSalePaymentTotalsResult;
         }
     }
@@ -255,7 +255,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashSalePaymentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -263,7 +263,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCashSalePaymentRequest() {
         }
         
-        public GetSingleCashSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCashSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -276,12 +276,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashSalePaymentResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentInfo GetSingleCashSalePaymentResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentInfo GetSingleCashSalePaymentResult;
         
         public GetSingleCashSalePaymentResponse() {
         }
         
-        public GetSingleCashSalePaymentResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentInfo GetSingleCashSalePaymentResult) {
+        public GetSingleCashSalePaymentResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentInfo GetSingleCashSalePaymentResult) {
             this.GetSingleCashSalePaymentResult = GetSingleCashSalePaymentResult;
         }
     }
@@ -293,10 +293,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateCashSalePaymentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentInfo cashSalePayment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentInfo cashSalePayment;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -304,7 +304,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateCashSalePaymentRequest() {
         }
         
-        public UpdateCashSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentInfo cashSalePayment, bool isForceUpdate) {
+        public UpdateCashSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentInfo cashSalePayment, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashSalePayment = cashSalePayment;
             this.isForceUpdate = isForceUpdate;
@@ -335,10 +335,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCashSalePaymentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentInfo cashSalePayment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentInfo cashSalePayment;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -346,7 +346,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyCashSalePaymentRequest() {
         }
         
-        public VerifyCashSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSalePaymentInfo cashSalePayment, bool isAddingRecord) {
+        public VerifyCashSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSalePaymentInfo cashSalePayment, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashSalePayment = cashSalePayment;
             this.isAddingRecord = isAddingRecord;
@@ -360,12 +360,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyCashSalePaymentResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashSalePaymentResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashSalePaymentResult;
         
         public VerifyCashSalePaymentResponse() {
         }
         
-        public VerifyCashSalePaymentResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyCashSalePaymentResult) {
+        public VerifyCashSalePaymentResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCashSalePaymentResult) {
             this.VerifyCashSalePaymentResult = VerifyCashSalePaymentResult;
         }
     }
@@ -377,7 +377,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class MoveCashSalePaymentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int cashSalePaymentItemId;
@@ -391,7 +391,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public MoveCashSalePaymentRequest() {
         }
         
-        public MoveCashSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int cashSalePaymentItemId, decimal paymentAmount, int newPaymentTypeId) {
+        public MoveCashSalePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int cashSalePaymentItemId, decimal paymentAmount, int newPaymentTypeId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashSalePaymentItemId = cashSalePaymentItemId;
             this.paymentAmount = paymentAmount;
@@ -423,12 +423,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashSaleRowInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashSaleRowInfoRequest() {
         }
         
-        public NewCashSaleRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashSaleRowInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -440,12 +440,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashSaleRowInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSaleRowInfo NewCashSaleRowInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSaleRowInfo NewCashSaleRowInfoResult;
         
         public NewCashSaleRowInfoResponse() {
         }
         
-        public NewCashSaleRowInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSaleRowInfo NewCashSaleRowInfoResult) {
+        public NewCashSaleRowInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSaleRowInfo NewCashSaleRowInfoResult) {
             this.NewCashSaleRowInfoResult = NewCashSaleRowInfoResult;
         }
     }
@@ -457,12 +457,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewSaleRowsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleRowsFilter NewSaleRowsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleRowsFilter NewSaleRowsFilterResult;
         
         public NewSaleRowsFilterResponse() {
         }
         
-        public NewSaleRowsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.SaleRowsFilter NewSaleRowsFilterResult) {
+        public NewSaleRowsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleRowsFilter NewSaleRowsFilterResult) {
             this.NewSaleRowsFilterResult = NewSaleRowsFilterResult;
         }
     }
@@ -474,12 +474,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewStatisticsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewStatisticsFilterRequest() {
         }
         
-        public NewStatisticsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewStatisticsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -491,15 +491,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddCashSaleRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSaleRowInfo cashSaleRow;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSaleRowInfo cashSaleRow;
         
         public AddCashSaleRowRequest() {
         }
         
-        public AddCashSaleRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashSaleRowInfo cashSaleRow) {
+        public AddCashSaleRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashSaleRowInfo cashSaleRow) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.cashSaleRow = cashSaleRow;
         }
@@ -512,7 +512,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashSaleRowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -520,7 +520,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCashSaleRowRequest() {
         }
         
-        public GetSingleCashSaleRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCashSaleRowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }

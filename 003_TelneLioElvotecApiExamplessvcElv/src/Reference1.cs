@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddWebshopProduct", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -7,15 +7,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddWebshopProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductInfo webshopProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductInfo webshopProduct;
         
         public AddWebshopProductRequest() {
         }
         
-        public AddWebshopProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductInfo webshopProduct) {
+        public AddWebshopProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductInfo webshopProduct) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.webshopProduct = webshopProduct;
         }
@@ -28,7 +28,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteWebshopProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -39,7 +39,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteWebshopProductRequest() {
         }
         
-        public DeleteWebshopProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isOnlyMarkAsDeleted) {
+        public DeleteWebshopProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId, bool isOnlyMarkAsDeleted) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
             this.isOnlyMarkAsDeleted = isOnlyMarkAsDeleted;
@@ -53,7 +53,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleWebshopProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -61,7 +61,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleWebshopProductRequest() {
         }
         
-        public GetSingleWebshopProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleWebshopProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -74,12 +74,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleWebshopProductResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductInfo GetSingleWebshopProductResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductInfo GetSingleWebshopProductResult;
         
         public GetSingleWebshopProductResponse() {
         }
         
-        public GetSingleWebshopProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductInfo GetSingleWebshopProductResult) {
+        public GetSingleWebshopProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductInfo GetSingleWebshopProductResult) {
             this.GetSingleWebshopProductResult = GetSingleWebshopProductResult;
         }
     }
@@ -91,10 +91,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetWebshopProductsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public int offset;
@@ -108,7 +108,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetWebshopProductsRequest() {
         }
         
-        public GetWebshopProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductsFilter filter, int offset, int recordCount, string orderBy) {
+        public GetWebshopProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductsFilter filter, int offset, int recordCount, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;
@@ -124,12 +124,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetWebshopProductsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewWebshopProductInfo[] GetWebshopProductsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewWebshopProductInfo[] GetWebshopProductsResult;
         
         public GetWebshopProductsResponse() {
         }
         
-        public GetWebshopProductsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewWebshopProductInfo[] GetWebshopProductsResult) {
+        public GetWebshopProductsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewWebshopProductInfo[] GetWebshopProductsResult) {
             this.GetWebshopProductsResult = GetWebshopProductsResult;
         }
     }
@@ -141,15 +141,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetWebshopProductsCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductsFilter filter;
         
         public GetWebshopProductsCountRequest() {
         }
         
-        public GetWebshopProductsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductsFilter filter) {
+        public GetWebshopProductsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -162,10 +162,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateWebshopProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductInfo webshopProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductInfo webshopProduct;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -173,29 +173,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateWebshopProductRequest() {
         }
         
-        public UpdateWebshopProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductInfo webshopProduct, bool isForceUpdate) {
+        public UpdateWebshopProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductInfo webshopProduct, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.webshopProduct = webshopProduct;
             this.isForceUpdate = isForceUpdate;
         }
     }
 
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateWebshopProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class UpdateWebshopProductResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int UpdateWebshopProductResult;
-        
-        public UpdateWebshopProductResponse() {
-        }
-        
-        public UpdateWebshopProductResponse(int UpdateWebshopProductResult) {
-            this.UpdateWebshopProductResult = UpdateWebshopProductResult;
-        }
-    }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyWebshopProductInfo", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -204,10 +188,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyWebshopProductInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductInfo webshopProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductInfo webshopProduct;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -215,7 +199,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyWebshopProductInfoRequest() {
         }
         
-        public VerifyWebshopProductInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductInfo webshopProduct, bool isAddingRecord) {
+        public VerifyWebshopProductInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductInfo webshopProduct, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.webshopProduct = webshopProduct;
             this.isAddingRecord = isAddingRecord;
@@ -229,12 +213,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyWebshopProductInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyWebshopProductInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyWebshopProductInfoResult;
         
         public VerifyWebshopProductInfoResponse() {
         }
         
-        public VerifyWebshopProductInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyWebshopProductInfoResult) {
+        public VerifyWebshopProductInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyWebshopProductInfoResult) {
             this.VerifyWebshopProductInfoResult = VerifyWebshopProductInfoResult;
         }
     }
@@ -246,10 +230,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateWebshopProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -257,29 +241,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateWebshopProductRequest() {
         }
         
-        public SmartUpdateWebshopProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopProductInfo info, bool isForceUpdate) {
+        public SmartUpdateWebshopProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
         }
     }
 
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateWebshopProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class SmartUpdateWebshopProductResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int SmartUpdateWebshopProductResult;
-        
-        public SmartUpdateWebshopProductResponse() {
-        }
-        
-        public SmartUpdateWebshopProductResponse(int SmartUpdateWebshopProductResult) {
-            this.SmartUpdateWebshopProductResult = SmartUpdateWebshopProductResult;
-        }
-    }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateShopServerArticles", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -288,7 +256,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateShopServerArticlesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int storeId;
@@ -299,7 +267,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateShopServerArticlesRequest() {
         }
         
-        public UpdateShopServerArticlesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, bool isResend) {
+        public UpdateShopServerArticlesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, bool isResend) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.isResend = isResend;
@@ -313,13 +281,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class BulkAddWebshopProductsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int webshopId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=2)]
         public int[] productIds;
@@ -339,7 +307,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public BulkAddWebshopProductsRequest() {
         }
         
-        public BulkAddWebshopProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int webshopId, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductsFilter filter, int[] productIds, int webshopClassificationId, int defaultWebshopClassificationId, bool isOverwrite, bool isUpdateWebshopClassification) {
+        public BulkAddWebshopProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int webshopId, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductsFilter filter, int[] productIds, int webshopClassificationId, int defaultWebshopClassificationId, bool isOverwrite, bool isUpdateWebshopClassification) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.webshopId = webshopId;
             this.filter = filter;
@@ -358,7 +326,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class BulkUpdateWebshopProductsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int webshopId;
@@ -369,7 +337,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public BulkUpdateWebshopProductsRequest() {
         }
         
-        public BulkUpdateWebshopProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int webshopId, bool isUpdateWebshopClassification) {
+        public BulkUpdateWebshopProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int webshopId, bool isUpdateWebshopClassification) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.webshopId = webshopId;
             this.isUpdateWebshopClassification = isUpdateWebshopClassification;
@@ -400,7 +368,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ProductList2WebshopProductsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int webshopId;
@@ -415,13 +383,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public int[] productListRowIds;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=4)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ImportArticles importArticles;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ImportArticles importArticles;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=5)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PriceSource priceSource;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PriceSource priceSource;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=6)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PriceUpdate priceUpdate;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PriceUpdate priceUpdate;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=7)]
         public int webshopClassificationId;
@@ -432,7 +400,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public ProductList2WebshopProductsRequest() {
         }
         
-        public ProductList2WebshopProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int webshopId, int productListId, int productListTypeId, int[] productListRowIds, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ImportArticles importArticles, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PriceSource priceSource, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PriceUpdate priceUpdate, int webshopClassificationId, bool isDeleteProductRows) {
+        public ProductList2WebshopProductsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int webshopId, int productListId, int productListTypeId, int[] productListRowIds, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ImportArticles importArticles, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PriceSource priceSource, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PriceUpdate priceUpdate, int webshopClassificationId, bool isDeleteProductRows) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.webshopId = webshopId;
             this.productListId = productListId;
@@ -453,7 +421,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateWebshopProductPricesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int webshopId;
@@ -464,7 +432,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateWebshopProductPricesRequest() {
         }
         
-        public UpdateWebshopProductPricesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int webshopId, int webshopClassificationId) {
+        public UpdateWebshopProductPricesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int webshopId, int webshopClassificationId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.webshopId = webshopId;
             this.webshopClassificationId = webshopClassificationId;
@@ -478,12 +446,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewAssignedReportCategoryInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewAssignedReportCategoryInfoRequest() {
         }
         
-        public NewAssignedReportCategoryInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewAssignedReportCategoryInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }

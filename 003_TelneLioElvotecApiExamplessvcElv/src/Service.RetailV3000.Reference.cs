@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -24,15 +24,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetShopScannersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ShopScannersFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ShopScannersFilter filter;
         
         public GetShopScannersRequest() {
         }
         
-        public GetShopScannersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ShopScannersFilter filter) {
+        public GetShopScannersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ShopScannersFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -45,12 +45,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetShopScannersResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewShopScannerInfo[] GetShopScannersResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewShopScannerInfo[] GetShopScannersResult;
         
         public GetShopScannersResponse() {
         }
         
-        public GetShopScannersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewShopScannerInfo[] GetShopScannersResult) {
+        public GetShopScannersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewShopScannerInfo[] GetShopScannersResult) {
             this.GetShopScannersResult = GetShopScannersResult;
         }
     }
@@ -62,7 +62,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleShopScannerRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public int itemId;
@@ -70,7 +70,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleShopScannerRequest() {
         }
         
-        public GetSingleShopScannerRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleShopScannerRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -83,10 +83,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateShopScannerRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ShopScannerInfo shopScanner;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ShopScannerInfo shopScanner;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=1)]
         public bool isForceUpdate;
@@ -94,7 +94,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateShopScannerRequest() {
         }
         
-        public UpdateShopScannerRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ShopScannerInfo shopScanner, bool isForceUpdate) {
+        public UpdateShopScannerRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ShopScannerInfo shopScanner, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.shopScanner = shopScanner;
             this.isForceUpdate = isForceUpdate;
@@ -108,10 +108,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyShopScannerInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ShopScannerInfo shopScanner;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ShopScannerInfo shopScanner;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=1)]
         public bool isAddingRecord;
@@ -119,7 +119,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyShopScannerInfoRequest() {
         }
         
-        public VerifyShopScannerInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ShopScannerInfo shopScanner, bool isAddingRecord) {
+        public VerifyShopScannerInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ShopScannerInfo shopScanner, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.shopScanner = shopScanner;
             this.isAddingRecord = isAddingRecord;
@@ -133,12 +133,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewTimeRegistrationInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeRegistrationInfo NewTimeRegistrationInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeRegistrationInfo NewTimeRegistrationInfoResult;
         
         public NewTimeRegistrationInfoResponse() {
         }
         
-        public NewTimeRegistrationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeRegistrationInfo NewTimeRegistrationInfoResult) {
+        public NewTimeRegistrationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeRegistrationInfo NewTimeRegistrationInfoResult) {
             this.NewTimeRegistrationInfoResult = NewTimeRegistrationInfoResult;
         }
     }
@@ -150,12 +150,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewTimeRegistrationsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewTimeRegistrationsFilterRequest() {
         }
         
-        public NewTimeRegistrationsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewTimeRegistrationsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -167,15 +167,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddTimeRegistrationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeRegistrationInfo timeRegistration;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeRegistrationInfo timeRegistration;
         
         public AddTimeRegistrationRequest() {
         }
         
-        public AddTimeRegistrationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeRegistrationInfo timeRegistration) {
+        public AddTimeRegistrationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeRegistrationInfo timeRegistration) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.timeRegistration = timeRegistration;
         }
@@ -205,7 +205,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteTimeRegistrationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public int itemId;
@@ -213,7 +213,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteTimeRegistrationRequest() {
         }
         
-        public DeleteTimeRegistrationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteTimeRegistrationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -226,7 +226,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleTimeRegistrationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public int itemId;
@@ -234,7 +234,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleTimeRegistrationRequest() {
         }
         
-        public GetSingleTimeRegistrationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleTimeRegistrationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -247,15 +247,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetTimeRegistrationsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeRegistrationsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeRegistrationsFilter filter;
         
         public GetTimeRegistrationsRequest() {
         }
         
-        public GetTimeRegistrationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeRegistrationsFilter filter) {
+        public GetTimeRegistrationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeRegistrationsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -268,12 +268,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetTimeRegistrationsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewTimeRegistrationInfo[] GetTimeRegistrationsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewTimeRegistrationInfo[] GetTimeRegistrationsResult;
         
         public GetTimeRegistrationsResponse() {
         }
         
-        public GetTimeRegistrationsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewTimeRegistrationInfo[] GetTimeRegistrationsResult) {
+        public GetTimeRegistrationsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewTimeRegistrationInfo[] GetTimeRegistrationsResult) {
             this.GetTimeRegistrationsResult = GetTimeRegistrationsResult;
         }
     }
@@ -285,10 +285,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateTimeRegistrationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeRegistrationInfo timeRegistration;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeRegistrationInfo timeRegistration;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=1)]
         public bool isForceUpdate;
@@ -296,7 +296,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateTimeRegistrationRequest() {
         }
         
-        public UpdateTimeRegistrationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeRegistrationInfo timeRegistration, bool isForceUpdate) {
+        public UpdateTimeRegistrationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeRegistrationInfo timeRegistration, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.timeRegistration = timeRegistration;
             this.isForceUpdate = isForceUpdate;
@@ -327,10 +327,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyTimeRegistrationInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeRegistrationInfo timeRegistration;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeRegistrationInfo timeRegistration;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=1)]
         public bool isAddingRecord;
@@ -338,7 +338,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyTimeRegistrationInfoRequest() {
         }
         
-        public VerifyTimeRegistrationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TimeRegistrationInfo timeRegistration, bool isAddingRecord) {
+        public VerifyTimeRegistrationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeRegistrationInfo timeRegistration, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.timeRegistration = timeRegistration;
             this.isAddingRecord = isAddingRecord;
@@ -352,12 +352,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyTimeRegistrationInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyTimeRegistrationInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyTimeRegistrationInfoResult;
         
         public VerifyTimeRegistrationInfoResponse() {
         }
         
-        public VerifyTimeRegistrationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyTimeRegistrationInfoResult) {
+        public VerifyTimeRegistrationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyTimeRegistrationInfoResult) {
             this.VerifyTimeRegistrationInfoResult = VerifyTimeRegistrationInfoResult;
         }
     }
@@ -369,12 +369,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewContainerArticlesFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewContainerArticlesFilterRequest() {
         }
         
-        public NewContainerArticlesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewContainerArticlesFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -386,12 +386,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewContainerArticlesFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ContainerArticlesFilter NewContainerArticlesFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ContainerArticlesFilter NewContainerArticlesFilterResult;
         
         public NewContainerArticlesFilterResponse() {
         }
         
-        public NewContainerArticlesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ContainerArticlesFilter NewContainerArticlesFilterResult) {
+        public NewContainerArticlesFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ContainerArticlesFilter NewContainerArticlesFilterResult) {
             this.NewContainerArticlesFilterResult = NewContainerArticlesFilterResult;
         }
     }
@@ -403,15 +403,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddContainerArticleRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopsuite.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ContainerArticleInfo containerArticle;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ContainerArticleInfo containerArticle;
         
         public AddContainerArticleRequest() {
         }
         
-        public AddContainerArticleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ContainerArticleInfo containerArticle) {
+        public AddContainerArticleRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ContainerArticleInfo containerArticle) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.containerArticle = containerArticle;
         }

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddStoreTypeProduct", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -6,15 +6,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddStoreTypeProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreTypeProductInfo StoreTypeProduct;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo StoreTypeProduct;
         
         public AddStoreTypeProductRequest() {
         }
         
-        public AddStoreTypeProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreTypeProductInfo StoreTypeProduct) {
+        public AddStoreTypeProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo StoreTypeProduct) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.StoreTypeProduct = StoreTypeProduct;
         }
@@ -44,12 +44,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewProductCountryVatInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo NewProductCountryVatInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo NewProductCountryVatInfoResult;
         
         public NewProductCountryVatInfoResponse() {
         }
         
-        public NewProductCountryVatInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo NewProductCountryVatInfoResult) {
+        public NewProductCountryVatInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo NewProductCountryVatInfoResult) {
             this.NewProductCountryVatInfoResult = NewProductCountryVatInfoResult;
         }
     }
@@ -61,10 +61,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddProductCountryVatRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo productCountryVat;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo productCountryVat;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=1)]
         public bool isAutoClaim;
@@ -72,7 +72,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddProductCountryVatRequest() {
         }
         
-        public AddProductCountryVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo productCountryVat, bool isAutoClaim) {
+        public AddProductCountryVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo productCountryVat, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productCountryVat = productCountryVat;
             this.isAutoClaim = isAutoClaim;
@@ -86,7 +86,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteProductCountryVatRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public int itemId;
@@ -94,7 +94,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteProductCountryVatRequest() {
         }
         
-        public DeleteProductCountryVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteProductCountryVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -107,7 +107,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleProductCountryVatRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public int itemId;
@@ -115,7 +115,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleProductCountryVatRequest() {
         }
         
-        public GetSingleProductCountryVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleProductCountryVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -128,12 +128,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleProductCountryVatResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo GetSingleProductCountryVatResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo GetSingleProductCountryVatResult;
         
         public GetSingleProductCountryVatResponse() {
         }
         
-        public GetSingleProductCountryVatResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo GetSingleProductCountryVatResult) {
+        public GetSingleProductCountryVatResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo GetSingleProductCountryVatResult) {
             this.GetSingleProductCountryVatResult = GetSingleProductCountryVatResult;
         }
     }
@@ -145,7 +145,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetProductCountryVatsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public int productId;
@@ -159,7 +159,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetProductCountryVatsRequest() {
         }
         
-        public GetProductCountryVatsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int countryId, int vatId) {
+        public GetProductCountryVatsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, int countryId, int vatId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productId = productId;
             this.countryId = countryId;
@@ -174,15 +174,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesProductCountryVatsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo productCountryVat;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo productCountryVat;
         
         public GetCompaniesProductCountryVatsRequest() {
         }
         
-        public GetCompaniesProductCountryVatsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo productCountryVat) {
+        public GetCompaniesProductCountryVatsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo productCountryVat) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productCountryVat = productCountryVat;
         }
@@ -195,12 +195,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesProductCountryVatsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductCountryVatInfo[] GetCompaniesProductCountryVatsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductCountryVatInfo[] GetCompaniesProductCountryVatsResult;
         
         public GetCompaniesProductCountryVatsResponse() {
         }
         
-        public GetCompaniesProductCountryVatsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewProductCountryVatInfo[] GetCompaniesProductCountryVatsResult) {
+        public GetCompaniesProductCountryVatsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductCountryVatInfo[] GetCompaniesProductCountryVatsResult) {
             this.GetCompaniesProductCountryVatsResult = GetCompaniesProductCountryVatsResult;
         }
     }
@@ -212,10 +212,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateProductCountryVatRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo productCountryVat;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo productCountryVat;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=1)]
         public bool isAutoClaim;
@@ -226,7 +226,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateProductCountryVatRequest() {
         }
         
-        public UpdateProductCountryVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo productCountryVat, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateProductCountryVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo productCountryVat, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productCountryVat = productCountryVat;
             this.isAutoClaim = isAutoClaim;
@@ -258,10 +258,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyProductCountryVatRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo productCountryVat;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo productCountryVat;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=1)]
         public bool isAddingRecord;
@@ -269,7 +269,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyProductCountryVatRequest() {
         }
         
-        public VerifyProductCountryVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo productCountryVat, bool isAddingRecord) {
+        public VerifyProductCountryVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo productCountryVat, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productCountryVat = productCountryVat;
             this.isAddingRecord = isAddingRecord;
@@ -283,12 +283,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyProductCountryVatResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProductCountryVatResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProductCountryVatResult;
         
         public VerifyProductCountryVatResponse() {
         }
         
-        public VerifyProductCountryVatResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProductCountryVatResult) {
+        public VerifyProductCountryVatResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProductCountryVatResult) {
             this.VerifyProductCountryVatResult = VerifyProductCountryVatResult;
         }
     }
@@ -300,13 +300,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyProductCountryVatWithProductRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=1)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo productCountryVat;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo productCountryVat;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=2)]
         public bool isAddingRecord;
@@ -314,7 +314,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyProductCountryVatWithProductRequest() {
         }
         
-        public VerifyProductCountryVatWithProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo productCountryVat, bool isAddingRecord) {
+        public VerifyProductCountryVatWithProductRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductInfo product, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo productCountryVat, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.product = product;
             this.productCountryVat = productCountryVat;
@@ -329,12 +329,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyProductCountryVatWithProductResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProductCountryVatWithProductResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProductCountryVatWithProductResult;
         
         public VerifyProductCountryVatWithProductResponse() {
         }
         
-        public VerifyProductCountryVatWithProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyProductCountryVatWithProductResult) {
+        public VerifyProductCountryVatWithProductResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProductCountryVatWithProductResult) {
             this.VerifyProductCountryVatWithProductResult = VerifyProductCountryVatWithProductResult;
         }
     }
@@ -346,15 +346,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class ConvertProductCountryVatRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo[] productCountryVatInfos;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo[] productCountryVatInfos;
         
         public ConvertProductCountryVatRequest() {
         }
         
-        public ConvertProductCountryVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductCountryVatInfo[] productCountryVatInfos) {
+        public ConvertProductCountryVatRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCountryVatInfo[] productCountryVatInfos) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productCountryVatInfos = productCountryVatInfos;
         }
@@ -367,12 +367,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewProductImageInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
 
         public NewProductImageInfoRequest() {
         }
         
-        public NewProductImageInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewProductImageInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -384,15 +384,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddProductImageRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductImageInfo productImage;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductImageInfo productImage;
         
         public AddProductImageRequest() {
         }
         
-        public AddProductImageRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ProductImageInfo productImage) {
+        public AddProductImageRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductImageInfo productImage) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.productImage = productImage;
         }

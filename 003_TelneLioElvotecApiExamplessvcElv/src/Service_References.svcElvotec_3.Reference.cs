@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetStockModifications", WrapperNamespace="http://stockservice.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -6,7 +6,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetStockModificationsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://stockservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=0)]
         public int storeId;
@@ -27,13 +27,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public System.DateTime dateTo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=6)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isSaleOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isSaleOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=7)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isSaleModificationsOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isSaleModificationsOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=8)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter includeCustomerAndLoyaltyCardSpecificRecords;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter includeCustomerAndLoyaltyCardSpecificRecords;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=9)]
         public int offSet;
@@ -47,7 +47,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetStockModificationsRequest() {
         }
         
-        public GetStockModificationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productId, int customerId, long loyaltyCardNumber, System.DateTime dateFrom, System.DateTime dateTo, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isSaleOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isSaleModificationsOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter includeCustomerAndLoyaltyCardSpecificRecords, int offSet, int recordCount, string orderBy) {
+        public GetStockModificationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productId, int customerId, long loyaltyCardNumber, System.DateTime dateFrom, System.DateTime dateTo, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isSaleOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isSaleModificationsOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter includeCustomerAndLoyaltyCardSpecificRecords, int offSet, int recordCount, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.productId = productId;
@@ -71,7 +71,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetStockModificationsCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://stockservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=0)]
         public int storeId;
@@ -92,18 +92,18 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public System.DateTime dateTo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=6)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isSaleOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isSaleOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=7)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isSaleModificationsOnly;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isSaleModificationsOnly;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=8)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter includeCustomerAndLoyaltyCardSpecificRecords;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter includeCustomerAndLoyaltyCardSpecificRecords;
         
         public GetStockModificationsCountRequest() {
         }
         
-        public GetStockModificationsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productId, int customerId, long loyaltyCardNumber, System.DateTime dateFrom, System.DateTime dateTo, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isSaleOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter isSaleModificationsOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BooleanFilter includeCustomerAndLoyaltyCardSpecificRecords) {
+        public GetStockModificationsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productId, int customerId, long loyaltyCardNumber, System.DateTime dateFrom, System.DateTime dateTo, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isSaleOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter isSaleModificationsOnly, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BooleanFilter includeCustomerAndLoyaltyCardSpecificRecords) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.productId = productId;
@@ -141,7 +141,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetTotalStockAtDateRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://stockservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=0)]
         public int storeId;
@@ -158,7 +158,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetTotalStockAtDateRequest() {
         }
         
-        public GetTotalStockAtDateRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productId, System.DateTime date, bool isNegativeValueAllowed) {
+        public GetTotalStockAtDateRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productId, System.DateTime date, bool isNegativeValueAllowed) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.productId = productId;
@@ -174,7 +174,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateDefaultPickLocationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://stockservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=0)]
         public int storeId;
@@ -188,7 +188,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateDefaultPickLocationRequest() {
         }
         
-        public UpdateDefaultPickLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productId, int defaultPickLocationLevel5Id) {
+        public UpdateDefaultPickLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int storeId, int productId, int defaultPickLocationLevel5Id) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeId = storeId;
             this.productId = productId;
@@ -203,12 +203,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewStoreProductLocationInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://stockservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewStoreProductLocationInfoRequest() {
         }
         
-        public NewStoreProductLocationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewStoreProductLocationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -220,15 +220,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddStoreProductLocationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://stockservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreProductLocationInfo storeProductLocation;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreProductLocationInfo storeProductLocation;
         
         public AddStoreProductLocationRequest() {
         }
         
-        public AddStoreProductLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreProductLocationInfo storeProductLocation) {
+        public AddStoreProductLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreProductLocationInfo storeProductLocation) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeProductLocation = storeProductLocation;
         }
@@ -258,7 +258,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeleteStoreProductLocationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://stockservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=0)]
         public int itemId;
@@ -266,7 +266,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteStoreProductLocationRequest() {
         }
         
-        public DeleteStoreProductLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteStoreProductLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -296,7 +296,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSingleStoreProductLocationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://stockservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=0)]
         public int itemId;
@@ -304,7 +304,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleStoreProductLocationRequest() {
         }
         
-        public GetSingleStoreProductLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleStoreProductLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -317,15 +317,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetStoreProductLocationsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://stockservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreProductLocationsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreProductLocationsFilter filter;
         
         public GetStoreProductLocationsRequest() {
         }
         
-        public GetStoreProductLocationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreProductLocationsFilter filter) {
+        public GetStoreProductLocationsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreProductLocationsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -338,10 +338,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdateStoreProductLocationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://stockservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreProductLocationInfo storeProductLocation;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreProductLocationInfo storeProductLocation;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=1)]
         public bool isForceUpdate;
@@ -349,7 +349,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateStoreProductLocationRequest() {
         }
         
-        public UpdateStoreProductLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreProductLocationInfo storeProductLocation, bool isForceUpdate) {
+        public UpdateStoreProductLocationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreProductLocationInfo storeProductLocation, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeProductLocation = storeProductLocation;
             this.isForceUpdate = isForceUpdate;
@@ -363,10 +363,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyStoreProductLocationInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://stockservice.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreProductLocationInfo storeProductLocation;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreProductLocationInfo storeProductLocation;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://stockservice.example/api", Order=1)]
         public bool isAddingRecord;
@@ -374,7 +374,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyStoreProductLocationInfoRequest() {
         }
         
-        public VerifyStoreProductLocationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.StoreProductLocationInfo storeProductLocation, bool isAddingRecord) {
+        public VerifyStoreProductLocationInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreProductLocationInfo storeProductLocation, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.storeProductLocation = storeProductLocation;
             this.isAddingRecord = isAddingRecord;

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         
         /// <summary>
@@ -20,7 +20,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// single result member. The token is sent as given, including null; this class does not
         /// check it. The meaning of a false result is defined by the service, not here.
         /// </summary>
-        public bool DeleteReturnOfGoodsRow(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public bool DeleteReturnOfGoodsRow(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeleteReturnOfGoodsRowRequest inValue = new DeleteReturnOfGoodsRowRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -44,7 +44,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// empty array or as null depends on how the service serializes it, so callers should
         /// handle both cases.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewReturnOfGoodsRowInfo[] GetReturnOfGoodsRows(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsRowsFilter filter) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReturnOfGoodsRowInfo[] GetReturnOfGoodsRows(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsRowsFilter filter) {
             GetReturnOfGoodsRowsRequest inValue = new GetReturnOfGoodsRowsRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             // The filter is forwarded unchanged. The New...Filter calls in this class ask the
@@ -64,7 +64,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// Single-row read by id. What comes back for an id that does not exist is decided by the
         /// service; this wrapper passes it through without checking.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReturnOfGoodsRowInfo GetSingleReturnOfGoodsRow(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsRowInfo GetSingleReturnOfGoodsRow(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleReturnOfGoodsRowRequest inValue = new GetSingleReturnOfGoodsRowRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -81,7 +81,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// The warranty object is sent as the query argument, not a separate filter type. Only the
         /// service decides which of its fields take part in the match.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewWarrantyInfo[] GetCompaniesWarranties(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WarrantyInfo warranty) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewWarrantyInfo[] GetCompaniesWarranties(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WarrantyInfo warranty) {
             GetCompaniesWarrantiesRequest inValue = new GetCompaniesWarrantiesRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.warranty = warranty;
@@ -100,7 +100,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// the service reports. The wrapper does not throw when that array is non-empty, so callers
         /// must inspect it themselves.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyWarranty(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WarrantyInfo warranty, bool isAddingRecord) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyWarranty(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WarrantyInfo warranty, bool isAddingRecord) {
             VerifyWarrantyRequest inValue = new VerifyWarrantyRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.warranty = warranty;
@@ -118,7 +118,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// Takes only the token. The instance is built by the service, so any defaults it sets come
         /// from the server rather than from local construction.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopClassificationInfo NewWebshopClassificationInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopClassificationInfo NewWebshopClassificationInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewWebshopClassificationInfoRequest inValue = new NewWebshopClassificationInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewWebshopClassificationInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewWebshopClassificationInfo(inValue);
@@ -134,7 +134,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// Returns a filter object created by the service. Pass it, possibly adjusted, to
         /// GetWebshopClassifications.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopClassificationsFilter NewWebshopClassificationsFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopClassificationsFilter NewWebshopClassificationsFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewWebshopClassificationsFilterRequest inValue = new NewWebshopClassificationsFilterRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewWebshopClassificationsFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewWebshopClassificationsFilter(inValue);
@@ -150,7 +150,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// The int result is passed through from the service, which decides what it means.
         /// isAutoClaim is forwarded as a flag and has no effect in this class.
         /// </summary>
-        public int AddWebshopClassification(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopClassificationInfo webshopClassification, bool isAutoClaim) {
+        public int AddWebshopClassification(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopClassificationInfo webshopClassification, bool isAutoClaim) {
             AddWebshopClassificationRequest inValue = new AddWebshopClassificationRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.webshopClassification = webshopClassification;
@@ -168,7 +168,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// Delete by id. The bool result is whatever the service reports; this class adds no retry
         /// and no existence check.
         /// </summary>
-        public bool DeleteWebshopClassification(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public bool DeleteWebshopClassification(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeleteWebshopClassificationRequest inValue = new DeleteWebshopClassificationRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -181,7 +181,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.GetSingleWebshopClassification(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopClassificationInfo GetSingleWebshopClassification(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopClassificationInfo GetSingleWebshopClassification(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleWebshopClassificationRequest inValue = new GetSingleWebshopClassificationRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -198,7 +198,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// List call that uses a filter, usually one obtained from NewWebshopClassificationsFilter.
         /// The array is passed back as received.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewWebshopClassificationInfo[] GetWebshopClassifications(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopClassificationsFilter filter) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewWebshopClassificationInfo[] GetWebshopClassifications(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopClassificationsFilter filter) {
             GetWebshopClassificationsRequest inValue = new GetWebshopClassificationsRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.filter = filter;
@@ -215,7 +215,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// Both flags, isAutoClaim and isForceUpdate, are only copied into the request, and the
         /// service gives them their meaning. The int result is returned unchanged.
         /// </summary>
-        public int UpdateWebshopClassification(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopClassificationInfo webshopClassification, bool isAutoClaim, bool isForceUpdate) {
+        public int UpdateWebshopClassification(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopClassificationInfo webshopClassification, bool isAutoClaim, bool isForceUpdate) {
             UpdateWebshopClassificationRequest inValue = new UpdateWebshopClassificationRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.webshopClassification = webshopClassification;
@@ -234,7 +234,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// Same check contract as VerifyWarranty. An empty or null array is what callers test for
         /// before going on to Add or Update.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyWebshopClassificationInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopClassificationInfo webshopClassification, bool isAddingRecord) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyWebshopClassificationInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopClassificationInfo webshopClassification, bool isAddingRecord) {
             VerifyWebshopClassificationInfoRequest inValue = new VerifyWebshopClassificationInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.webshopClassification = webshopClassification;
@@ -252,7 +252,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// The argument is named info here, unlike webshopClassification in Update. The request
         /// member is info, so renaming it would have to match the service's message contract.
         /// </summary>
-        public int SmartUpdateWebshopClassification(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.WebshopClassificationInfo info, bool isForceUpdate) {
+        public int SmartUpdateWebshopClassification(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopClassificationInfo info, bool isForceUpdate) {
             SmartUpdateWebshopClassificationRequest inValue = new SmartUpdateWebshopClassificationRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.info = info;
@@ -271,7 +271,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// webshop classifications. The difference is that Update takes only isForceUpdate, with no
         /// isAutoClaim flag.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LocationClassInfo NewLocationClassInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassInfo NewLocationClassInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewLocationClassInfoRequest inValue = new NewLocationClassInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewLocationClassInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewLocationClassInfo(inValue);
@@ -283,7 +283,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.NewLocationClassesFilter(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LocationClassesFilter NewLocationClassesFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassesFilter NewLocationClassesFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewLocationClassesFilterRequest inValue = new NewLocationClassesFilterRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewLocationClassesFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewLocationClassesFilter(inValue);
@@ -298,7 +298,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// <summary>
         /// The int result of the add is passed through from the service unchanged.
         /// </summary>
-        public int AddLocationClass(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LocationClassInfo locationClass) {
+        public int AddLocationClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassInfo locationClass) {
             AddLocationClassRequest inValue = new AddLocationClassRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.locationClass = locationClass;
@@ -311,7 +311,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.DeleteLocationClass(request);
         }
         
-        public bool DeleteLocationClass(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public bool DeleteLocationClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeleteLocationClassRequest inValue = new DeleteLocationClassRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -328,7 +328,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// Filter-based list call. It takes a LocationClassesFilter, normally one obtained from
         /// NewLocationClassesFilter.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewLocationClassInfo[] GetLocationClasses(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LocationClassesFilter filter) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLocationClassInfo[] GetLocationClasses(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassesFilter filter) {
             GetLocationClassesRequest inValue = new GetLocationClassesRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.filter = filter;
@@ -341,7 +341,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.GetSingleLocationClass(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.LocationClassInfo GetSingleLocationClass(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassInfo GetSingleLocationClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleLocationClassRequest inValue = new GetSingleLocationClassRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -357,7 +357,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// <summary>
         /// isForceUpdate is forwarded as given; the service decides how it is handled.
         /// </summary>
-        public int UpdateLocationClass(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LocationClassInfo locationClass, bool isForceUpdate) {
+        public int UpdateLocationClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassInfo locationClass, bool isForceUpdate) {
             UpdateLocationClassRequest inValue = new UpdateLocationClassRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.locationClass = locationClass;
@@ -375,7 +375,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// Same check contract as the other Verify calls. The problems are returned in the array,
         /// not thrown as exceptions.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyLocationClassInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.LocationClassInfo locationClass, bool isAddingRecord) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyLocationClassInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassInfo locationClass, bool isAddingRecord) {
             VerifyLocationClassInfoRequest inValue = new VerifyLocationClassInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.locationClass = locationClass;
@@ -393,7 +393,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// Transport classes follow the same set of calls as location classes, with the same
         /// argument shapes.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassInfo NewTransportClassInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo NewTransportClassInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewTransportClassInfoRequest inValue = new NewTransportClassInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewTransportClassInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewTransportClassInfo(inValue);
@@ -405,7 +405,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.NewTransportClassesFilter(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassesFilter NewTransportClassesFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassesFilter NewTransportClassesFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewTransportClassesFilterRequest inValue = new NewTransportClassesFilterRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewTransportClassesFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewTransportClassesFilter(inValue);
@@ -417,7 +417,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.AddTransportClass(request);
         }
         
-        public int AddTransportClass(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassInfo transportClass) {
+        public int AddTransportClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo transportClass) {
             AddTransportClassRequest inValue = new AddTransportClassRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.transportClass = transportClass;
@@ -430,7 +430,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.DeleteTransportClass(request);
         }
         
-        public bool DeleteTransportClass(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public bool DeleteTransportClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeleteTransportClassRequest inValue = new DeleteTransportClassRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -443,7 +443,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.GetSingleTransportClass(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassInfo GetSingleTransportClass(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo GetSingleTransportClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleTransportClassRequest inValue = new GetSingleTransportClassRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -456,7 +456,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.GetTransportClasses(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewTransportClassInfo[] GetTransportClasses(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassesFilter filter) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewTransportClassInfo[] GetTransportClasses(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassesFilter filter) {
             GetTransportClassesRequest inValue = new GetTransportClassesRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.filter = filter;
@@ -472,7 +472,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// <summary>
         /// The int result of the update comes from the service and is returned unchanged.
         /// </summary>
-        public int UpdateTransportClass(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassInfo transportClass, bool isForceUpdate) {
+        public int UpdateTransportClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo transportClass, bool isForceUpdate) {
             UpdateTransportClassRequest inValue = new UpdateTransportClassRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.transportClass = transportClass;
@@ -489,7 +489,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// <summary>
         /// The caller must read the returned array; a non-empty result does not cause an exception.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyTransportClassInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.TransportClassInfo transportClass, bool isAddingRecord) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyTransportClassInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo transportClass, bool isAddingRecord) {
             VerifyTransportClassInfoRequest inValue = new VerifyTransportClassInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.transportClass = transportClass;
@@ -507,7 +507,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// Brand translations follow the same New / Add / Delete / Get / Update pattern as the
         /// other entities in this class.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationInfo NewBrandTranslationInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo NewBrandTranslationInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewBrandTranslationInfoRequest inValue = new NewBrandTranslationInfoRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewBrandTranslationInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewBrandTranslationInfo(inValue);
@@ -519,7 +519,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.NewBrandTranslationsFilter(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationsFilter NewBrandTranslationsFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationsFilter NewBrandTranslationsFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             NewBrandTranslationsFilterRequest inValue = new NewBrandTranslationsFilterRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewBrandTranslationsFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewBrandTranslationsFilter(inValue);
@@ -531,7 +531,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.AddBrandTranslation(request);
         }
         
-        public int AddBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationInfo brandTranslation) {
+        public int AddBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo brandTranslation) {
             AddBrandTranslationRequest inValue = new AddBrandTranslationRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.brandTranslation = brandTranslation;
@@ -544,7 +544,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.DeleteBrandTranslation(request);
         }
         
-        public bool DeleteBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public bool DeleteBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             DeleteBrandTranslationRequest inValue = new DeleteBrandTranslationRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -561,7 +561,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// Filter-based list call that takes a BrandTranslationsFilter, normally from
         /// NewBrandTranslationsFilter.
         /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewBrandTranslationInfo[] GetBrandTranslations(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationsFilter filter) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewBrandTranslationInfo[] GetBrandTranslations(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationsFilter filter) {
             GetBrandTranslationsRequest inValue = new GetBrandTranslationsRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.filter = filter;
@@ -574,7 +574,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
             return base.Channel.GetSingleBrandTranslation(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationInfo GetSingleBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo GetSingleBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             GetSingleBrandTranslationRequest inValue = new GetSingleBrandTranslationRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.itemId = itemId;
@@ -590,7 +590,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         /// <summary>
         /// isForceUpdate is forwarded unchanged, and the int result is passed back as received.
         /// </summary>
-        public int UpdateBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.BrandTranslationInfo brandTranslation, bool isForceUpdate) {
+        public int UpdateBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo brandTranslation, bool isForceUpdate) {
             UpdateBrandTranslationRequest inValue = new UpdateBrandTranslationRequest();
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             inValue.brandTranslation = brandTranslation;

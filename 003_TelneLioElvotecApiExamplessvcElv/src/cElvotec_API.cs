@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePrePaymentResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
@@ -23,10 +23,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPrePaymentsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public int skipItemId;
@@ -43,7 +43,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetPrePaymentsRequest() {
         }
         
-        public GetPrePaymentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentsFilter filter, int skipItemId, int offset, int maxRecords, string orderBy) {
+        public GetPrePaymentsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentsFilter filter, int skipItemId, int offset, int maxRecords, string orderBy) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.skipItemId = skipItemId;
@@ -60,12 +60,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPrePaymentsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPrePaymentInfo[] GetPrePaymentsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPrePaymentInfo[] GetPrePaymentsResult;
         
         public GetPrePaymentsResponse() {
         }
         
-        public GetPrePaymentsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewPrePaymentInfo[] GetPrePaymentsResult) {
+        public GetPrePaymentsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPrePaymentInfo[] GetPrePaymentsResult) {
             this.GetPrePaymentsResult = GetPrePaymentsResult;
         }
     }
@@ -77,10 +77,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPrePaymentsCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public int skipItemId;
@@ -88,7 +88,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetPrePaymentsCountRequest() {
         }
         
-        public GetPrePaymentsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentsFilter filter, int skipItemId) {
+        public GetPrePaymentsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentsFilter filter, int skipItemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.skipItemId = skipItemId;
@@ -119,7 +119,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePrePaymentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -127,7 +127,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSinglePrePaymentRequest() {
         }
         
-        public GetSinglePrePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSinglePrePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -140,12 +140,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePrePaymentResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentInfo GetSinglePrePaymentResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentInfo GetSinglePrePaymentResult;
         
         public GetSinglePrePaymentResponse() {
         }
         
-        public GetSinglePrePaymentResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentInfo GetSinglePrePaymentResult) {
+        public GetSinglePrePaymentResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentInfo GetSinglePrePaymentResult) {
             this.GetSinglePrePaymentResult = GetSinglePrePaymentResult;
         }
     }
@@ -157,10 +157,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdatePrePaymentRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentInfo prePayment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentInfo prePayment;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -168,7 +168,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdatePrePaymentRequest() {
         }
         
-        public UpdatePrePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentInfo prePayment, bool isForceUpdate) {
+        public UpdatePrePaymentRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentInfo prePayment, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.prePayment = prePayment;
             this.isForceUpdate = isForceUpdate;
@@ -199,10 +199,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class VerifyPrePaymentInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentInfo prePayment;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentInfo prePayment;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAddingRecord;
@@ -210,7 +210,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyPrePaymentInfoRequest() {
         }
         
-        public VerifyPrePaymentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentInfo prePayment, bool isAddingRecord) {
+        public VerifyPrePaymentInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentInfo prePayment, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.prePayment = prePayment;
             this.isAddingRecord = isAddingRecord;
@@ -224,12 +224,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetUniquePrePaymentNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetUniquePrePaymentNumberRequest() {
         }
         
-        public GetUniquePrePaymentNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetUniquePrePaymentNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -241,12 +241,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPrePaymentRequestInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestInfo NewPrePaymentRequestInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestInfo NewPrePaymentRequestInfoResult;
         
         public NewPrePaymentRequestInfoResponse() {
         }
         
-        public NewPrePaymentRequestInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestInfo NewPrePaymentRequestInfoResult) {
+        public NewPrePaymentRequestInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestInfo NewPrePaymentRequestInfoResult) {
             this.NewPrePaymentRequestInfoResult = NewPrePaymentRequestInfoResult;
         }
     }
@@ -258,12 +258,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPrePaymentRequestsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewPrePaymentRequestsFilterRequest() {
         }
         
-        public NewPrePaymentRequestsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewPrePaymentRequestsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -275,12 +275,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class NewPrePaymentRequestsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestsFilter NewPrePaymentRequestsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestsFilter NewPrePaymentRequestsFilterResult;
         
         public NewPrePaymentRequestsFilterResponse() {
         }
         
-        public NewPrePaymentRequestsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestsFilter NewPrePaymentRequestsFilterResult) {
+        public NewPrePaymentRequestsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestsFilter NewPrePaymentRequestsFilterResult) {
             this.NewPrePaymentRequestsFilterResult = NewPrePaymentRequestsFilterResult;
         }
     }
@@ -292,36 +292,20 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class AddPrePaymentRequestRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestInfo prePaymentRequest;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestInfo prePaymentRequest;
         
         public AddPrePaymentRequestRequest() {
         }
         
-        public AddPrePaymentRequestRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestInfo prePaymentRequest) {
+        public AddPrePaymentRequestRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestInfo prePaymentRequest) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.prePaymentRequest = prePaymentRequest;
         }
     }
     
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPrePaymentRequestResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class AddPrePaymentRequestResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public int AddPrePaymentRequestResult;
-        
-        public AddPrePaymentRequestResponse() {
-        }
-        
-        public AddPrePaymentRequestResponse(int AddPrePaymentRequestResult) {
-            this.AddPrePaymentRequestResult = AddPrePaymentRequestResult;
-        }
-    }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -330,7 +314,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class DeletePrePaymentRequestRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -338,28 +322,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeletePrePaymentRequestRequest() {
         }
         
-        public DeletePrePaymentRequestRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeletePrePaymentRequestRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
     }
     
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePrePaymentRequestResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class DeletePrePaymentRequestResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public bool DeletePrePaymentRequestResult;
-        
-        public DeletePrePaymentRequestResponse() {
-        }
-        
-        public DeletePrePaymentRequestResponse(bool DeletePrePaymentRequestResult) {
-            this.DeletePrePaymentRequestResult = DeletePrePaymentRequestResult;
-        }
-    }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -368,10 +336,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPrePaymentRequestsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public int offset;
@@ -388,7 +356,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetPrePaymentRequestsRequest() {
         }
         
-        public GetPrePaymentRequestsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestsFilter filter, int offset, int maxRecords, string orderBy, int skipItemId) {
+        public GetPrePaymentRequestsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestsFilter filter, int offset, int maxRecords, string orderBy, int skipItemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.offset = offset;
@@ -405,10 +373,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetPrePaymentRequestsCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public int skipItemId;
@@ -416,7 +384,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetPrePaymentRequestsCountRequest() {
         }
         
-        public GetPrePaymentRequestsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestsFilter filter, int skipItemId) {
+        public GetPrePaymentRequestsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestsFilter filter, int skipItemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
             this.skipItemId = skipItemId;
@@ -430,7 +398,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePrePaymentRequestRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -438,7 +406,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSinglePrePaymentRequestRequest() {
         }
         
-        public GetSinglePrePaymentRequestRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSinglePrePaymentRequestRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -451,12 +419,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class GetSinglePrePaymentRequestResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestInfo GetSinglePrePaymentRequestResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestInfo GetSinglePrePaymentRequestResult;
         
         public GetSinglePrePaymentRequestResponse() {
         }
         
-        public GetSinglePrePaymentRequestResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestInfo GetSinglePrePaymentRequestResult) {
+        public GetSinglePrePaymentRequestResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestInfo GetSinglePrePaymentRequestResult) {
             this.GetSinglePrePaymentRequestResult = GetSinglePrePaymentRequestResult;
         }
     }
@@ -468,10 +436,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public class UpdatePrePaymentRequestRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestInfo prePaymentRequest;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestInfo prePaymentRequest;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -479,7 +447,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdatePrePaymentRequestRequest() {
         }
         
-        public UpdatePrePaymentRequestRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.PrePaymentRequestInfo prePaymentRequest, bool isForceUpdate) {
+        public UpdatePrePaymentRequestRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrePaymentRequestInfo prePaymentRequest, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.prePaymentRequest = prePaymentRequest;
             this.isForceUpdate = isForceUpdate;

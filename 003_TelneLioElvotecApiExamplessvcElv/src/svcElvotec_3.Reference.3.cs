@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.ServiceModel.MessageContract(WrapperName="NewExchangeBarcodeInfoResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -6,12 +6,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewExchangeBarcodeInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeBarcodeInfo NewExchangeBarcodeInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeBarcodeInfo NewExchangeBarcodeInfoResult;
         
         public NewExchangeBarcodeInfoResponse() {
         }
         
-        public NewExchangeBarcodeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeBarcodeInfo NewExchangeBarcodeInfoResult) {
+        public NewExchangeBarcodeInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeBarcodeInfo NewExchangeBarcodeInfoResult) {
             this.NewExchangeBarcodeInfoResult = NewExchangeBarcodeInfoResult;
         }
     }
@@ -22,15 +22,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddExchangeBarcodeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeBarcodeInfo exchangeBarcode;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeBarcodeInfo exchangeBarcode;
         
         public AddExchangeBarcodeRequest() {
         }
         
-        public AddExchangeBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeBarcodeInfo exchangeBarcode) {
+        public AddExchangeBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeBarcodeInfo exchangeBarcode) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.exchangeBarcode = exchangeBarcode;
         }
@@ -60,7 +60,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteExchangeBarcodeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public int itemId;
@@ -68,7 +68,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteExchangeBarcodeRequest() {
         }
         
-        public DeleteExchangeBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteExchangeBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -81,7 +81,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleExchangeBarcodeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public int itemId;
@@ -89,7 +89,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleExchangeBarcodeRequest() {
         }
         
-        public GetSingleExchangeBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleExchangeBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -102,7 +102,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetExchangeBarcodesRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public int barcodeId;
@@ -116,7 +116,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetExchangeBarcodesRequest() {
         }
         
-        public GetExchangeBarcodesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int barcodeId, int exchangeProductId, long barcode) {
+        public GetExchangeBarcodesRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int barcodeId, int exchangeProductId, long barcode) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.barcodeId = barcodeId;
             this.exchangeProductId = exchangeProductId;
@@ -131,12 +131,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetExchangeBarcodesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeBarcodeInfo[] GetExchangeBarcodesResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeBarcodeInfo[] GetExchangeBarcodesResult;
         
         public GetExchangeBarcodesResponse() {
         }
         
-        public GetExchangeBarcodesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeBarcodeInfo[] GetExchangeBarcodesResult) {
+        public GetExchangeBarcodesResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeBarcodeInfo[] GetExchangeBarcodesResult) {
             this.GetExchangeBarcodesResult = GetExchangeBarcodesResult;
         }
     }
@@ -148,10 +148,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateExchangeBarcodeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeBarcodeInfo exchangeBarcode;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeBarcodeInfo exchangeBarcode;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=1)]
         public bool isForceUpdate;
@@ -159,7 +159,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateExchangeBarcodeRequest() {
         }
         
-        public UpdateExchangeBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeBarcodeInfo exchangeBarcode, bool isForceUpdate) {
+        public UpdateExchangeBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeBarcodeInfo exchangeBarcode, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.exchangeBarcode = exchangeBarcode;
             this.isForceUpdate = isForceUpdate;
@@ -173,10 +173,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyExchangeBarcodeRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeBarcodeInfo exchangeBarcode;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeBarcodeInfo exchangeBarcode;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=1)]
         public bool isAddingRecord;
@@ -184,7 +184,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyExchangeBarcodeRequest() {
         }
         
-        public VerifyExchangeBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeBarcodeInfo exchangeBarcode, bool isAddingRecord) {
+        public VerifyExchangeBarcodeRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeBarcodeInfo exchangeBarcode, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.exchangeBarcode = exchangeBarcode;
             this.isAddingRecord = isAddingRecord;
@@ -198,12 +198,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyExchangeBarcodeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyExchangeBarcodeResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyExchangeBarcodeResult;
         
         public VerifyExchangeBarcodeResponse() {
         }
         
-        public VerifyExchangeBarcodeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyExchangeBarcodeResult) {
+        public VerifyExchangeBarcodeResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyExchangeBarcodeResult) {
             this.VerifyExchangeBarcodeResult = VerifyExchangeBarcodeResult;
         }
     }
@@ -215,12 +215,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewExchangeFilterInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewExchangeFilterInfoRequest() {
         }
         
-        public NewExchangeFilterInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewExchangeFilterInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -232,12 +232,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewExchangeFilterInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeFilterInfo NewExchangeFilterInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeFilterInfo NewExchangeFilterInfoResult;
         
         public NewExchangeFilterInfoResponse() {
         }
         
-        public NewExchangeFilterInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeFilterInfo NewExchangeFilterInfoResult) {
+        public NewExchangeFilterInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeFilterInfo NewExchangeFilterInfoResult) {
             this.NewExchangeFilterInfoResult = NewExchangeFilterInfoResult;
         }
     }
@@ -249,10 +249,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddExchangeFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeFilterInfo exchangeFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeFilterInfo exchangeFilter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=1)]
         public bool isAutoClaim;
@@ -260,7 +260,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddExchangeFilterRequest() {
         }
         
-        public AddExchangeFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeFilterInfo exchangeFilter, bool isAutoClaim) {
+        public AddExchangeFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeFilterInfo exchangeFilter, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.exchangeFilter = exchangeFilter;
             this.isAutoClaim = isAutoClaim;
@@ -291,7 +291,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteExchangeFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public int itemId;
@@ -299,7 +299,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteExchangeFilterRequest() {
         }
         
-        public DeleteExchangeFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteExchangeFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -329,7 +329,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleExchangeFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public int itemId;
@@ -337,7 +337,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleExchangeFilterRequest() {
         }
         
-        public GetSingleExchangeFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleExchangeFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -350,12 +350,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleExchangeFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExchangeFilterInfo GetSingleExchangeFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExchangeFilterInfo GetSingleExchangeFilterResult;
         
         public GetSingleExchangeFilterResponse() {
         }
         
-        public GetSingleExchangeFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExchangeFilterInfo GetSingleExchangeFilterResult) {
+        public GetSingleExchangeFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExchangeFilterInfo GetSingleExchangeFilterResult) {
             this.GetSingleExchangeFilterResult = GetSingleExchangeFilterResult;
         }
     }
@@ -367,7 +367,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetExchangeFiltersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public string description;
@@ -375,7 +375,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetExchangeFiltersRequest() {
         }
         
-        public GetExchangeFiltersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description) {
+        public GetExchangeFiltersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, string description) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.description = description;
         }
@@ -388,12 +388,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetExchangeFiltersResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExchangeFilterInfo[] GetExchangeFiltersResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExchangeFilterInfo[] GetExchangeFiltersResult;
         
         public GetExchangeFiltersResponse() {
         }
         
-        public GetExchangeFiltersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExchangeFilterInfo[] GetExchangeFiltersResult) {
+        public GetExchangeFiltersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExchangeFilterInfo[] GetExchangeFiltersResult) {
             this.GetExchangeFiltersResult = GetExchangeFiltersResult;
         }
     }
@@ -405,15 +405,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesExchangeFiltersRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeFilterInfo exchangeFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeFilterInfo exchangeFilter;
         
         public GetCompaniesExchangeFiltersRequest() {
         }
         
-        public GetCompaniesExchangeFiltersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeFilterInfo exchangeFilter) {
+        public GetCompaniesExchangeFiltersRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeFilterInfo exchangeFilter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.exchangeFilter = exchangeFilter;
         }
@@ -426,12 +426,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesExchangeFiltersResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExchangeFilterInfo[] GetCompaniesExchangeFiltersResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExchangeFilterInfo[] GetCompaniesExchangeFiltersResult;
         
         public GetCompaniesExchangeFiltersResponse() {
         }
         
-        public GetCompaniesExchangeFiltersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExchangeFilterInfo[] GetCompaniesExchangeFiltersResult) {
+        public GetCompaniesExchangeFiltersResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExchangeFilterInfo[] GetCompaniesExchangeFiltersResult) {
             this.GetCompaniesExchangeFiltersResult = GetCompaniesExchangeFiltersResult;
         }
     }
@@ -443,10 +443,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateExchangeFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeFilterInfo exchangeFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeFilterInfo exchangeFilter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=1)]
         public bool isAutoClaim;
@@ -457,7 +457,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateExchangeFilterRequest() {
         }
         
-        public UpdateExchangeFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeFilterInfo exchangeFilter, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateExchangeFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeFilterInfo exchangeFilter, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.exchangeFilter = exchangeFilter;
             this.isAutoClaim = isAutoClaim;
@@ -472,10 +472,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyExchangeFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeFilterInfo exchangeFilter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeFilterInfo exchangeFilter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=1)]
         public bool isAddingRecord;
@@ -483,7 +483,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyExchangeFilterRequest() {
         }
         
-        public VerifyExchangeFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeFilterInfo exchangeFilter, bool isAddingRecord) {
+        public VerifyExchangeFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeFilterInfo exchangeFilter, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.exchangeFilter = exchangeFilter;
             this.isAddingRecord = isAddingRecord;

@@ -1,4 +1,4 @@
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     using System;
     
     
@@ -9,7 +9,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetExchangePurchaseInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int purchaseInfoId;
@@ -63,12 +63,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public System.DateTime dateTo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=17)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.FieldsToReturnType fieldsToReturnType;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.FieldsToReturnType fieldsToReturnType;
         
         public GetExchangePurchaseInfoRequest() {
         }
         
-        public GetExchangePurchaseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int purchaseInfoId, int exchangeProductId, string externalCode, int exchangeFilterId1, int exchangeFilterId2, int exchangeFilterId3, int exchangeFilterId4, int exchangeFilterId5, int exchangeFilterId6, int exchangeFilterId7, int exchangeFilterId8, int exchangeFilterId9, int exchangeFilterId10, int supplierId, int classificationLevel1Id, System.DateTime dateFrom, System.DateTime dateTo, TelneLio.Elvotec.ApiExamples.svcElvotec_3.FieldsToReturnType fieldsToReturnType) {
+        public GetExchangePurchaseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int purchaseInfoId, int exchangeProductId, string externalCode, int exchangeFilterId1, int exchangeFilterId2, int exchangeFilterId3, int exchangeFilterId4, int exchangeFilterId5, int exchangeFilterId6, int exchangeFilterId7, int exchangeFilterId8, int exchangeFilterId9, int exchangeFilterId10, int supplierId, int classificationLevel1Id, System.DateTime dateFrom, System.DateTime dateTo, TelneLio.Elvotec.ApiExamples.svcElvotec_2.FieldsToReturnType fieldsToReturnType) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.purchaseInfoId = purchaseInfoId;
             this.exchangeProductId = exchangeProductId;
@@ -98,12 +98,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetExchangePurchaseInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExchangePurchaseInfo[] GetExchangePurchaseInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExchangePurchaseInfo[] GetExchangePurchaseInfoResult;
         
         public GetExchangePurchaseInfoResponse() {
         }
         
-        public GetExchangePurchaseInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewExchangePurchaseInfo[] GetExchangePurchaseInfoResult) {
+        public GetExchangePurchaseInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewExchangePurchaseInfo[] GetExchangePurchaseInfoResult) {
             this.GetExchangePurchaseInfoResult = GetExchangePurchaseInfoResult;
         }
     }
@@ -115,10 +115,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateExchangePurchaseInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangePurchaseInfo exchangePurchaseInfo;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangePurchaseInfo exchangePurchaseInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -126,7 +126,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateExchangePurchaseInfoRequest() {
         }
         
-        public UpdateExchangePurchaseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangePurchaseInfo exchangePurchaseInfo, bool isForceUpdate) {
+        public UpdateExchangePurchaseInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangePurchaseInfo exchangePurchaseInfo, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.exchangePurchaseInfo = exchangePurchaseInfo;
             this.isForceUpdate = isForceUpdate;
@@ -157,10 +157,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyExchangePurchaseRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangePurchaseInfo exchangePurchaseInfo;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangePurchaseInfo exchangePurchaseInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -168,7 +168,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyExchangePurchaseRequest() {
         }
         
-        public VerifyExchangePurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangePurchaseInfo exchangePurchaseInfo, bool isAddingRecord) {
+        public VerifyExchangePurchaseRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangePurchaseInfo exchangePurchaseInfo, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.exchangePurchaseInfo = exchangePurchaseInfo;
             this.isAddingRecord = isAddingRecord;
@@ -182,12 +182,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyExchangePurchaseResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyExchangePurchaseResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyExchangePurchaseResult;
         
         public VerifyExchangePurchaseResponse() {
         }
         
-        public VerifyExchangePurchaseResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyExchangePurchaseResult) {
+        public VerifyExchangePurchaseResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyExchangePurchaseResult) {
             this.VerifyExchangePurchaseResult = VerifyExchangePurchaseResult;
         }
     }
@@ -199,12 +199,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewReceiptInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewReceiptInfoRequest() {
         }
         
-        public NewReceiptInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewReceiptInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -216,12 +216,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewReceiptInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptInfo NewReceiptInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptInfo NewReceiptInfoResult;
         
         public NewReceiptInfoResponse() {
         }
         
-        public NewReceiptInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptInfo NewReceiptInfoResult) {
+        public NewReceiptInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptInfo NewReceiptInfoResult) {
             this.NewReceiptInfoResult = NewReceiptInfoResult;
         }
     }
@@ -233,15 +233,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddReceiptRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptInfo receipt;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptInfo receipt;
         
         public AddReceiptRequest() {
         }
         
-        public AddReceiptRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptInfo receipt) {
+        public AddReceiptRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptInfo receipt) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receipt = receipt;
         }
@@ -271,7 +271,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleReceiptRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -279,7 +279,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleReceiptRequest() {
         }
         
-        public GetSingleReceiptRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleReceiptRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -292,12 +292,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleReceiptResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptInfo GetSingleReceiptResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptInfo GetSingleReceiptResult;
         
         public GetSingleReceiptResponse() {
         }
         
-        public GetSingleReceiptResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptInfo GetSingleReceiptResult) {
+        public GetSingleReceiptResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptInfo GetSingleReceiptResult) {
             this.GetSingleReceiptResult = GetSingleReceiptResult;
         }
     }
@@ -309,7 +309,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetReceiptsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int receiptNumberFrom;
@@ -329,7 +329,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetReceiptsRequest() {
         }
         
-        public GetReceiptsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int receiptNumberFrom, int receiptNumberTo, int posTerminalId, System.DateTime receiptDateTimeFrom, System.DateTime receiptDateTimeTo) {
+        public GetReceiptsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int receiptNumberFrom, int receiptNumberTo, int posTerminalId, System.DateTime receiptDateTimeFrom, System.DateTime receiptDateTimeTo) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receiptNumberFrom = receiptNumberFrom;
             this.receiptNumberTo = receiptNumberTo;
@@ -346,12 +346,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetReceiptsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewReceiptInfo[] GetReceiptsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReceiptInfo[] GetReceiptsResult;
         
         public GetReceiptsResponse() {
         }
         
-        public GetReceiptsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewReceiptInfo[] GetReceiptsResult) {
+        public GetReceiptsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReceiptInfo[] GetReceiptsResult) {
             this.GetReceiptsResult = GetReceiptsResult;
         }
     }
@@ -363,7 +363,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetReceiptTextsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int receiptNumberFrom;
@@ -383,7 +383,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetReceiptTextsRequest() {
         }
         
-        public GetReceiptTextsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int receiptNumberFrom, int receiptNumberTo, int posTerminalId, System.DateTime receiptDateTimeFrom, System.DateTime receiptDateTimeTo) {
+        public GetReceiptTextsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int receiptNumberFrom, int receiptNumberTo, int posTerminalId, System.DateTime receiptDateTimeFrom, System.DateTime receiptDateTimeTo) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receiptNumberFrom = receiptNumberFrom;
             this.receiptNumberTo = receiptNumberTo;
@@ -417,10 +417,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateReceiptRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptInfo info;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptInfo info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isForceUpdate;
@@ -428,7 +428,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateReceiptRequest() {
         }
         
-        public SmartUpdateReceiptRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptInfo info, bool isForceUpdate) {
+        public SmartUpdateReceiptRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptInfo info, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.info = info;
             this.isForceUpdate = isForceUpdate;
@@ -459,10 +459,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyReceiptRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptInfo receipt;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptInfo receipt;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=1)]
         public bool isAddingRecord;
@@ -470,7 +470,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public VerifyReceiptRequest() {
         }
         
-        public VerifyReceiptRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ReceiptInfo receipt, bool isAddingRecord) {
+        public VerifyReceiptRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReceiptInfo receipt, bool isAddingRecord) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.receipt = receipt;
             this.isAddingRecord = isAddingRecord;
@@ -484,12 +484,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class VerifyReceiptResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyReceiptResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyReceiptResult;
         
         public VerifyReceiptResponse() {
         }
         
-        public VerifyReceiptResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.VerifyExceptionInfo[] VerifyReceiptResult) {
+        public VerifyReceiptResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyReceiptResult) {
             this.VerifyReceiptResult = VerifyReceiptResult;
         }
     }
@@ -501,12 +501,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashFlowsFilterRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewCashFlowsFilterRequest() {
         }
         
-        public NewCashFlowsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewCashFlowsFilterRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -518,12 +518,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewCashFlowsFilterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashFlowsFilter NewCashFlowsFilterResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashFlowsFilter NewCashFlowsFilterResult;
         
         public NewCashFlowsFilterResponse() {
         }
         
-        public NewCashFlowsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashFlowsFilter NewCashFlowsFilterResult) {
+        public NewCashFlowsFilterResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashFlowsFilter NewCashFlowsFilterResult) {
             this.NewCashFlowsFilterResult = NewCashFlowsFilterResult;
         }
     }
@@ -535,7 +535,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashFlowRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int itemId;
@@ -543,7 +543,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleCashFlowRequest() {
         }
         
-        public GetSingleCashFlowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleCashFlowRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -556,12 +556,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleCashFlowResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashFlowInfo GetSingleCashFlowResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashFlowInfo GetSingleCashFlowResult;
         
         public GetSingleCashFlowResponse() {
         }
         
-        public GetSingleCashFlowResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashFlowInfo GetSingleCashFlowResult) {
+        public GetSingleCashFlowResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashFlowInfo GetSingleCashFlowResult) {
             this.GetSingleCashFlowResult = GetSingleCashFlowResult;
         }
     }
@@ -573,15 +573,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashFlowsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashFlowsFilter filter;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashFlowsFilter filter;
         
         public GetCashFlowsRequest() {
         }
         
-        public GetCashFlowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.CashFlowsFilter filter) {
+        public GetCashFlowsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashFlowsFilter filter) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.filter = filter;
         }
@@ -594,12 +594,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCashFlowsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashFlowInfo[] GetCashFlowsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashFlowInfo[] GetCashFlowsResult;
         
         public GetCashFlowsResponse() {
         }
         
-        public GetCashFlowsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewCashFlowInfo[] GetCashFlowsResult) {
+        public GetCashFlowsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewCashFlowInfo[] GetCashFlowsResult) {
             this.GetCashFlowsResult = GetCashFlowsResult;
         }
     }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     /// <remarks/>
@@ -11,12 +11,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewExchangeAuthorizationInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeAuthorizationInfo NewExchangeAuthorizationInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeAuthorizationInfo NewExchangeAuthorizationInfoResult;
         
         public NewExchangeAuthorizationInfoResponse() {
         }
         
-        public NewExchangeAuthorizationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeAuthorizationInfo NewExchangeAuthorizationInfoResult) {
+        public NewExchangeAuthorizationInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeAuthorizationInfo NewExchangeAuthorizationInfoResult) {
             this.NewExchangeAuthorizationInfoResult = NewExchangeAuthorizationInfoResult;
         }
     }
@@ -29,15 +29,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddExchangeAuthorizationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeAuthorizationInfo exchangeAuthorization;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeAuthorizationInfo exchangeAuthorization;
         
         public AddExchangeAuthorizationRequest() {
         }
         
-        public AddExchangeAuthorizationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.ExchangeAuthorizationInfo exchangeAuthorization) {
+        public AddExchangeAuthorizationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExchangeAuthorizationInfo exchangeAuthorization) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.exchangeAuthorization = exchangeAuthorization;
         }
@@ -69,7 +69,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteExchangeAuthorizationRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -77,7 +77,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteExchangeAuthorizationRequest() {
         }
         
-        public DeleteExchangeAuthorizationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteExchangeAuthorizationRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -109,7 +109,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetModifiedCustomerTypesCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public System.DateTime lastSynchronizationDateTime;
@@ -117,7 +117,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetModifiedCustomerTypesCountRequest() {
         }
         
-        public GetModifiedCustomerTypesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
+        public GetModifiedCustomerTypesCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, System.DateTime lastSynchronizationDateTime) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.lastSynchronizationDateTime = lastSynchronizationDateTime;
         }
@@ -149,7 +149,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewDebtorInfoRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public bool isSuggestDefaults;
@@ -157,7 +157,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public NewDebtorInfoRequest() {
         }
         
-        public NewDebtorInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, bool isSuggestDefaults) {
+        public NewDebtorInfoRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, bool isSuggestDefaults) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.isSuggestDefaults = isSuggestDefaults;
         }
@@ -171,12 +171,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewDebtorInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo NewDebtorInfoResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo NewDebtorInfoResult;
         
         public NewDebtorInfoResponse() {
         }
         
-        public NewDebtorInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo NewDebtorInfoResult) {
+        public NewDebtorInfoResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo NewDebtorInfoResult) {
             this.NewDebtorInfoResult = NewDebtorInfoResult;
         }
     }
@@ -189,12 +189,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewDebtorsRequestRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewDebtorsRequestRequest() {
         }
         
-        public NewDebtorsRequestRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public NewDebtorsRequestRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
@@ -207,12 +207,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class NewDebtorsRequestResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GetDebtorsRequest NewDebtorsRequestResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetDebtorsRequest NewDebtorsRequestResult;
         
         public NewDebtorsRequestResponse() {
         }
         
-        public NewDebtorsRequestResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.GetDebtorsRequest NewDebtorsRequestResult) {
+        public NewDebtorsRequestResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetDebtorsRequest NewDebtorsRequestResult) {
             this.NewDebtorsRequestResult = NewDebtorsRequestResult;
         }
     }
@@ -225,10 +225,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class AddDebtorRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo debtor;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo debtor;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -236,7 +236,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public AddDebtorRequest() {
         }
         
-        public AddDebtorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo debtor, bool isAutoClaim) {
+        public AddDebtorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo debtor, bool isAutoClaim) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.debtor = debtor;
             this.isAutoClaim = isAutoClaim;
@@ -269,7 +269,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class DeleteDebtorRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -277,7 +277,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public DeleteDebtorRequest() {
         }
         
-        public DeleteDebtorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public DeleteDebtorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -309,7 +309,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleDebtorRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int itemId;
@@ -317,7 +317,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public GetSingleDebtorRequest() {
         }
         
-        public GetSingleDebtorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+        public GetSingleDebtorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.itemId = itemId;
         }
@@ -331,12 +331,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetSingleDebtorResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo GetSingleDebtorResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo GetSingleDebtorResult;
         
         public GetSingleDebtorResponse() {
         }
         
-        public GetSingleDebtorResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo GetSingleDebtorResult) {
+        public GetSingleDebtorResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo GetSingleDebtorResult) {
             this.GetSingleDebtorResult = GetSingleDebtorResult;
         }
     }
@@ -349,15 +349,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetDebtorsRequest1 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GetDebtorsRequest debtorsRequest;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetDebtorsRequest debtorsRequest;
         
         public GetDebtorsRequest1() {
         }
         
-        public GetDebtorsRequest1(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GetDebtorsRequest debtorsRequest) {
+        public GetDebtorsRequest1(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetDebtorsRequest debtorsRequest) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.debtorsRequest = debtorsRequest;
         }
@@ -371,12 +371,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetDebtorsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewDebtorInfo[] GetDebtorsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewDebtorInfo[] GetDebtorsResult;
         
         public GetDebtorsResponse() {
         }
         
-        public GetDebtorsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewDebtorInfo[] GetDebtorsResult) {
+        public GetDebtorsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewDebtorInfo[] GetDebtorsResult) {
             this.GetDebtorsResult = GetDebtorsResult;
         }
     }
@@ -389,15 +389,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetDebtorsCountRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.GetDebtorsRequest debtorsRequest;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetDebtorsRequest debtorsRequest;
         
         public GetDebtorsCountRequest() {
         }
         
-        public GetDebtorsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.GetDebtorsRequest debtorsRequest) {
+        public GetDebtorsCountRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetDebtorsRequest debtorsRequest) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.debtorsRequest = debtorsRequest;
         }
@@ -429,10 +429,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class UpdateDebtorRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo debtor;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo debtor;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isAutoClaim;
@@ -443,7 +443,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public UpdateDebtorRequest() {
         }
         
-        public UpdateDebtorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo debtor, bool isAutoClaim, bool isForceUpdate) {
+        public UpdateDebtorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo debtor, bool isAutoClaim, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.debtor = debtor;
             this.isAutoClaim = isAutoClaim;
@@ -477,7 +477,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class IsMaxCreditReachedRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int debtorId;
@@ -488,7 +488,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public IsMaxCreditReachedRequest() {
         }
         
-        public IsMaxCreditReachedRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, int debtorId, decimal extraSaleValue) {
+        public IsMaxCreditReachedRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int debtorId, decimal extraSaleValue) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.debtorId = debtorId;
             this.extraSaleValue = extraSaleValue;
@@ -521,15 +521,15 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesDebtorsRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo debtor;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo debtor;
         
         public GetCompaniesDebtorsRequest() {
         }
         
-        public GetCompaniesDebtorsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo debtor) {
+        public GetCompaniesDebtorsRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo debtor) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.debtor = debtor;
         }
@@ -543,12 +543,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetCompaniesDebtorsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewDebtorInfo[] GetCompaniesDebtorsResult;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewDebtorInfo[] GetCompaniesDebtorsResult;
         
         public GetCompaniesDebtorsResponse() {
         }
         
-        public GetCompaniesDebtorsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ViewDebtorInfo[] GetCompaniesDebtorsResult) {
+        public GetCompaniesDebtorsResponse(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewDebtorInfo[] GetCompaniesDebtorsResult) {
             this.GetCompaniesDebtorsResult = GetCompaniesDebtorsResult;
         }
     }
@@ -561,10 +561,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class SmartUpdateDebtorRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo debtor;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo debtor;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=1)]
         public bool isForceUpdate;
@@ -572,7 +572,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
         public SmartUpdateDebtorRequest() {
         }
         
-        public SmartUpdateDebtorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_3.DebtorInfo debtor, bool isForceUpdate) {
+        public SmartUpdateDebtorRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.DebtorInfo debtor, bool isForceUpdate) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             this.debtor = debtor;
             this.isForceUpdate = isForceUpdate;
@@ -605,12 +605,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_3 {
     public partial class GetUniqueDebtorNumberRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken;
+        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public GetUniqueDebtorNumberRequest() {
         }
         
-        public GetUniqueDebtorNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_3.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+        public GetUniqueDebtorNumberRequest(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
