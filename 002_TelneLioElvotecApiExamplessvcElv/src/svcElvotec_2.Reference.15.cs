@@ -1,6 +1,11 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     public partial class WebserviceMethodsSoapClient : System.ServiceModel.ClientBase<WebserviceMethodsSoap>, WebserviceMethodsSoap {
         
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SmartGetBarcodeResponse WebserviceMethodsSoap.SmartGetBarcode(SmartGetBarcodeRequest request) {
+            return base.Channel.SmartGetBarcode(request);
+        }
+        
         /// <remarks/>
         public BarcodeInfo SmartGetBarcode(ElvotecAuthenticateToken ElvotecAuthenticateToken, int productId, System.Nullable<decimal> price, bool isGenerateIfNotExisting) {
             // Every call builds a fresh request object, so request messages are not shared between
