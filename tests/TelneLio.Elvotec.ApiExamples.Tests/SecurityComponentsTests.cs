@@ -1,4 +1,3 @@
-using System;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Web.Services.Protocols;
@@ -14,12 +13,6 @@ namespace TelneLio.Elvotec.ApiExamples.Tests
         private static WebserviceSecurityComponents Client()
         {
             return new WebserviceSecurityComponents { ElvotecAuthenticateTokenValue = new ElvotecAuthenticateToken { Username = "tester", CompanyNumber = 1 } };
-        }
-
-        private static async Task<T> Within30Seconds<T>(TaskCompletionSource<T> completed)
-        {
-            Assert.Same(completed.Task, await Task.WhenAny(completed.Task, Task.Delay(TimeSpan.FromSeconds(30))));
-            return completed.Task.Result;
         }
 
         [Fact]
@@ -60,13 +53,13 @@ namespace TelneLio.Elvotec.ApiExamples.Tests
             var added = new TaskCompletionSource<AddSecurityGroupCompletedEventArgs>();
             client.AddSecurityGroupCompleted += (sender, e) => added.SetResult(e);
             client.AddSecurityGroupAsync(new SecurityGroupInfo { Description = "Stock" }, 0);
-            int groupId = (await Within30Seconds(added)).Result;
+            int groupId = (await Completion.Within30Seconds(added)).Result;
             Assert.Equal("Stock", client.GetSingleSecurityGroup(groupId).Description);
 
             var updated = new TaskCompletionSource<UpdateSecurityGroupCompletedEventArgs>();
             client.UpdateSecurityGroupCompleted += (sender, e) => updated.SetResult(e);
             client.UpdateSecurityGroupAsync(new SecurityGroupInfo { ItemId = -1 }, false, false);
-            UpdateSecurityGroupCompletedEventArgs failed = await Within30Seconds(updated);
+            UpdateSecurityGroupCompletedEventArgs failed = await Completion.Within30Seconds(updated);
             Assert.IsAssignableFrom<SoapException>(failed.Error);
             Assert.Same(failed.Error, Assert.Throws<TargetInvocationException>(() => failed.Result).InnerException);
         }

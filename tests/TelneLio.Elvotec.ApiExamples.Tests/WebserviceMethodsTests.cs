@@ -16,12 +16,6 @@ namespace TelneLio.Elvotec.ApiExamples.Tests
             return new WebserviceMethods { ElvotecAuthenticateTokenValue = new ElvotecAuthenticateToken { Username = "tester", CompanyNumber = 1 } };
         }
 
-        private static async Task<T> Within30Seconds<T>(TaskCompletionSource<T> completed)
-        {
-            Assert.Same(completed.Task, await Task.WhenAny(completed.Task, Task.Delay(TimeSpan.FromSeconds(30))));
-            return completed.Task.Result;
-        }
-
         [Fact]
         public void VatsAndCustomerNotesGoThroughTheServiceAndComeBackAsSent()
         {
@@ -65,13 +59,13 @@ namespace TelneLio.Elvotec.ApiExamples.Tests
             var added = new TaskCompletionSource<AddVatCompletedEventArgs>();
             client.AddVatCompleted += (sender, e) => added.SetResult(e);
             client.AddVatAsync(new VatInfo { Code = "L", Percentage = 6m }, false);
-            int vatId = (await Within30Seconds(added)).Result;
+            int vatId = (await Completion.Within30Seconds(added)).Result;
             Assert.Equal("L", client.GetSingleVat(vatId).Code);
 
             var updated = new TaskCompletionSource<UpdateVatCompletedEventArgs>();
             client.UpdateVatCompleted += (sender, e) => updated.SetResult(e);
             client.UpdateVatAsync(new VatInfo { ItemId = -1 }, false, false);
-            UpdateVatCompletedEventArgs failed = await Within30Seconds(updated);
+            UpdateVatCompletedEventArgs failed = await Completion.Within30Seconds(updated);
             Assert.IsAssignableFrom<SoapException>(failed.Error);
             Assert.Same(failed.Error, Assert.Throws<TargetInvocationException>(() => failed.Result).InnerException);
         }
