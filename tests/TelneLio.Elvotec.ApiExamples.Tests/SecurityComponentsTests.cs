@@ -69,5 +69,18 @@ namespace TelneLio.Elvotec.ApiExamples.Tests
         {
             Assert.ThrowsAny<SoapException>(() => new WebserviceSecurityComponents().NewSecurityGroupInfo());
         }
+
+        [Fact]
+        public void LeavingTheLocalAddressDropsDefaultCredentialsUnlessTheyWereSetExplicitly()
+        {
+            var client = new WebserviceSecurityComponents();
+            Assert.True(client.UseDefaultCredentials);
+            client.Url = "http://localhost:80/";
+            Assert.False(client.UseDefaultCredentials);
+
+            var setExplicitly = new WebserviceSecurityComponents { UseDefaultCredentials = true };
+            setExplicitly.Url = "http://localhost:80/";
+            Assert.True(setExplicitly.UseDefaultCredentials);
+        }
     }
 }
