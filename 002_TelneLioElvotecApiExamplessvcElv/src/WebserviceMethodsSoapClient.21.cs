@@ -29,6 +29,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).GetWebshopClassificationsAsync(inValue);
         }
         
+        /// <summary>
+        /// This explicit member, like every other one here, only forwards the prebuilt request to
+        /// the channel. Any packing of arguments happens in the public overload that follows it.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        UpdateWebshopClassificationResponse WebserviceMethodsSoap.UpdateWebshopClassification(UpdateWebshopClassificationRequest request) {
+            return base.Channel.UpdateWebshopClassification(request);
+        }
         
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -344,5 +352,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return ((WebserviceMethodsSoap)(this)).UpdateTransportClassAsync(inValue);
         }
         
+        /// <summary>
+        /// This explicit member forwards the verify request for transport classes to the channel,
+        /// in the same way as the other verify calls.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        VerifyTransportClassInfoResponse WebserviceMethodsSoap.VerifyTransportClassInfo(VerifyTransportClassInfoRequest request) {
+            return base.Channel.VerifyTransportClassInfo(request);
+        }
     }
 }

@@ -206,11 +206,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return retVal.GetWebshopClassificationsResult;
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        UpdateWebshopClassificationResponse WebserviceMethodsSoap.UpdateWebshopClassification(UpdateWebshopClassificationRequest request) {
-            return base.Channel.UpdateWebshopClassification(request);
-        }
-        
         /// <summary>
         /// Both flags, isAutoClaim and isForceUpdate, are only copied into the request, and the
         /// service gives them their meaning. The int result is returned unchanged.
@@ -479,11 +474,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             inValue.isForceUpdate = isForceUpdate;
             UpdateTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).UpdateTransportClass(inValue);
             return retVal.UpdateTransportClassResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        VerifyTransportClassInfoResponse WebserviceMethodsSoap.VerifyTransportClassInfo(VerifyTransportClassInfoRequest request) {
-            return base.Channel.VerifyTransportClassInfo(request);
         }
         
         /// <summary>
