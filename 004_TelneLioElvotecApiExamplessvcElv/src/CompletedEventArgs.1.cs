@@ -5116,14 +5116,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -8349,14 +8341,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         internal DeleteInboundMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
         }
     }
     

@@ -7581,14 +7581,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public ViewPurchaseAssortmentInfo[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ViewPurchaseAssortmentInfo[])(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -7998,14 +7990,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         internal GetReceivedProductsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public ViewReceivedProductInfo[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ViewReceivedProductInfo[])(this.results[0]));
-            }
         }
     }
     

@@ -1486,14 +1486,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -7316,14 +7308,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -8218,14 +8202,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public VerifyExceptionInfo[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((VerifyExceptionInfo[])(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -8525,14 +8501,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         internal VerifyClassificationLevel5CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public VerifyExceptionInfo[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((VerifyExceptionInfo[])(this.results[0]));
-            }
         }
     }
     
@@ -10153,14 +10121,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         internal VerifyLocationLevel1CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public VerifyExceptionInfo[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((VerifyExceptionInfo[])(this.results[0]));
-            }
         }
     }
     

@@ -43,36 +43,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private System.Threading.SendOrPostCallback GetModifiedCustomerTypesOperationCompleted;
         
         /// <remarks/>
-        public event GetCustomerNotesCompletedEventHandler GetCustomerNotesCompleted;
-        
-        /// <remarks/>
-        public event GetSingleCustomerNoteCompletedEventHandler GetSingleCustomerNoteCompleted;
-        
-        /// <remarks/>
-        public event UpdateCustomerNoteCompletedEventHandler UpdateCustomerNoteCompleted;
-        
-        /// <remarks/>
-        public event VerifyCustomerNoteInfoCompletedEventHandler VerifyCustomerNoteInfoCompleted;
-        
-        /// <remarks/>
-        public event NewCustomerTypeInfoCompletedEventHandler NewCustomerTypeInfoCompleted;
-        
-        /// <remarks/>
-        public event AddCustomerTypeCompletedEventHandler AddCustomerTypeCompleted;
-        
-        /// <remarks/>
-        public event DeleteCustomerTypeCompletedEventHandler DeleteCustomerTypeCompleted;
-        
-        /// <remarks/>
-        public event GetSingleCustomerTypeCompletedEventHandler GetSingleCustomerTypeCompleted;
-        
-        /// <remarks/>
-        public event GetCustomerTypesCompletedEventHandler GetCustomerTypesCompleted;
-        
-        /// <remarks/>
-        public event UpdateCustomerTypeCompletedEventHandler UpdateCustomerTypeCompleted;
-        
-        /// <remarks/>
         public event GetCompaniesCustomerTypesCompletedEventHandler GetCompaniesCustomerTypesCompleted;
         
         /// <remarks/>
@@ -108,14 +78,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private void OnGetCustomerNotesOperationCompleted(object arg) {
             // With no subscriber, the outcome is discarded, including any Error the call produced,
             // and nothing is thrown.
-            if ((this.GetCustomerNotesCompleted != null)) {
+            if ((this.GetCustomerNotesCompletedEvent != null)) {
                 // The cast holds because InvokeAsync always hands this callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is the same array the blocking methods read element 0 from. Error,
                 // Cancelled and UserState are passed through unchanged, so handlers should check
                 // Error and Cancelled before using the result.
-                this.GetCustomerNotesCompleted(this, new GetCustomerNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerNotesCompletedEvent(this, new GetCustomerNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +121,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleCustomerNoteOperationCompleted(object arg) {
-            if ((this.GetSingleCustomerNoteCompleted != null)) {
+            if ((this.GetSingleCustomerNoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleCustomerNoteCompleted(this, new GetSingleCustomerNoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleCustomerNoteCompletedEvent(this, new GetSingleCustomerNoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -189,9 +159,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateCustomerNoteOperationCompleted(object arg) {
-            if ((this.UpdateCustomerNoteCompleted != null)) {
+            if ((this.UpdateCustomerNoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCustomerNoteCompleted(this, new UpdateCustomerNoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCustomerNoteCompletedEvent(this, new UpdateCustomerNoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +195,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnVerifyCustomerNoteInfoOperationCompleted(object arg) {
-            if ((this.VerifyCustomerNoteInfoCompleted != null)) {
+            if ((this.VerifyCustomerNoteInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerifyCustomerNoteInfoCompleted(this, new VerifyCustomerNoteInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyCustomerNoteInfoCompletedEvent(this, new VerifyCustomerNoteInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -257,9 +227,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnNewCustomerTypeInfoOperationCompleted(object arg) {
-            if ((this.NewCustomerTypeInfoCompleted != null)) {
+            if ((this.NewCustomerTypeInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewCustomerTypeInfoCompleted(this, new NewCustomerTypeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NewCustomerTypeInfoCompletedEvent(this, new NewCustomerTypeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -292,9 +262,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnAddCustomerTypeOperationCompleted(object arg) {
-            if ((this.AddCustomerTypeCompleted != null)) {
+            if ((this.AddCustomerTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddCustomerTypeCompleted(this, new AddCustomerTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddCustomerTypeCompletedEvent(this, new AddCustomerTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +295,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnDeleteCustomerTypeOperationCompleted(object arg) {
-            if ((this.DeleteCustomerTypeCompleted != null)) {
+            if ((this.DeleteCustomerTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteCustomerTypeCompleted(this, new DeleteCustomerTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCustomerTypeCompletedEvent(this, new DeleteCustomerTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -357,9 +327,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetSingleCustomerTypeOperationCompleted(object arg) {
-            if ((this.GetSingleCustomerTypeCompleted != null)) {
+            if ((this.GetSingleCustomerTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSingleCustomerTypeCompleted(this, new GetSingleCustomerTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleCustomerTypeCompletedEvent(this, new GetSingleCustomerTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +359,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnGetCustomerTypesOperationCompleted(object arg) {
-            if ((this.GetCustomerTypesCompleted != null)) {
+            if ((this.GetCustomerTypesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerTypesCompleted(this, new GetCustomerTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerTypesCompletedEvent(this, new GetCustomerTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,9 +397,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         }
         
         private void OnUpdateCustomerTypeOperationCompleted(object arg) {
-            if ((this.UpdateCustomerTypeCompleted != null)) {
+            if ((this.UpdateCustomerTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCustomerTypeCompleted(this, new UpdateCustomerTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCustomerTypeCompletedEvent(this, new UpdateCustomerTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -78,6 +78,57 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         private DeleteCustomerNoteCompletedEventHandler DeleteCustomerNoteCompletedEvent;
         
         /// <summary>
+        /// Backing list for GetCustomerNotesCompleted.
+        /// </summary>
+        private GetCustomerNotesCompletedEventHandler GetCustomerNotesCompletedEvent;
+        
+        /// <summary>
+        /// Backing list for GetSingleCustomerNoteCompleted.
+        /// </summary>
+        private GetSingleCustomerNoteCompletedEventHandler GetSingleCustomerNoteCompletedEvent;
+        
+        /// <summary>
+        /// Backing list for UpdateCustomerNoteCompleted.
+        /// </summary>
+        private UpdateCustomerNoteCompletedEventHandler UpdateCustomerNoteCompletedEvent;
+        
+        /// <summary>
+        /// Backing list for VerifyCustomerNoteInfoCompleted.
+        /// </summary>
+        private VerifyCustomerNoteInfoCompletedEventHandler VerifyCustomerNoteInfoCompletedEvent;
+        
+        /// <summary>
+        /// Backing list for NewCustomerTypeInfoCompleted. The fields for customer types follow the
+        /// same rules as well.
+        /// </summary>
+        private NewCustomerTypeInfoCompletedEventHandler NewCustomerTypeInfoCompletedEvent;
+        
+        /// <summary>
+        /// Backing list for AddCustomerTypeCompleted.
+        /// </summary>
+        private AddCustomerTypeCompletedEventHandler AddCustomerTypeCompletedEvent;
+        
+        /// <summary>
+        /// Backing list for DeleteCustomerTypeCompleted.
+        /// </summary>
+        private DeleteCustomerTypeCompletedEventHandler DeleteCustomerTypeCompletedEvent;
+        
+        /// <summary>
+        /// Backing list for GetSingleCustomerTypeCompleted.
+        /// </summary>
+        private GetSingleCustomerTypeCompletedEventHandler GetSingleCustomerTypeCompletedEvent;
+        
+        /// <summary>
+        /// Backing list for GetCustomerTypesCompleted.
+        /// </summary>
+        private GetCustomerTypesCompletedEventHandler GetCustomerTypesCompletedEvent;
+        
+        /// <summary>
+        /// Backing list for UpdateCustomerTypeCompleted.
+        /// </summary>
+        private UpdateCustomerTypeCompletedEventHandler UpdateCustomerTypeCompletedEvent;
+        
+        /// <summary>
         /// Raised when the matching asynchronous call finishes. Subscribing and unsubscribing are
         /// safe to do from several threads at once because both accessors retry until their swap
         /// succeeds.
@@ -446,5 +497,245 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
             }
         }
         
+        /// <summary>
+        /// Follows the same compare-and-swap accessor pattern.
+        /// </summary>
+        public event GetCustomerNotesCompletedEventHandler GetCustomerNotesCompleted {
+            add {
+                GetCustomerNotesCompletedEventHandler inProgressEvent = this.GetCustomerNotesCompletedEvent;
+                GetCustomerNotesCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    GetCustomerNotesCompletedEventHandler callback = ((GetCustomerNotesCompletedEventHandler)(System.Delegate.Combine(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.GetCustomerNotesCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+            remove {
+                GetCustomerNotesCompletedEventHandler inProgressEvent = this.GetCustomerNotesCompletedEvent;
+                GetCustomerNotesCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    GetCustomerNotesCompletedEventHandler callback = ((GetCustomerNotesCompletedEventHandler)(System.Delegate.Remove(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.GetCustomerNotesCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+        }
+        
+        /// <summary>
+        /// Follows the same compare-and-swap accessor pattern.
+        /// </summary>
+        public event GetSingleCustomerNoteCompletedEventHandler GetSingleCustomerNoteCompleted {
+            add {
+                GetSingleCustomerNoteCompletedEventHandler inProgressEvent = this.GetSingleCustomerNoteCompletedEvent;
+                GetSingleCustomerNoteCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    GetSingleCustomerNoteCompletedEventHandler callback = ((GetSingleCustomerNoteCompletedEventHandler)(System.Delegate.Combine(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.GetSingleCustomerNoteCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+            remove {
+                GetSingleCustomerNoteCompletedEventHandler inProgressEvent = this.GetSingleCustomerNoteCompletedEvent;
+                GetSingleCustomerNoteCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    GetSingleCustomerNoteCompletedEventHandler callback = ((GetSingleCustomerNoteCompletedEventHandler)(System.Delegate.Remove(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.GetSingleCustomerNoteCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+        }
+        
+        /// <summary>
+        /// Follows the same compare-and-swap accessor pattern.
+        /// </summary>
+        public event UpdateCustomerNoteCompletedEventHandler UpdateCustomerNoteCompleted {
+            add {
+                UpdateCustomerNoteCompletedEventHandler inProgressEvent = this.UpdateCustomerNoteCompletedEvent;
+                UpdateCustomerNoteCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    UpdateCustomerNoteCompletedEventHandler callback = ((UpdateCustomerNoteCompletedEventHandler)(System.Delegate.Combine(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerNoteCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+            remove {
+                UpdateCustomerNoteCompletedEventHandler inProgressEvent = this.UpdateCustomerNoteCompletedEvent;
+                UpdateCustomerNoteCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    UpdateCustomerNoteCompletedEventHandler callback = ((UpdateCustomerNoteCompletedEventHandler)(System.Delegate.Remove(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerNoteCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+        }
+        
+        /// <summary>
+        /// Follows the same compare-and-swap accessor pattern.
+        /// </summary>
+        public event VerifyCustomerNoteInfoCompletedEventHandler VerifyCustomerNoteInfoCompleted {
+            add {
+                VerifyCustomerNoteInfoCompletedEventHandler inProgressEvent = this.VerifyCustomerNoteInfoCompletedEvent;
+                VerifyCustomerNoteInfoCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    VerifyCustomerNoteInfoCompletedEventHandler callback = ((VerifyCustomerNoteInfoCompletedEventHandler)(System.Delegate.Combine(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.VerifyCustomerNoteInfoCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+            remove {
+                VerifyCustomerNoteInfoCompletedEventHandler inProgressEvent = this.VerifyCustomerNoteInfoCompletedEvent;
+                VerifyCustomerNoteInfoCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    VerifyCustomerNoteInfoCompletedEventHandler callback = ((VerifyCustomerNoteInfoCompletedEventHandler)(System.Delegate.Remove(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.VerifyCustomerNoteInfoCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+        }
+        
+        /// <summary>
+        /// First of the customer type events. Its accessors are identical in form to the others.
+        /// </summary>
+        public event NewCustomerTypeInfoCompletedEventHandler NewCustomerTypeInfoCompleted {
+            add {
+                NewCustomerTypeInfoCompletedEventHandler inProgressEvent = this.NewCustomerTypeInfoCompletedEvent;
+                NewCustomerTypeInfoCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    NewCustomerTypeInfoCompletedEventHandler callback = ((NewCustomerTypeInfoCompletedEventHandler)(System.Delegate.Combine(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.NewCustomerTypeInfoCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+            remove {
+                NewCustomerTypeInfoCompletedEventHandler inProgressEvent = this.NewCustomerTypeInfoCompletedEvent;
+                NewCustomerTypeInfoCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    NewCustomerTypeInfoCompletedEventHandler callback = ((NewCustomerTypeInfoCompletedEventHandler)(System.Delegate.Remove(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.NewCustomerTypeInfoCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+        }
+        
+        /// <summary>
+        /// Follows the same compare-and-swap accessor pattern.
+        /// </summary>
+        public event AddCustomerTypeCompletedEventHandler AddCustomerTypeCompleted {
+            add {
+                AddCustomerTypeCompletedEventHandler inProgressEvent = this.AddCustomerTypeCompletedEvent;
+                AddCustomerTypeCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    AddCustomerTypeCompletedEventHandler callback = ((AddCustomerTypeCompletedEventHandler)(System.Delegate.Combine(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.AddCustomerTypeCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+            remove {
+                AddCustomerTypeCompletedEventHandler inProgressEvent = this.AddCustomerTypeCompletedEvent;
+                AddCustomerTypeCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    AddCustomerTypeCompletedEventHandler callback = ((AddCustomerTypeCompletedEventHandler)(System.Delegate.Remove(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.AddCustomerTypeCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+        }
+        
+        /// <summary>
+        /// Follows the same compare-and-swap accessor pattern.
+        /// </summary>
+        public event DeleteCustomerTypeCompletedEventHandler DeleteCustomerTypeCompleted {
+            add {
+                DeleteCustomerTypeCompletedEventHandler inProgressEvent = this.DeleteCustomerTypeCompletedEvent;
+                DeleteCustomerTypeCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    DeleteCustomerTypeCompletedEventHandler callback = ((DeleteCustomerTypeCompletedEventHandler)(System.Delegate.Combine(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.DeleteCustomerTypeCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+            remove {
+                DeleteCustomerTypeCompletedEventHandler inProgressEvent = this.DeleteCustomerTypeCompletedEvent;
+                DeleteCustomerTypeCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    DeleteCustomerTypeCompletedEventHandler callback = ((DeleteCustomerTypeCompletedEventHandler)(System.Delegate.Remove(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.DeleteCustomerTypeCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+        }
+        
+        /// <summary>
+        /// Follows the same compare-and-swap accessor pattern.
+        /// </summary>
+        public event GetSingleCustomerTypeCompletedEventHandler GetSingleCustomerTypeCompleted {
+            add {
+                GetSingleCustomerTypeCompletedEventHandler inProgressEvent = this.GetSingleCustomerTypeCompletedEvent;
+                GetSingleCustomerTypeCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    GetSingleCustomerTypeCompletedEventHandler callback = ((GetSingleCustomerTypeCompletedEventHandler)(System.Delegate.Combine(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.GetSingleCustomerTypeCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+            remove {
+                GetSingleCustomerTypeCompletedEventHandler inProgressEvent = this.GetSingleCustomerTypeCompletedEvent;
+                GetSingleCustomerTypeCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    GetSingleCustomerTypeCompletedEventHandler callback = ((GetSingleCustomerTypeCompletedEventHandler)(System.Delegate.Remove(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.GetSingleCustomerTypeCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+        }
+        
+        /// <summary>
+        /// Follows the same compare-and-swap accessor pattern.
+        /// </summary>
+        public event GetCustomerTypesCompletedEventHandler GetCustomerTypesCompleted {
+            add {
+                GetCustomerTypesCompletedEventHandler inProgressEvent = this.GetCustomerTypesCompletedEvent;
+                GetCustomerTypesCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    GetCustomerTypesCompletedEventHandler callback = ((GetCustomerTypesCompletedEventHandler)(System.Delegate.Combine(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.GetCustomerTypesCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+            remove {
+                GetCustomerTypesCompletedEventHandler inProgressEvent = this.GetCustomerTypesCompletedEvent;
+                GetCustomerTypesCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    GetCustomerTypesCompletedEventHandler callback = ((GetCustomerTypesCompletedEventHandler)(System.Delegate.Remove(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.GetCustomerTypesCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+        }
+        
+        /// <summary>
+        /// Follows the same compare-and-swap accessor pattern. Subscribing or unsubscribing a null
+        /// handler leaves the list unchanged.
+        /// </summary>
+        public event UpdateCustomerTypeCompletedEventHandler UpdateCustomerTypeCompleted {
+            add {
+                UpdateCustomerTypeCompletedEventHandler inProgressEvent = this.UpdateCustomerTypeCompletedEvent;
+                UpdateCustomerTypeCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    UpdateCustomerTypeCompletedEventHandler callback = ((UpdateCustomerTypeCompletedEventHandler)(System.Delegate.Combine(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerTypeCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+            remove {
+                UpdateCustomerTypeCompletedEventHandler inProgressEvent = this.UpdateCustomerTypeCompletedEvent;
+                UpdateCustomerTypeCompletedEventHandler group;
+                do {
+                    group = inProgressEvent;
+                    UpdateCustomerTypeCompletedEventHandler callback = ((UpdateCustomerTypeCompletedEventHandler)(System.Delegate.Remove(group, value)));
+                    inProgressEvent = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerTypeCompletedEvent, callback, group);
+                } while (((object)inProgressEvent != (object)group));
+            }
+        }
     }
 }
