@@ -1,0 +1,17 @@
+namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
+    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfProductsFilter))]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Web.Services.WebServiceBinding(Name="WebserviceMethodsSoap", Namespace="http://storeapi.example/api")]
+    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfDebtorFilter))]
+    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfSaleRowsFilter))]
+    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfProductListRowsFilter))]
+    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfReceivedProductsFilter))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfPriceChangesFilter))]
+    [System.Xml.Serialization.XmlInclude(typeof(PagingFilterOfStoreTypeProductsFilter))]
+    [System.Xml.Serialization.XmlInclude(typeof(CBOInfo))]
+    [System.Xml.Serialization.XmlInclude(typeof(object[]))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
+    public partial class WebserviceMethods : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    }
+}
