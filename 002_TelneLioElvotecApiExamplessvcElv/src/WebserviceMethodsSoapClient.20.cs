@@ -345,6 +345,17 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
         
         
+        /// <summary>
+        /// Reads one classification by itemId. The result field is handed back unchanged, so a
+        /// missing id produces whatever the service sends.
+        /// </summary>
+        public WebshopClassificationInfo GetSingleWebshopClassification(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            GetSingleWebshopClassificationRequest inValue = new GetSingleWebshopClassificationRequest();
+            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            inValue.itemId = itemId;
+            GetSingleWebshopClassificationResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleWebshopClassification(inValue);
+            return retVal.GetSingleWebshopClassificationResult;
+        }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetSingleWebshopClassificationResponse> WebserviceMethodsSoap.GetSingleWebshopClassificationAsync(GetSingleWebshopClassificationRequest request) {

@@ -114,6 +114,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
         
         
+        /// <summary>
+        /// This returns a filter object built by the service. Callers can adjust it and pass it to
+        /// GetLocationClasses.
+        /// </summary>
+        public LocationClassesFilter NewLocationClassesFilter(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+            NewLocationClassesFilterRequest inValue = new NewLocationClassesFilterRequest();
+            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            NewLocationClassesFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewLocationClassesFilter(inValue);
+            return retVal.NewLocationClassesFilterResult;
+        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<NewLocationClassesFilterResponse> WebserviceMethodsSoap.NewLocationClassesFilterAsync(NewLocationClassesFilterRequest request) {
@@ -145,6 +155,17 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
         
         
+        /// <summary>
+        /// Only the numeric item id is sent, not the whole LocationClassInfo. The bool result comes
+        /// straight from DeleteLocationClassResult.
+        /// </summary>
+        public bool DeleteLocationClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            DeleteLocationClassRequest inValue = new DeleteLocationClassRequest();
+            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            inValue.itemId = itemId;
+            DeleteLocationClassResponse retVal = ((WebserviceMethodsSoap)(this)).DeleteLocationClass(inValue);
+            return retVal.DeleteLocationClassResult;
+        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DeleteLocationClassResponse> WebserviceMethodsSoap.DeleteLocationClassAsync(DeleteLocationClassRequest request) {
@@ -179,6 +200,17 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
         
         
+        /// <summary>
+        /// The item id is sent as is. The LocationClassInfo returned is the response's result
+        /// member, with no default filled in locally.
+        /// </summary>
+        public LocationClassInfo GetSingleLocationClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            GetSingleLocationClassRequest inValue = new GetSingleLocationClassRequest();
+            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            inValue.itemId = itemId;
+            GetSingleLocationClassResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleLocationClass(inValue);
+            return retVal.GetSingleLocationClassResult;
+        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetSingleLocationClassResponse> WebserviceMethodsSoap.GetSingleLocationClassAsync(GetSingleLocationClassRequest request) {
@@ -250,6 +282,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
         
         
+        /// <summary>
+        /// The filter comes from the service. Callers can pass it to GetTransportClasses after
+        /// setting its members.
+        /// </summary>
+        public TransportClassesFilter NewTransportClassesFilter(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
+            NewTransportClassesFilterRequest inValue = new NewTransportClassesFilterRequest();
+            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            NewTransportClassesFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewTransportClassesFilter(inValue);
+            return retVal.NewTransportClassesFilterResult;
+        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<NewTransportClassesFilterResponse> WebserviceMethodsSoap.NewTransportClassesFilterAsync(NewTransportClassesFilterRequest request) {
@@ -266,6 +308,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
         
         
+        /// <summary>
+        /// The int returned is AddTransportClassResult as the service sent it.
+        /// </summary>
+        public int AddTransportClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, TransportClassInfo transportClass) {
+            AddTransportClassRequest inValue = new AddTransportClassRequest();
+            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            inValue.transportClass = transportClass;
+            AddTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).AddTransportClass(inValue);
+            return retVal.AddTransportClassResult;
+        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<AddTransportClassResponse> WebserviceMethodsSoap.AddTransportClassAsync(AddTransportClassRequest request) {
@@ -284,6 +336,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
         
         
+        /// <summary>
+        /// Deletion is by item id only. The bool result is passed through unchanged.
+        /// </summary>
+        public bool DeleteTransportClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            DeleteTransportClassRequest inValue = new DeleteTransportClassRequest();
+            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            inValue.itemId = itemId;
+            DeleteTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).DeleteTransportClass(inValue);
+            return retVal.DeleteTransportClassResult;
+        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<DeleteTransportClassResponse> WebserviceMethodsSoap.DeleteTransportClassAsync(DeleteTransportClassRequest request) {
@@ -301,6 +363,16 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
         
         
+        /// <summary>
+        /// The TransportClassInfo returned is taken directly from the response message.
+        /// </summary>
+        public TransportClassInfo GetSingleTransportClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
+            GetSingleTransportClassRequest inValue = new GetSingleTransportClassRequest();
+            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            inValue.itemId = itemId;
+            GetSingleTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleTransportClass(inValue);
+            return retVal.GetSingleTransportClassResult;
+        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetSingleTransportClassResponse> WebserviceMethodsSoap.GetSingleTransportClassAsync(GetSingleTransportClassRequest request) {
@@ -318,6 +390,17 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
         
         
+        /// <summary>
+        /// The filter is forwarded as given, and the array of ViewTransportClassInfo entries is
+        /// returned without change.
+        /// </summary>
+        public ViewTransportClassInfo[] GetTransportClasses(ElvotecAuthenticateToken ElvotecAuthenticateToken, TransportClassesFilter filter) {
+            GetTransportClassesRequest inValue = new GetTransportClassesRequest();
+            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
+            inValue.filter = filter;
+            GetTransportClassesResponse retVal = ((WebserviceMethodsSoap)(this)).GetTransportClasses(inValue);
+            return retVal.GetTransportClassesResult;
+        }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetTransportClassesResponse> WebserviceMethodsSoap.GetTransportClassesAsync(GetTransportClassesRequest request) {

@@ -181,14 +181,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.GetSingleWebshopClassification(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopClassificationInfo GetSingleWebshopClassification(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            GetSingleWebshopClassificationRequest inValue = new GetSingleWebshopClassificationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            GetSingleWebshopClassificationResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleWebshopClassification(inValue);
-            return retVal.GetSingleWebshopClassificationResult;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetWebshopClassificationsResponse WebserviceMethodsSoap.GetWebshopClassifications(GetWebshopClassificationsRequest request) {
             return base.Channel.GetWebshopClassifications(request);
@@ -278,13 +270,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewLocationClassesFilter(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassesFilter NewLocationClassesFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            NewLocationClassesFilterRequest inValue = new NewLocationClassesFilterRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            NewLocationClassesFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewLocationClassesFilter(inValue);
-            return retVal.NewLocationClassesFilterResult;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         AddLocationClassResponse WebserviceMethodsSoap.AddLocationClass(AddLocationClassRequest request) {
             return base.Channel.AddLocationClass(request);
@@ -304,14 +289,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         DeleteLocationClassResponse WebserviceMethodsSoap.DeleteLocationClass(DeleteLocationClassRequest request) {
             return base.Channel.DeleteLocationClass(request);
-        }
-        
-        public bool DeleteLocationClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            DeleteLocationClassRequest inValue = new DeleteLocationClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            DeleteLocationClassResponse retVal = ((WebserviceMethodsSoap)(this)).DeleteLocationClass(inValue);
-            return retVal.DeleteLocationClassResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -334,14 +311,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetSingleLocationClassResponse WebserviceMethodsSoap.GetSingleLocationClass(GetSingleLocationClassRequest request) {
             return base.Channel.GetSingleLocationClass(request);
-        }
-        
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationClassInfo GetSingleLocationClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            GetSingleLocationClassRequest inValue = new GetSingleLocationClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            GetSingleLocationClassResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleLocationClass(inValue);
-            return retVal.GetSingleLocationClassResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -400,24 +369,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewTransportClassesFilter(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassesFilter NewTransportClassesFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            NewTransportClassesFilterRequest inValue = new NewTransportClassesFilterRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            NewTransportClassesFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewTransportClassesFilter(inValue);
-            return retVal.NewTransportClassesFilterResult;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         AddTransportClassResponse WebserviceMethodsSoap.AddTransportClass(AddTransportClassRequest request) {
             return base.Channel.AddTransportClass(request);
-        }
-        
-        public int AddTransportClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo transportClass) {
-            AddTransportClassRequest inValue = new AddTransportClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.transportClass = transportClass;
-            AddTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).AddTransportClass(inValue);
-            return retVal.AddTransportClassResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -425,38 +379,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.DeleteTransportClass(request);
         }
         
-        public bool DeleteTransportClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            DeleteTransportClassRequest inValue = new DeleteTransportClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            DeleteTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).DeleteTransportClass(inValue);
-            return retVal.DeleteTransportClassResult;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetSingleTransportClassResponse WebserviceMethodsSoap.GetSingleTransportClass(GetSingleTransportClassRequest request) {
             return base.Channel.GetSingleTransportClass(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassInfo GetSingleTransportClass(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            GetSingleTransportClassRequest inValue = new GetSingleTransportClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            GetSingleTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleTransportClass(inValue);
-            return retVal.GetSingleTransportClassResult;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetTransportClassesResponse WebserviceMethodsSoap.GetTransportClasses(GetTransportClassesRequest request) {
             return base.Channel.GetTransportClasses(request);
-        }
-        
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewTransportClassInfo[] GetTransportClasses(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.TransportClassesFilter filter) {
-            GetTransportClassesRequest inValue = new GetTransportClassesRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.filter = filter;
-            GetTransportClassesResponse retVal = ((WebserviceMethodsSoap)(this)).GetTransportClasses(inValue);
-            return retVal.GetTransportClassesResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -509,37 +439,14 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return base.Channel.NewBrandTranslationsFilter(request);
         }
         
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationsFilter NewBrandTranslationsFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            NewBrandTranslationsFilterRequest inValue = new NewBrandTranslationsFilterRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            NewBrandTranslationsFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewBrandTranslationsFilter(inValue);
-            return retVal.NewBrandTranslationsFilterResult;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         AddBrandTranslationResponse WebserviceMethodsSoap.AddBrandTranslation(AddBrandTranslationRequest request) {
             return base.Channel.AddBrandTranslation(request);
         }
         
-        public int AddBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo brandTranslation) {
-            AddBrandTranslationRequest inValue = new AddBrandTranslationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.brandTranslation = brandTranslation;
-            AddBrandTranslationResponse retVal = ((WebserviceMethodsSoap)(this)).AddBrandTranslation(inValue);
-            return retVal.AddBrandTranslationResult;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         DeleteBrandTranslationResponse WebserviceMethodsSoap.DeleteBrandTranslation(DeleteBrandTranslationRequest request) {
             return base.Channel.DeleteBrandTranslation(request);
-        }
-        
-        public bool DeleteBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            DeleteBrandTranslationRequest inValue = new DeleteBrandTranslationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            DeleteBrandTranslationResponse retVal = ((WebserviceMethodsSoap)(this)).DeleteBrandTranslation(inValue);
-            return retVal.DeleteBrandTranslationResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -562,14 +469,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetSingleBrandTranslationResponse WebserviceMethodsSoap.GetSingleBrandTranslation(GetSingleBrandTranslationRequest request) {
             return base.Channel.GetSingleBrandTranslation(request);
-        }
-        
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo GetSingleBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            GetSingleBrandTranslationRequest inValue = new GetSingleBrandTranslationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            GetSingleBrandTranslationResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleBrandTranslation(inValue);
-            return retVal.GetSingleBrandTranslationResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

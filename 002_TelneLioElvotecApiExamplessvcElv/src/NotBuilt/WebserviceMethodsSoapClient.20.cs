@@ -94,17 +94,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return retVal.DeleteWebshopClassificationResult;
         }
         /// <summary>
-        /// Reads one classification by itemId. The result field is handed back unchanged, so a
-        /// missing id produces whatever the service sends.
-        /// </summary>
-        public WebshopClassificationInfo GetSingleWebshopClassification(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            GetSingleWebshopClassificationRequest inValue = new GetSingleWebshopClassificationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            GetSingleWebshopClassificationResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleWebshopClassification(inValue);
-            return retVal.GetSingleWebshopClassificationResult;
-        }
-        /// <summary>
         /// Returns view objects for the classifications that match the filter. A filter from
         /// NewWebshopClassificationsFilter fits this parameter.
         /// </summary>

@@ -58,16 +58,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return retVal.NewLocationClassInfoResult;
         }
         /// <summary>
-        /// This returns a filter object built by the service. Callers can adjust it and pass it to
-        /// GetLocationClasses.
-        /// </summary>
-        public LocationClassesFilter NewLocationClassesFilter(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            NewLocationClassesFilterRequest inValue = new NewLocationClassesFilterRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            NewLocationClassesFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewLocationClassesFilter(inValue);
-            return retVal.NewLocationClassesFilterResult;
-        }
-        /// <summary>
         /// The new location class goes out in a single request. The int returned is whatever
         /// AddLocationClassResult holds in the response.
         /// </summary>
@@ -79,17 +69,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             return retVal.AddLocationClassResult;
         }
         /// <summary>
-        /// Only the numeric item id is sent, not the whole LocationClassInfo. The bool result comes
-        /// straight from DeleteLocationClassResult.
-        /// </summary>
-        public bool DeleteLocationClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            DeleteLocationClassRequest inValue = new DeleteLocationClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            DeleteLocationClassResponse retVal = ((WebserviceMethodsSoap)(this)).DeleteLocationClass(inValue);
-            return retVal.DeleteLocationClassResult;
-        }
-        /// <summary>
         /// The filter is sent as given, and the array in the response is returned unchanged,
         /// including when it is empty.
         /// </summary>
@@ -99,17 +78,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             inValue.filter = filter;
             GetLocationClassesResponse retVal = ((WebserviceMethodsSoap)(this)).GetLocationClasses(inValue);
             return retVal.GetLocationClassesResult;
-        }
-        /// <summary>
-        /// The item id is sent as is. The LocationClassInfo returned is the response's result
-        /// member, with no default filled in locally.
-        /// </summary>
-        public LocationClassInfo GetSingleLocationClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            GetSingleLocationClassRequest inValue = new GetSingleLocationClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            GetSingleLocationClassResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleLocationClass(inValue);
-            return retVal.GetSingleLocationClassResult;
         }
         /// <summary>
         /// isForceUpdate is sent next to the record. Unlike the webshop classification update, this
@@ -144,57 +112,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
             NewTransportClassInfoResponse retVal = ((WebserviceMethodsSoap)(this)).NewTransportClassInfo(inValue);
             return retVal.NewTransportClassInfoResult;
-        }
-        /// <summary>
-        /// The filter comes from the service. Callers can pass it to GetTransportClasses after
-        /// setting its members.
-        /// </summary>
-        public TransportClassesFilter NewTransportClassesFilter(ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            NewTransportClassesFilterRequest inValue = new NewTransportClassesFilterRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            NewTransportClassesFilterResponse retVal = ((WebserviceMethodsSoap)(this)).NewTransportClassesFilter(inValue);
-            return retVal.NewTransportClassesFilterResult;
-        }
-        /// <summary>
-        /// The int returned is AddTransportClassResult as the service sent it.
-        /// </summary>
-        public int AddTransportClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, TransportClassInfo transportClass) {
-            AddTransportClassRequest inValue = new AddTransportClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.transportClass = transportClass;
-            AddTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).AddTransportClass(inValue);
-            return retVal.AddTransportClassResult;
-        }
-        /// <summary>
-        /// Deletion is by item id only. The bool result is passed through unchanged.
-        /// </summary>
-        public bool DeleteTransportClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            DeleteTransportClassRequest inValue = new DeleteTransportClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            DeleteTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).DeleteTransportClass(inValue);
-            return retVal.DeleteTransportClassResult;
-        }
-        /// <summary>
-        /// The TransportClassInfo returned is taken directly from the response message.
-        /// </summary>
-        public TransportClassInfo GetSingleTransportClass(ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            GetSingleTransportClassRequest inValue = new GetSingleTransportClassRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            GetSingleTransportClassResponse retVal = ((WebserviceMethodsSoap)(this)).GetSingleTransportClass(inValue);
-            return retVal.GetSingleTransportClassResult;
-        }
-        /// <summary>
-        /// The filter is forwarded as given, and the array of ViewTransportClassInfo entries is
-        /// returned without change.
-        /// </summary>
-        public ViewTransportClassInfo[] GetTransportClasses(ElvotecAuthenticateToken ElvotecAuthenticateToken, TransportClassesFilter filter) {
-            GetTransportClassesRequest inValue = new GetTransportClassesRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.filter = filter;
-            GetTransportClassesResponse retVal = ((WebserviceMethodsSoap)(this)).GetTransportClasses(inValue);
-            return retVal.GetTransportClassesResult;
         }
         /// <summary>
         /// This sends the record and isForceUpdate in one request and returns

@@ -42,48 +42,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewBrandTranslationsFilterResponse TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap.NewBrandTranslationsFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewBrandTranslationsFilterRequest request) {
             return base.Channel.NewBrandTranslationsFilter(request);
         }
-        /// <summary>
-        /// Fetches a filter object from the service, meant to be filled in and passed to
-        /// GetBrandTranslations. The proxy builds no filter locally.
-        /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationsFilter NewBrandTranslationsFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken) {
-            TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewBrandTranslationsFilterRequest inValue = new TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewBrandTranslationsFilterRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewBrandTranslationsFilterResponse retVal = ((TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap)(this)).NewBrandTranslationsFilter(inValue);
-            return retVal.NewBrandTranslationsFilterResult;
-        }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.AddBrandTranslationResponse TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap.AddBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.AddBrandTranslationRequest request) {
             return base.Channel.AddBrandTranslation(request);
         }
-        /// <summary>
-        /// Sends a brand translation for insertion and returns the service's integer result
-        /// unchanged. This proxy does not check what that integer means, nor does it check the
-        /// record before sending.
-        /// </summary>
-        public int AddBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo brandTranslation) {
-            TelneLio.Elvotec.ApiExamples.svcElvotec_2.AddBrandTranslationRequest inValue = new TelneLio.Elvotec.ApiExamples.svcElvotec_2.AddBrandTranslationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            // The record reference is placed in the wrapper as given. A null record is not stopped
-            // here and reaches the service as is.
-            inValue.brandTranslation = brandTranslation;
-            TelneLio.Elvotec.ApiExamples.svcElvotec_2.AddBrandTranslationResponse retVal = ((TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap)(this)).AddBrandTranslation(inValue);
-            return retVal.AddBrandTranslationResult;
-        }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.DeleteBrandTranslationResponse TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap.DeleteBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.DeleteBrandTranslationRequest request) {
             return base.Channel.DeleteBrandTranslation(request);
-        }
-        /// <summary>
-        /// Deletes by itemId and passes back the service's boolean as is. No range check is made on
-        /// itemId, so zero or negative values are still sent.
-        /// </summary>
-        public bool DeleteBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            TelneLio.Elvotec.ApiExamples.svcElvotec_2.DeleteBrandTranslationRequest inValue = new TelneLio.Elvotec.ApiExamples.svcElvotec_2.DeleteBrandTranslationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            TelneLio.Elvotec.ApiExamples.svcElvotec_2.DeleteBrandTranslationResponse retVal = ((TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap)(this)).DeleteBrandTranslation(inValue);
-            return retVal.DeleteBrandTranslationResult;
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetBrandTranslationsResponse TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap.GetBrandTranslations(TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetBrandTranslationsRequest request) {
@@ -104,17 +69,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetSingleBrandTranslationResponse TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap.GetSingleBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetSingleBrandTranslationRequest request) {
             return base.Channel.GetSingleBrandTranslation(request);
-        }
-        /// <summary>
-        /// Reads a single brand translation by itemId. The result is returned unwrapped with no
-        /// null check, so an id the service has no record for yields whatever the service sends.
-        /// </summary>
-        public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BrandTranslationInfo GetSingleBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken, int itemId) {
-            TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetSingleBrandTranslationRequest inValue = new TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetSingleBrandTranslationRequest();
-            inValue.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
-            inValue.itemId = itemId;
-            TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetSingleBrandTranslationResponse retVal = ((TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap)(this)).GetSingleBrandTranslation(inValue);
-            return retVal.GetSingleBrandTranslationResult;
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.UpdateBrandTranslationResponse TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebserviceMethodsSoap.UpdateBrandTranslation(TelneLio.Elvotec.ApiExamples.svcElvotec_2.UpdateBrandTranslationRequest request) {
