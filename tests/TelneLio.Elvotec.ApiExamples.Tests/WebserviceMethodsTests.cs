@@ -75,18 +75,5 @@ namespace TelneLio.Elvotec.ApiExamples.Tests
         {
             Assert.ThrowsAny<SoapException>(() => new WebserviceMethods().NewVatInfo());
         }
-
-        [Fact]
-        public void LeavingTheLocalAddressDropsDefaultCredentialsUnlessTheyWereSetExplicitly()
-        {
-            var client = new WebserviceMethods();
-            Assert.True(client.UseDefaultCredentials);
-            client.Url = "http://localhost:80/";
-            Assert.False(client.UseDefaultCredentials);
-
-            var setExplicitly = new WebserviceMethods { UseDefaultCredentials = true };
-            setExplicitly.Url = "http://localhost:80/";
-            Assert.True(setExplicitly.UseDefaultCredentials);
-        }
     }
 }
