@@ -150,6 +150,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int Id {
             get {
                 return this.idField;
@@ -162,6 +163,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public bool IsAssigned {
             get {
                 return this.isAssignedField;
@@ -544,6 +546,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int StoreId {
             get {
                 return this.storeIdField;
@@ -556,6 +559,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public int TransactionNumber {
             get {
                 return this.transactionNumberField;
@@ -568,6 +572,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public int ReceiptId {
             get {
                 return this.receiptIdField;
@@ -580,6 +585,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public System.Nullable<int> CustomerId {
             get {
                 return this.customerIdField;
@@ -594,6 +600,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order = 4, EmitDefaultValue = false)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public System.Nullable<int> DebtorId {
             get {
                 return this.debtorIdField;
@@ -606,6 +613,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public System.DateTime TransactionDate {
             get {
                 return this.transactionDateField;
@@ -618,6 +626,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public bool CarryOutBy {
             get {
                 return this.carryOutByField;
@@ -630,6 +639,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public string Department {
             get {
                 return this.departmentField;
@@ -642,6 +652,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public string Description {
             get {
                 return this.descriptionField;
@@ -654,6 +665,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public int PosTerminalId {
             get {
                 return this.posTerminalIdField;
@@ -666,6 +678,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public int SaleTypeId {
             get {
                 return this.saleTypeIdField;
@@ -678,6 +691,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public int RetailTransactionId {
             get {
                 return this.retailTransactionIdField;
@@ -690,6 +704,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public int CashSaleRowCount {
             get {
                 return this.cashSaleRowCountField;
@@ -702,6 +717,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public string Conversion {
             get {
                 return this.conversionField;
@@ -714,6 +730,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public System.Nullable<decimal> VatPercent {
             get {
                 return this.vatPercentField;
@@ -726,6 +743,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public System.Nullable<decimal> TotalAmount {
             get {
                 return this.totalAmountField;
@@ -738,6 +756,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=16)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public System.Nullable<decimal> DiscountPercent {
             get {
                 return this.discountPercentField;
@@ -750,6 +769,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=17)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public System.Nullable<decimal> PaymentAmount {
             get {
                 return this.paymentAmountField;
@@ -789,6 +809,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public System.DateTime TransactionTime {
             get {
                 return this.transactionTimeField;
@@ -801,6 +822,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public int ReceiptCopies {
             get {
                 return this.receiptCopiesField;
@@ -813,6 +835,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public int PaymentMethodId {
             get {
                 return this.paymentMethodIdField;
@@ -825,6 +848,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public int PayOutVatTypeId {
             get {
                 return this.payOutVatTypeIdField;
@@ -837,6 +861,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public int ValueGroupId {
             get {
                 return this.valueGroupIdField;
@@ -851,6 +876,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public int MoneyTransactionId {
             get {
                 return this.moneyTransactionIdField;
@@ -865,6 +891,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public int CombinedInvoiceStatus {
             get {
                 return this.combinedInvoiceStatusField;
@@ -877,6 +904,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public int InvoiceStatus {
             get {
                 return this.invoiceStatusField;
@@ -889,6 +917,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public decimal InvoiceAmount {
             get {
                 return this.invoiceAmountField;
@@ -1476,6 +1505,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string ArticleNumber {
             get {
                 return this.articleNumberField;
@@ -1488,6 +1518,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string Name
         {
             get
@@ -1503,6 +1534,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=2, EmitDefaultValue=false)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string LeverableUnit {
             get {
                 return this.leverableUnitField;
@@ -1515,6 +1547,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=3, EmitDefaultValue=false)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string VatCode {
             get {
                 return this.vatCodeField;
@@ -1527,6 +1560,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=4, EmitDefaultValue=false)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public string DiscountCode {
             get {
                 return this.discountCodeField;
@@ -1539,6 +1573,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public int DeliveryTime {
             get {
                 return this.deliveryTimeField;
@@ -1551,6 +1586,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public bool Core {
             get {
                 return this.coreField;
@@ -1563,6 +1599,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public int UnitPerBox {
             get {
                 return this.unitPerBoxField;
@@ -1575,6 +1612,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public decimal LastPriceListMultiple {
             get {
                 return this.lastPriceListMultipleField;
@@ -1587,6 +1625,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public decimal ActualPrice {
             get {
                 return this.actualPriceField;
@@ -1599,6 +1638,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public System.Nullable<decimal> VatPercent {
             get {
                 return this.vatPercentField;
@@ -1611,6 +1651,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public System.Nullable<decimal> DiscountPercent {
             get {
                 return this.discountPercentField;
@@ -1623,6 +1664,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public decimal CostPrice {
             get {
                 return this.costPriceField;
@@ -1635,6 +1677,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public decimal ExVatPrice {
             get {
                 return this.exVatPriceField;
@@ -1647,6 +1690,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public decimal Price {
             get {
                 return this.priceField;
@@ -1659,6 +1703,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public decimal StockQuantity {
             get {
                 return this.stockQuantityField;
@@ -1671,6 +1716,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order = 16, EmitDefaultValue = false)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public string GTin
         {
             get
@@ -1686,6 +1732,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order = 17, EmitDefaultValue = false)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public string VendorArticleNumber
         {
             get
@@ -1701,6 +1748,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order = 18, EmitDefaultValue = false)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public string Extension
         {
             get
@@ -1716,6 +1764,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order = 19, EmitDefaultValue = false)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
         public System.Nullable<int> ChildId
         {
             get
@@ -1731,6 +1780,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Order = 20, EmitDefaultValue = false)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
         public System.Nullable<int> ParentId
         {
             get
