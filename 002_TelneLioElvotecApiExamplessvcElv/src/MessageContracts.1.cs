@@ -191,10 +191,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReportsResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReportsResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class GetReportsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReportInfo[] GetReportsResult;
         
         public GetReportsResponse() {
@@ -225,10 +225,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyCalculationRoundingInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyCalculationRoundingInfoResponse", WrapperNamespace="http://retailservice.example/api", IsWrapped=true)]
     public partial class VerifyCalculationRoundingInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailservice.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCalculationRoundingInfoResult;
         
         public VerifyCalculationRoundingInfoResponse() {
@@ -276,10 +276,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddExternalProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddExternalProductResponse", WrapperNamespace="http://retailservice.example/api", IsWrapped=true)]
     public partial class AddExternalProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailservice.example/api", Order=0)]
         public int AddExternalProductResult;
         
         public AddExternalProductResponse() {
@@ -293,10 +293,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteExternalProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteExternalProductResponse", WrapperNamespace="http://retailservice.example/api", IsWrapped=true)]
     public partial class DeleteExternalProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailservice.example/api", Order=0)]
         public bool DeleteExternalProductResult;
         
         public DeleteExternalProductResponse() {
@@ -361,10 +361,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCashDeclarationAccountingResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCashDeclarationAccountingResponse", WrapperNamespace="http://store-service.example/api", IsWrapped=true)]
     public partial class UpdateCashDeclarationAccountingResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
         public int UpdateCashDeclarationAccountingResult;
         
         public UpdateCashDeclarationAccountingResponse() {
@@ -378,10 +378,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCashDeclarationAttributesFilterResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCashDeclarationAttributesFilterResponse", WrapperNamespace="http://store-service.example/api", IsWrapped=true)]
     public partial class NewCashDeclarationAttributesFilterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAttributesFilter NewCashDeclarationAttributesFilterResult;
         
         public NewCashDeclarationAttributesFilterResponse() {
@@ -1238,10 +1238,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniqueReservationNumberResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniqueReservationNumberResponse", WrapperNamespace="http://reservations.example/api", IsWrapped=true)]
     public partial class GetUniqueReservationNumberResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
         public int GetUniqueReservationNumberResult;
         
         public GetUniqueReservationNumberResponse() {
@@ -1459,10 +1459,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedMixedMatchesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedMixedMatchesResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class GetModifiedMixedMatchesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedMixedMatchInfo[] GetModifiedMixedMatchesResult;
         
         public GetModifiedMixedMatchesResponse() {
@@ -1476,10 +1476,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewMixedMatchProductInfo", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewMixedMatchProductInfo", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class NewMixedMatchProductInfoRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-service.example/api")]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewMixedMatchProductInfoRequest() {
@@ -2749,10 +2749,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductImagesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductImagesResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class GetProductImagesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductImageInfo[] GetProductImagesResult;
         
         public GetProductImagesResponse() {
@@ -2766,10 +2766,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProductImageResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProductImageResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class UpdateProductImageResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int UpdateProductImageResult;
         
         public UpdateProductImageResponse() {
@@ -2783,10 +2783,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewProductInfo", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewProductInfo", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class NewProductInfoRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewProductInfoRequest() {
@@ -2834,10 +2834,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewChildFashionProductInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewChildFashionProductInfoResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class NewChildFashionProductInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ChildFashionProductInfo NewChildFashionProductInfoResult;
         
         public NewChildFashionProductInfoResponse() {
@@ -3444,10 +3444,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewExtendedProductInfo", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewExtendedProductInfo", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class NewExtendedProductInfoRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewExtendedProductInfoRequest() {
@@ -3461,10 +3461,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddProductResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class AddProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int AddProductResult;
         
         public AddProductResponse() {
@@ -3478,7 +3478,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ExtendFashionProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ExtendFashionProductResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class ExtendFashionProductResponse {
         
         public ExtendFashionProductResponse() {
@@ -3488,10 +3488,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteProductResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class DeleteProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public bool DeleteProductResult;
         
         public DeleteProductResponse() {
@@ -3505,10 +3505,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductActiveDiscountInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductActiveDiscountInfoResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class GetProductActiveDiscountInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.DiscountProductInfo GetProductActiveDiscountInfoResult;
         
         public GetProductActiveDiscountInfoResponse() {
@@ -3522,10 +3522,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductsPagedResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductsPagedResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class GetProductsPagedResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PageableResultOfViewProductInfo GetProductsPagedResult;
         
         public GetProductsPagedResponse() {
@@ -3556,10 +3556,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductsCountResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductsCountResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class GetProductsCountResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public int GetProductsCountResult;
         
         public GetProductsCountResponse() {
@@ -3573,10 +3573,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductsForZeroStockResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductsForZeroStockResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class GetProductsForZeroStockResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductInfo[] GetProductsForZeroStockResult;
         
         public GetProductsForZeroStockResponse() {
@@ -4015,10 +4015,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLoyaltyCardTypesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLoyaltyCardTypesResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class GetLoyaltyCardTypesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLoyaltyCardTypeInfo[] GetLoyaltyCardTypesResult;
         
         public GetLoyaltyCardTypesResponse() {
@@ -4342,10 +4342,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateCustomerResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateCustomerResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class SmartUpdateCustomerResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int SmartUpdateCustomerResult;
         
         public SmartUpdateCustomerResponse() {
@@ -4376,10 +4376,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedCustomersCountResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedCustomersCountResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class GetModifiedCustomersCountResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int GetModifiedCustomersCountResult;
         
         public GetModifiedCustomersCountResponse() {
@@ -4529,10 +4529,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedProductsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedProductsResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class GetModifiedProductsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedProductInfo[] GetModifiedProductsResult;
         
         public GetModifiedProductsResponse() {
@@ -4563,10 +4563,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPurchaseResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPurchaseResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class AddPurchaseResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int AddPurchaseResult;
         
         public AddPurchaseResponse() {
@@ -4580,10 +4580,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePurchaseResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePurchaseResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class DeletePurchaseResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public bool DeletePurchaseResult;
         
         public DeletePurchaseResponse() {
@@ -4597,10 +4597,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSinglePurchaseResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSinglePurchaseResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class GetSinglePurchaseResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo GetSinglePurchaseResult;
         
         public GetSinglePurchaseResponse() {
@@ -4614,10 +4614,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdatePurchaseResponse", WrapperNamespace="http://store-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdatePurchaseResponse", WrapperNamespace="http://posvendor.example/api", IsWrapped=true)]
     public partial class SmartUpdatePurchaseResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
         public int SmartUpdatePurchaseResult;
         
         public SmartUpdatePurchaseResponse() {
@@ -4631,10 +4631,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCollectionParentPurchasesResponse", WrapperNamespace="http://store-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCollectionParentPurchasesResponse", WrapperNamespace="http://posvendor.example/api", IsWrapped=true)]
     public partial class GetCollectionParentPurchasesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CollectionPurchaseInfo[] GetCollectionParentPurchasesResult;
         
         public GetCollectionParentPurchasesResponse() {
@@ -4648,10 +4648,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCollectionPartsPurchasesResponse", WrapperNamespace="http://store-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCollectionPartsPurchasesResponse", WrapperNamespace="http://posvendor.example/api", IsWrapped=true)]
     public partial class GetCollectionPartsPurchasesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CollectionPurchaseInfo[] GetCollectionPartsPurchasesResult;
         
         public GetCollectionPartsPurchasesResponse() {
@@ -4665,10 +4665,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyPurchaseResponse", WrapperNamespace="http://store-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyPurchaseResponse", WrapperNamespace="http://posvendor.example/api", IsWrapped=true)]
     public partial class VerifyPurchaseResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPurchaseResult;
         
         public VerifyPurchaseResponse() {
@@ -4682,10 +4682,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDefaultPurchaseRowResponse", WrapperNamespace="http://store-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDefaultPurchaseRowResponse", WrapperNamespace="http://posvendor.example/api", IsWrapped=true)]
     public partial class GetDefaultPurchaseRowResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseInfo GetDefaultPurchaseRowResult;
         
         public GetDefaultPurchaseRowResponse() {
@@ -4699,10 +4699,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyReturnOfGoodsRowInfoResponse", WrapperNamespace="http://store-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyReturnOfGoodsRowInfoResponse", WrapperNamespace="http://posvendor.example/api", IsWrapped=true)]
     public partial class VerifyReturnOfGoodsRowInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyReturnOfGoodsRowInfoResult;
         
         public VerifyReturnOfGoodsRowInfoResponse() {
@@ -4733,10 +4733,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSerialNumberResponse", WrapperNamespace="http://store-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSerialNumberResponse", WrapperNamespace="http://posvendor.example/api", IsWrapped=true)]
     public partial class AddSerialNumberResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
         public int AddSerialNumberResult;
         
         public AddSerialNumberResponse() {
@@ -4869,10 +4869,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyExternalProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyExternalProductResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public partial class VerifyExternalProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyExternalProductResult;
         
         public VerifyExternalProductResponse() {
@@ -4886,10 +4886,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFifoStockValuesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFifoStockValuesResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public partial class GetFifoStockValuesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewFifoStockValueInfo[] GetFifoStockValuesResult;
         
         public GetFifoStockValuesResponse() {
@@ -5158,10 +5158,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleShopScannerResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleShopScannerResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class GetSingleShopScannerResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ShopScannerInfo GetSingleShopScannerResult;
         
         public GetSingleShopScannerResponse() {
@@ -5175,10 +5175,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateShopScannerResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateShopScannerResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class UpdateShopScannerResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public int UpdateShopScannerResult;
         
         public UpdateShopScannerResponse() {
@@ -5192,10 +5192,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyShopScannerInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyShopScannerInfoResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class VerifyShopScannerInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyShopScannerInfoResult;
         
         public VerifyShopScannerInfoResponse() {
@@ -5226,10 +5226,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewTimeRegistrationsFilterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewTimeRegistrationsFilterResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class NewTimeRegistrationsFilterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeRegistrationsFilter NewTimeRegistrationsFilterResult;
         
         public NewTimeRegistrationsFilterResponse() {
@@ -5243,10 +5243,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleTimeRegistrationResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleTimeRegistrationResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class GetSingleTimeRegistrationResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.TimeRegistrationInfo GetSingleTimeRegistrationResult;
         
         public GetSingleTimeRegistrationResponse() {
@@ -5294,10 +5294,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddContainerArticleResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddContainerArticleResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class AddContainerArticleResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public int AddContainerArticleResult;
         
         public AddContainerArticleResponse() {
@@ -5328,10 +5328,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetContainerArticlesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetContainerArticlesResponse", WrapperNamespace="http://retailservice.example/api", IsWrapped=true)]
     public partial class GetContainerArticlesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailservice.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewContainerArticleInfo[] GetContainerArticlesResult;
         
         public GetContainerArticlesResponse() {
@@ -5362,10 +5362,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddReturnOfGoodResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddReturnOfGoodResponse", WrapperNamespace="http://retailservice.example/api", IsWrapped=true)]
     public partial class AddReturnOfGoodResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailservice.example/api", Order=0)]
         public int AddReturnOfGoodResult;
         
         public AddReturnOfGoodResponse() {
@@ -5379,10 +5379,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteReturnOfGoodResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteReturnOfGoodResponse", WrapperNamespace="http://retailservice.example/api", IsWrapped=true)]
     public partial class DeleteReturnOfGoodResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailservice.example/api", Order=0)]
         public bool DeleteReturnOfGoodResult;
         
         public DeleteReturnOfGoodResponse() {
@@ -5396,10 +5396,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReturnOfGoodsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReturnOfGoodsResponse", WrapperNamespace="http://retailservice.example/api", IsWrapped=true)]
     public partial class GetReturnOfGoodsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailservice.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReturnOfGoodInfo[] GetReturnOfGoodsResult;
         
         public GetReturnOfGoodsResponse() {
@@ -5413,10 +5413,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleReturnOfGoodResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleReturnOfGoodResponse", WrapperNamespace="http://retailservice.example/api", IsWrapped=true)]
     public partial class GetSingleReturnOfGoodResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailservice.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsInfo GetSingleReturnOfGoodResult;
         
         public GetSingleReturnOfGoodResponse() {
@@ -5447,10 +5447,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReturnOfGoodsReasonsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReturnOfGoodsReasonsResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class GetReturnOfGoodsReasonsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReturnOfGoodsReasonInfo[] GetReturnOfGoodsReasonsResult;
         
         public GetReturnOfGoodsReasonsResponse() {
@@ -5464,10 +5464,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetStoreTypeProductsResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetStoreTypeProductsResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class GetStoreTypeProductsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewStoreTypeProductInfo[] GetStoreTypeProductsResult;
         
         public GetStoreTypeProductsResponse() {
@@ -5532,10 +5532,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleReturnOfGoodsReasonResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleReturnOfGoodsReasonResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class GetSingleReturnOfGoodsReasonResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsReasonInfo GetSingleReturnOfGoodsReasonResult;
         
         public GetSingleReturnOfGoodsReasonResponse() {
@@ -5600,10 +5600,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesWarrantiesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesWarrantiesResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class GetCompaniesWarrantiesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewWarrantyInfo[] GetCompaniesWarrantiesResult;
         
         public GetCompaniesWarrantiesResponse() {
@@ -6008,10 +6008,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPackageTranslationsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPackageTranslationsResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class GetPackageTranslationsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPackageTranslationInfo[] GetPackageTranslationsResult;
         
         public GetPackageTranslationsResponse() {
@@ -6025,10 +6025,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyPackageTranslationInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyPackageTranslationInfoResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class VerifyPackageTranslationInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPackageTranslationInfoResult;
         
         public VerifyPackageTranslationInfoResponse() {
@@ -6076,10 +6076,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSupplierTranslationResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSupplierTranslationResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class AddSupplierTranslationResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public int AddSupplierTranslationResult;
         
         public AddSupplierTranslationResponse() {
@@ -6093,10 +6093,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSupplierTranslationResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSupplierTranslationResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class GetSingleSupplierTranslationResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SupplierTranslationInfo GetSingleSupplierTranslationResult;
         
         public GetSingleSupplierTranslationResponse() {
@@ -6110,10 +6110,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSupplierTranslationResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateSupplierTranslationResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class UpdateSupplierTranslationResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public int UpdateSupplierTranslationResult;
         
         public UpdateSupplierTranslationResponse() {
@@ -6127,10 +6127,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySupplierTranslationInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySupplierTranslationInfoResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class VerifySupplierTranslationInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySupplierTranslationInfoResult;
         
         public VerifySupplierTranslationInfoResponse() {
@@ -6144,10 +6144,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateSupplierTranslationResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateSupplierTranslationResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class SmartUpdateSupplierTranslationResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         public int SmartUpdateSupplierTranslationResult;
         
         public SmartUpdateSupplierTranslationResponse() {
@@ -6658,10 +6658,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddVatResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddVatResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class AddVatResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public int AddVatResult;
         
         public AddVatResponse() {
@@ -6675,10 +6675,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteVatResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteVatResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class DeleteVatResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public bool DeleteVatResult;
         
         public DeleteVatResponse() {
@@ -6760,10 +6760,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddWarehouseCountResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddWarehouseCountResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class AddWarehouseCountResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int AddWarehouseCountResult;
         
         public AddWarehouseCountResponse() {
@@ -6777,10 +6777,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetWarehouseCountsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetWarehouseCountsResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class GetWarehouseCountsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewWarehouseCountInfo[] GetWarehouseCountsResult;
         
         public GetWarehouseCountsResponse() {
@@ -6794,10 +6794,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyWarehouseCountInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyWarehouseCountInfoResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class VerifyWarehouseCountInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyWarehouseCountInfoResult;
         
         public VerifyWarehouseCountInfoResponse() {
@@ -6845,10 +6845,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddWarrantyResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddWarrantyResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class AddWarrantyResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public int AddWarrantyResult;
         
         public AddWarrantyResponse() {
@@ -6862,10 +6862,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleWarrantyResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleWarrantyResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class GetSingleWarrantyResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WarrantyInfo GetSingleWarrantyResult;
         
         public GetSingleWarrantyResponse() {
@@ -6896,10 +6896,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSaleOrderClassResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSaleOrderClassResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class DeleteSaleOrderClassResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public bool DeleteSaleOrderClassResult;
         
         public DeleteSaleOrderClassResponse() {
@@ -6913,10 +6913,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSaleOrderClassResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSaleOrderClassResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class GetSingleSaleOrderClassResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassInfo GetSingleSaleOrderClassResult;
         
         public GetSingleSaleOrderClassResponse() {
@@ -7127,10 +7127,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSaleOrderRowResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSaleOrderRowResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class GetSingleSaleOrderRowResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowInfo GetSingleSaleOrderRowResult;
         
         public GetSingleSaleOrderRowResponse() {
@@ -7144,10 +7144,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleViewSaleOrderRowResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleViewSaleOrderRowResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class GetSingleViewSaleOrderRowResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSaleOrderRowInfo GetSingleViewSaleOrderRowResult;
         
         public GetSingleViewSaleOrderRowResponse() {
@@ -7212,10 +7212,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSeasonProfileRowsFilter", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSeasonProfileRowsFilter", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public partial class NewSeasonProfileRowsFilterRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewSeasonProfileRowsFilterRequest() {
@@ -7263,7 +7263,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ImportReportsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ImportReportsResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class ImportReportsResponse {
         
         public ImportReportsResponse() {
@@ -7273,10 +7273,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleReportCategoryResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleReportCategoryResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class GetSingleReportCategoryResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReportCategoryInfo GetSingleReportCategoryResult;
         
         public GetSingleReportCategoryResponse() {
@@ -7290,10 +7290,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReportCategoriesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReportCategoriesResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class GetReportCategoriesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReportCategoryInfo[] GetReportCategoriesResult;
         
         public GetReportCategoriesResponse() {
@@ -7307,10 +7307,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddReportDescriptionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddReportDescriptionResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class AddReportDescriptionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public int AddReportDescriptionResult;
         
         public AddReportDescriptionResponse() {
@@ -7324,10 +7324,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteReportDescriptionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteReportDescriptionResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class DeleteReportDescriptionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public bool DeleteReportDescriptionResult;
         
         public DeleteReportDescriptionResponse() {
@@ -7358,10 +7358,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSeasonProfileRowResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSeasonProfileRowResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public partial class AddSeasonProfileRowResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int AddSeasonProfileRowResult;
         
         public AddSeasonProfileRowResponse() {
@@ -7375,10 +7375,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSeasonProfileRowResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSeasonProfileRowResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public partial class DeleteSeasonProfileRowResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public bool DeleteSeasonProfileRowResult;
         
         public DeleteSeasonProfileRowResponse() {
@@ -7392,10 +7392,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSeasonProfileRowResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSeasonProfileRowResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public partial class GetSingleSeasonProfileRowResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SeasonProfileRowInfo GetSingleSeasonProfileRowResult;
         
         public GetSingleSeasonProfileRowResponse() {
@@ -7443,10 +7443,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSizeResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleSizeResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public partial class GetSingleSizeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SizeInfo GetSingleSizeResult;
         
         public GetSingleSizeResponse() {
@@ -7494,10 +7494,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteQueueBustingSaleResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteQueueBustingSaleResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public partial class DeleteQueueBustingSaleResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public bool DeleteQueueBustingSaleResult;
         
         public DeleteQueueBustingSaleResponse() {
@@ -7766,10 +7766,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ReceiveCompletePurchaseOrderResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReceiveCompletePurchaseOrderResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class ReceiveCompletePurchaseOrderResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int ReceiveCompletePurchaseOrderResult;
         
         public ReceiveCompletePurchaseOrderResponse() {
@@ -7953,10 +7953,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReservationRowsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReservationRowsResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class GetReservationRowsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReservationRowInfo[] GetReservationRowsResult;
         
         public GetReservationRowsResponse() {
@@ -7970,10 +7970,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSinglePurchaseAssortmentResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSinglePurchaseAssortmentResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class GetSinglePurchaseAssortmentResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PurchaseAssortmentInfo GetSinglePurchaseAssortmentResult;
         
         public GetSinglePurchaseAssortmentResponse() {
@@ -7987,10 +7987,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyPurchaseAssortmentResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyPurchaseAssortmentResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class VerifyPurchaseAssortmentResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPurchaseAssortmentResult;
         
         public VerifyPurchaseAssortmentResponse() {
@@ -8977,10 +8977,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedPromotionsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedPromotionsResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class GetModifiedPromotionsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedPromotionInfo[] GetModifiedPromotionsResult;
         
         public GetModifiedPromotionsResponse() {
@@ -8994,10 +8994,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewPromotionProfileInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewPromotionProfileInfoResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class NewPromotionProfileInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PromotionProfileInfo NewPromotionProfileInfoResult;
         
         public NewPromotionProfileInfoResponse() {
@@ -9011,10 +9011,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewPromotionProfilesFilter", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewPromotionProfilesFilter", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class NewPromotionProfilesFilterRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://pos-api.example/api")]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewPromotionProfilesFilterRequest() {
@@ -9028,10 +9028,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPromotionProfileResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPromotionProfileResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class AddPromotionProfileResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int AddPromotionProfileResult;
         
         public AddPromotionProfileResponse() {
@@ -10278,10 +10278,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateProductCharacteristicResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateProductCharacteristicResponse", WrapperNamespace="http://store-api.example/api", IsWrapped=true)]
     public partial class SmartUpdateProductCharacteristicResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
         public int SmartUpdateProductCharacteristicResult;
         
         public SmartUpdateProductCharacteristicResponse() {
@@ -10312,10 +10312,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProductCombinationGroupResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProductCombinationGroupResponse", WrapperNamespace="http://store-api.example/api", IsWrapped=true)]
     public partial class UpdateProductCombinationGroupResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
         public int UpdateProductCombinationGroupResult;
         
         public UpdateProductCombinationGroupResponse() {
@@ -10638,10 +10638,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateInventoryResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateInventoryResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class SmartUpdateInventoryResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int SmartUpdateInventoryResult;
         
         public SmartUpdateInventoryResponse() {
@@ -10655,10 +10655,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ProcessInventoryRecordsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ProcessInventoryRecordsResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class ProcessInventoryRecordsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int ProcessInventoryRecordsResult;
         
         public ProcessInventoryRecordsResponse() {
@@ -10689,10 +10689,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewLocationLevel1FilterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewLocationLevel1FilterResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class NewLocationLevel1FilterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationLevel1Filter NewLocationLevel1FilterResult;
         
         public NewLocationLevel1FilterResponse() {
@@ -10723,10 +10723,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLocationLevel1Response", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLocationLevel1Response", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class GetLocationLevel1Response {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLocationLevel1Info[] GetLocationLevel1Result;
         
         public GetLocationLevel1Response() {
@@ -10740,10 +10740,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleLocationLevel1Response", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleLocationLevel1Response", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class GetSingleLocationLevel1Response {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.LocationLevel1Info GetSingleLocationLevel1Result;
         
         public GetSingleLocationLevel1Response() {

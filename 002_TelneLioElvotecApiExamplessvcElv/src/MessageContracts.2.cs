@@ -38,10 +38,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySecurityGroupResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifySecurityGroupResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class VerifySecurityGroupResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySecurityGroupResult;
         
         public VerifySecurityGroupResponse() {
@@ -55,10 +55,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="BulkUpdatePurchaseSupplierResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="BulkUpdatePurchaseSupplierResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class BulkUpdatePurchaseSupplierResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public int BulkUpdatePurchaseSupplierResult;
         
         public BulkUpdatePurchaseSupplierResponse() {
@@ -2684,10 +2684,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleColorResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleColorResponse", WrapperNamespace="http://store-service.example/api", IsWrapped=true)]
     public partial class GetSingleColorResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ColorInfo GetSingleColorResult;
         
         public GetSingleColorResponse() {
@@ -2701,10 +2701,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetColorsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetColorsResponse", WrapperNamespace="http://store-service.example/api", IsWrapped=true)]
     public partial class GetColorsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewColorInfo[] GetColorsResult;
         
         public GetColorsResponse() {
@@ -2735,10 +2735,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteContainerResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteContainerResponse", WrapperNamespace="http://store-service.example/api", IsWrapped=true)]
     public partial class DeleteContainerResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
         public bool DeleteContainerResult;
         
         public DeleteContainerResponse() {
@@ -2752,10 +2752,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetContainersResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetContainersResponse", WrapperNamespace="http://store-service.example/api", IsWrapped=true)]
     public partial class GetContainersResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewContainerInfo[] GetContainersResult;
         
         public GetContainersResponse() {
@@ -2769,10 +2769,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateBarcodeLabelExtensionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateBarcodeLabelExtensionResponse", WrapperNamespace="http://store-service.example/api", IsWrapped=true)]
     public partial class UpdateBarcodeLabelExtensionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
         public int UpdateBarcodeLabelExtensionResult;
         
         public UpdateBarcodeLabelExtensionResponse() {
@@ -2786,10 +2786,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="RecalculatePreferredPurchaseRowResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RecalculatePreferredPurchaseRowResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class RecalculatePreferredPurchaseRowResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public bool RecalculatePreferredPurchaseRowResult;
         
         public RecalculatePreferredPurchaseRowResponse() {
@@ -2803,10 +2803,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDeletedPurchaseIdsResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDeletedPurchaseIdsResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class GetDeletedPurchaseIdsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public int[] GetDeletedPurchaseIdsResult;
         
         public GetDeletedPurchaseIdsResponse() {
@@ -2820,10 +2820,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewPriceChangeInfoResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewPriceChangeInfoResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public partial class NewPriceChangeInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PriceChangeInfo NewPriceChangeInfoResult;
         
         public NewPriceChangeInfoResponse() {
@@ -2888,10 +2888,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePriceChangeResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePriceChangeResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class DeletePriceChangeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public bool DeletePriceChangeResult;
         
         public DeletePriceChangeResponse() {
@@ -2905,10 +2905,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPriceChangesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPriceChangesResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class GetPriceChangesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPriceChangeInfo[] GetPriceChangesResult;
         
         public GetPriceChangesResponse() {
@@ -2922,10 +2922,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyPriceChangeInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyPriceChangeInfoResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class VerifyPriceChangeInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyPriceChangeInfoResult;
         
         public VerifyPriceChangeInfoResponse() {
@@ -2939,10 +2939,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewRelatedProductInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewRelatedProductInfoResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class NewRelatedProductInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.RelatedProductInfo NewRelatedProductInfoResult;
         
         public NewRelatedProductInfoResponse() {
@@ -2956,10 +2956,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddRelatedProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddRelatedProductResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class AddRelatedProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public int AddRelatedProductResult;
         
         public AddRelatedProductResponse() {
@@ -2973,10 +2973,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteRelatedProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteRelatedProductResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class DeleteRelatedProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public bool DeleteRelatedProductResult;
         
         public DeleteRelatedProductResponse() {
@@ -2990,10 +2990,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleRelatedProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleRelatedProductResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class GetSingleRelatedProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.RelatedProductInfo GetSingleRelatedProductResult;
         
         public GetSingleRelatedProductResponse() {
@@ -3585,10 +3585,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSwipeReaderResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddSwipeReaderResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class AddSwipeReaderResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int AddSwipeReaderResult;
         
         public AddSwipeReaderResponse() {
@@ -3619,10 +3619,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleAssortmentResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleAssortmentResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class GetSingleAssortmentResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.AssortmentInfo GetSingleAssortmentResult;
         
         public GetSingleAssortmentResponse() {
@@ -3636,10 +3636,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAssortmentsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAssortmentsResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class GetAssortmentsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewAssortmentInfo[] GetAssortmentsResult;
         
         public GetAssortmentsResponse() {
@@ -3653,10 +3653,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateAssortmentResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateAssortmentResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public partial class SmartUpdateAssortmentResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int SmartUpdateAssortmentResult;
         
         public SmartUpdateAssortmentResponse() {
@@ -4587,10 +4587,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleParkedPosTransactionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleParkedPosTransactionResponse", WrapperNamespace="http://posapi.example/api", IsWrapped=true)]
     public partial class GetSingleParkedPosTransactionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ParkedPosTransactionInfo GetSingleParkedPosTransactionResult;
         
         public GetSingleParkedPosTransactionResponse() {
@@ -4621,10 +4621,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPosTerminalResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPosTerminalResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class AddPosTerminalResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int AddPosTerminalResult;
         
         public AddPosTerminalResponse() {
@@ -4655,10 +4655,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateRelatedProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateRelatedProductResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class SmartUpdateRelatedProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public int SmartUpdateRelatedProductResult;
         
         public SmartUpdateRelatedProductResponse() {
@@ -4672,10 +4672,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesRelatedProductsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesRelatedProductsResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class GetCompaniesRelatedProductsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewRelatedProductInfo[] GetCompaniesRelatedProductsResult;
         
         public GetCompaniesRelatedProductsResponse() {
@@ -4689,10 +4689,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ConvertRelatedProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ConvertRelatedProductResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class ConvertRelatedProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewRelatedProductInfo[] ConvertRelatedProductResult;
         
         public ConvertRelatedProductResponse() {
@@ -4706,10 +4706,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyRelatedProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyRelatedProductResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class VerifyRelatedProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyRelatedProductResult;
         
         public VerifyRelatedProductResponse() {
@@ -4723,10 +4723,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedRelatedProductsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedRelatedProductsResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class GetModifiedRelatedProductsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ModifiedRelatedProductInfo[] GetModifiedRelatedProductsResult;
         
         public GetModifiedRelatedProductsResponse() {
@@ -4757,10 +4757,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteScheduledSalePriceResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteScheduledSalePriceResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class DeleteScheduledSalePriceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public bool DeleteScheduledSalePriceResult;
         
         public DeleteScheduledSalePriceResponse() {
@@ -4774,10 +4774,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetScheduledSalePricesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetScheduledSalePricesResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class GetScheduledSalePricesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewScheduledSalePriceInfo[] GetScheduledSalePricesResult;
         
         public GetScheduledSalePricesResponse() {
@@ -4791,10 +4791,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPosCorrectionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPosCorrectionResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public partial class AddPosCorrectionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int AddPosCorrectionResult;
         
         public AddPosCorrectionResponse() {
@@ -4808,10 +4808,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewDiscountReasonInfo", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewDiscountReasonInfo", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public partial class NewDiscountReasonInfoRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retailapi.example/api")]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewDiscountReasonInfoRequest() {
@@ -4825,10 +4825,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDiscountReasonsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDiscountReasonsResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public partial class GetDiscountReasonsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewDiscountReasonInfo[] GetDiscountReasonsResult;
         
         public GetDiscountReasonsResponse() {
@@ -5197,10 +5197,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddCustomerCountingResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddCustomerCountingResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class AddCustomerCountingResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int AddCustomerCountingResult;
         
         public AddCustomerCountingResponse() {
@@ -5214,10 +5214,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleCustomerCountingResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleCustomerCountingResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class GetSingleCustomerCountingResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerCountingInfo GetSingleCustomerCountingResult;
         
         public GetSingleCustomerCountingResponse() {
@@ -5231,10 +5231,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyCustomerCountingResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyCustomerCountingResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class VerifyCustomerCountingResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCustomerCountingResult;
         
         public VerifyCustomerCountingResponse() {
@@ -5265,10 +5265,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesEftDevicesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesEftDevicesResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class GetCompaniesEftDevicesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewEftDeviceInfo[] GetCompaniesEftDevicesResult;
         
         public GetCompaniesEftDevicesResponse() {
@@ -5452,10 +5452,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteGiftCardTransactionResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteGiftCardTransactionResponse", WrapperNamespace="http://posapi.example/api", IsWrapped=true)]
     public partial class DeleteGiftCardTransactionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public bool DeleteGiftCardTransactionResult;
         
         public DeleteGiftCardTransactionResponse() {
@@ -5469,10 +5469,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleGiftCardTransactionResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleGiftCardTransactionResponse", WrapperNamespace="http://posapi.example/api", IsWrapped=true)]
     public partial class GetSingleGiftCardTransactionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.GiftCardTransactionInfo GetSingleGiftCardTransactionResult;
         
         public GetSingleGiftCardTransactionResponse() {
@@ -5503,10 +5503,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddKitchenNoteShortcutResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddKitchenNoteShortcutResponse", WrapperNamespace="http://posapi.example/api", IsWrapped=true)]
     public partial class AddKitchenNoteShortcutResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public int AddKitchenNoteShortcutResult;
         
         public AddKitchenNoteShortcutResponse() {
@@ -6230,10 +6230,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddCashDeclarationCashSaleResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddCashDeclarationCashSaleResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
     public partial class AddCashDeclarationCashSaleResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
         public int AddCashDeclarationCashSaleResult;
         
         public AddCashDeclarationCashSaleResponse() {
@@ -6247,10 +6247,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleCashDeclarationCashSaleResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleCashDeclarationCashSaleResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
     public partial class GetSingleCashDeclarationCashSaleResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationCashSaleInfo GetSingleCashDeclarationCashSaleResult;
         
         public GetSingleCashDeclarationCashSaleResponse() {
@@ -6281,10 +6281,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyThermalPrinterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyThermalPrinterResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class VerifyThermalPrinterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyThermalPrinterResult;
         
         public VerifyThermalPrinterResponse() {
@@ -6597,10 +6597,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddCashDeclarationAttributeResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddCashDeclarationAttributeResponse", WrapperNamespace="http://store-service.example/api", IsWrapped=true)]
     public partial class AddCashDeclarationAttributeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
         public int AddCashDeclarationAttributeResult;
         
         public AddCashDeclarationAttributeResponse() {
@@ -7406,10 +7406,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ExportIsoCurrenciesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ExportIsoCurrenciesResponse", WrapperNamespace="http://retail-service.example/api", IsWrapped=true)]
     public partial class ExportIsoCurrenciesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-service.example/api", Order=0)]
         public string ExportIsoCurrenciesResult;
         
         public ExportIsoCurrenciesResponse() {
@@ -7423,7 +7423,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ImportIsoCurrenciesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ImportIsoCurrenciesResponse", WrapperNamespace="http://retail-service.example/api", IsWrapped=true)]
     public partial class ImportIsoCurrenciesResponse {
         
         public ImportIsoCurrenciesResponse() {
@@ -7433,10 +7433,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewIsoDimensionInfo", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewIsoDimensionInfo", WrapperNamespace="http://retail-service.example/api", IsWrapped=true)]
     public partial class NewIsoDimensionInfoRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://retail-service.example/api")]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewIsoDimensionInfoRequest() {
@@ -7450,10 +7450,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteIsoDimensionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteIsoDimensionResponse", WrapperNamespace="http://retail-service.example/api", IsWrapped=true)]
     public partial class DeleteIsoDimensionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-service.example/api", Order=0)]
         public bool DeleteIsoDimensionResult;
         
         public DeleteIsoDimensionResponse() {
@@ -7467,7 +7467,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ImportIsoDimensionsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ImportIsoDimensionsResponse", WrapperNamespace="http://retail-service.example/api", IsWrapped=true)]
     public partial class ImportIsoDimensionsResponse {
         
         public ImportIsoDimensionsResponse() {
@@ -8689,10 +8689,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateInvoicePaymentConditionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateInvoicePaymentConditionResponse", WrapperNamespace="http://shopservice.example/api", IsWrapped=true)]
     public partial class UpdateInvoicePaymentConditionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
         public int UpdateInvoicePaymentConditionResult;
         
         public UpdateInvoicePaymentConditionResponse() {
@@ -8706,10 +8706,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteInvoiceSalePaymentResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteInvoiceSalePaymentResponse", WrapperNamespace="http://shopservice.example/api", IsWrapped=true)]
     public partial class DeleteInvoiceSalePaymentResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
         public bool DeleteInvoiceSalePaymentResult;
         
         public DeleteInvoiceSalePaymentResponse() {
@@ -8723,10 +8723,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyInvoiceSalePaymentResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyInvoiceSalePaymentResponse", WrapperNamespace="http://shopservice.example/api", IsWrapped=true)]
     public partial class VerifyInvoiceSalePaymentResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyInvoiceSalePaymentResult;
         
         public VerifyInvoiceSalePaymentResponse() {
@@ -9582,10 +9582,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewUserInfo", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewUserInfo", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class NewUserInfoRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://elvotec.net/api")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://shopapi.example/api")]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ElvotecAuthenticateToken ElvotecAuthenticateToken;
         
         public NewUserInfoRequest() {
@@ -9599,10 +9599,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddUserResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddUserResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class AddUserResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public int AddUserResult;
         
         public AddUserResponse() {
@@ -10124,10 +10124,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleUserPermissionResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleUserPermissionResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class GetSingleUserPermissionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.UserPermissionInfo GetSingleUserPermissionResult;
         
         public GetSingleUserPermissionResponse() {
@@ -10141,10 +10141,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUserPermissionsResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUserPermissionsResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class GetUserPermissionsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewUserPermissionInfo[] GetUserPermissionsResult;
         
         public GetUserPermissionsResponse() {
@@ -10158,10 +10158,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteStoreTypeProductResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteStoreTypeProductResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class DeleteStoreTypeProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public bool DeleteStoreTypeProductResult;
         
         public DeleteStoreTypeProductResponse() {
@@ -10175,10 +10175,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleStoreTypeProductResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleStoreTypeProductResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class GetSingleStoreTypeProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StoreTypeProductInfo GetSingleStoreTypeProductResult;
         
         public GetSingleStoreTypeProductResponse() {
@@ -10515,10 +10515,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyCalculationFactorInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyCalculationFactorInfoResponse", WrapperNamespace="http://retailservice.example/api", IsWrapped=true)]
     public partial class VerifyCalculationFactorInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailservice.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyCalculationFactorInfoResult;
         
         public VerifyCalculationFactorInfoResponse() {
@@ -10685,10 +10685,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewStorageTypesFilterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewStorageTypesFilterResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class NewStorageTypesFilterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypesFilter NewStorageTypesFilterResult;
         
         public NewStorageTypesFilterResponse() {
@@ -10889,10 +10889,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSaleClassesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSaleClassesResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
     public partial class GetSaleClassesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSaleClasseInfo[] GetSaleClassesResult;
         
         public GetSaleClassesResponse() {
@@ -11815,10 +11815,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddScanDataRowResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddScanDataRowResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class AddScanDataRowResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public int AddScanDataRowResult;
         
         public AddScanDataRowResponse() {
@@ -11849,10 +11849,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLedgersResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLedgersResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public partial class GetLedgersResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewLedgerInfo[] GetLedgersResult;
         
         public GetLedgersResponse() {

@@ -355,10 +355,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewBookmarksFilterResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewBookmarksFilterResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public class NewBookmarksFilterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.BookmarksFilter NewBookmarksFilterResult;
         
         public NewBookmarksFilterResponse() {

@@ -4,13 +4,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ReProcessTransactionResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReProcessTransactionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class ReProcessTransactionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int ReProcessTransactionResult;
         
         public ReProcessTransactionResponse() {
@@ -24,13 +24,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddReceiptPrinterResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddReceiptPrinterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class AddReceiptPrinterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int AddReceiptPrinterResult;
         
         public AddReceiptPrinterResponse() {
@@ -45,13 +45,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateReceiptPrinterResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateReceiptPrinterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class UpdateReceiptPrinterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int UpdateReceiptPrinterResult;
         
         public UpdateReceiptPrinterResponse() {
@@ -65,13 +65,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyReceiptPrinterResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyReceiptPrinterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class VerifyReceiptPrinterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public VerifyExceptionInfo[] VerifyReceiptPrinterResult;
         
         public VerifyReceiptPrinterResponse() {

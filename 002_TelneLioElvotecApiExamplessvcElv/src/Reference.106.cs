@@ -5,10 +5,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAllCashPaymentDelayIdsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAllCashPaymentDelayIdsResponse", WrapperNamespace="http://posapi.example/api", IsWrapped=true)]
     public class GetAllCashPaymentDelayIdsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public int[] GetAllCashPaymentDelayIdsResult;
         
         public GetAllCashPaymentDelayIdsResponse() {
@@ -25,10 +25,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedCashPaymentDelaysCountResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedCashPaymentDelaysCountResponse", WrapperNamespace="http://posapi.example/api", IsWrapped=true)]
     public class GetModifiedCashPaymentDelaysCountResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public int GetModifiedCashPaymentDelaysCountResult;
         
         public GetModifiedCashPaymentDelaysCountResponse() {
@@ -50,10 +50,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewPaymentTypeInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewPaymentTypeInfoResponse", WrapperNamespace="http://posapi.example/api", IsWrapped=true)]
     public class NewPaymentTypeInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posapi.example/api", Order=0)]
         public PaymentTypeInfo NewPaymentTypeInfoResult;
         
         public NewPaymentTypeInfoResponse() {

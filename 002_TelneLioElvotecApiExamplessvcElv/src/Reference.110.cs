@@ -4,13 +4,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCustomerCountingResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCustomerCountingResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class UpdateCustomerCountingResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int UpdateCustomerCountingResult;
         
         public UpdateCustomerCountingResponse() {
@@ -23,13 +23,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddEftDeviceResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddEftDeviceResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class AddEftDeviceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int AddEftDeviceResult;
         
         public AddEftDeviceResponse() {
@@ -41,13 +41,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     }
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteEftDeviceResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteEftDeviceResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class DeleteEftDeviceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public bool DeleteEftDeviceResult;
         
         public DeleteEftDeviceResponse() {
@@ -59,13 +59,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     }
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleEftDeviceResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleEftDeviceResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetSingleEftDeviceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.EftDeviceInfo GetSingleEftDeviceResult;
         
         public GetSingleEftDeviceResponse() {
@@ -77,13 +77,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     }
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetEftDevicesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetEftDevicesResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetEftDevicesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewEftDeviceInfo[] GetEftDevicesResult;
         
         public GetEftDevicesResponse() {
@@ -96,13 +96,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateEftDeviceResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateEftDeviceResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class UpdateEftDeviceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int UpdateEftDeviceResult;
         
         public UpdateEftDeviceResponse() {
@@ -114,13 +114,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     }
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateEftDeviceResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateEftDeviceResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class SmartUpdateEftDeviceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int SmartUpdateEftDeviceResult;
         
         public SmartUpdateEftDeviceResponse() {

@@ -27,10 +27,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName="AddGiftCardTransactionResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [MessageContract(WrapperName="AddGiftCardTransactionResponse", WrapperNamespace="http://posapi.example/api", IsWrapped=true)]
     public class AddGiftCardTransactionResponse {
         
-        [MessageBodyMember(Namespace="http://shopapi.example/api", Order=0)]
+        [MessageBodyMember(Namespace="http://posapi.example/api", Order=0)]
         public int AddGiftCardTransactionResult;
         
         public AddGiftCardTransactionResponse() {

@@ -3,10 +3,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCashDeclarationSafeTransactionResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCashDeclarationSafeTransactionResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
     public class UpdateCashDeclarationSafeTransactionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
         public int UpdateCashDeclarationSafeTransactionResult;
         
         public UpdateCashDeclarationSafeTransactionResponse() {
@@ -30,10 +30,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCashDeclarationCashSaleResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCashDeclarationCashSaleResponse", WrapperNamespace="http://pos-backend.example/api", IsWrapped=true)]
     public class UpdateCashDeclarationCashSaleResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backend.example/api", Order=0)]
         public int UpdateCashDeclarationCashSaleResult;
         
         public UpdateCashDeclarationCashSaleResponse() {

@@ -2,11 +2,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddThermalPrinterLanguageResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddThermalPrinterLanguageResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class AddThermalPrinterLanguageResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public int AddThermalPrinterLanguageResult;
         
         public AddThermalPrinterLanguageResponse() {

@@ -2,11 +2,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyBarcodeScannerInfoResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyBarcodeScannerInfoResponse", WrapperNamespace="http://store-service.example/api", IsWrapped=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class VerifyBarcodeScannerInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyBarcodeScannerInfoResult;
         
         public VerifyBarcodeScannerInfoResponse() {
@@ -20,11 +20,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCashDeclarationAccountingFilterResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCashDeclarationAccountingFilterResponse", WrapperNamespace="http://store-service.example/api", IsWrapped=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class NewCashDeclarationAccountingFilterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CashDeclarationAccountingFilter NewCashDeclarationAccountingFilterResult;
         
         public NewCashDeclarationAccountingFilterResponse() {

@@ -7,10 +7,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateLabelDefinitionResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateLabelDefinitionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public class UpdateLabelDefinitionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int UpdateLabelDefinitionResult;
         
         public UpdateLabelDefinitionResponse() {
@@ -25,10 +25,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateLabelDefinitionResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateLabelDefinitionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public class SmartUpdateLabelDefinitionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int SmartUpdateLabelDefinitionResult;
         
         public SmartUpdateLabelDefinitionResponse() {
@@ -43,10 +43,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyLabelDefinitionResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyLabelDefinitionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public class VerifyLabelDefinitionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public VerifyExceptionInfo[] VerifyLabelDefinitionResult;
         
         public VerifyLabelDefinitionResponse() {
@@ -61,10 +61,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ExportLabelDefinitionsResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ExportLabelDefinitionsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public class ExportLabelDefinitionsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public string ExportLabelDefinitionsResult;
         
         public ExportLabelDefinitionsResponse() {
@@ -79,7 +79,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ImportLabelDefinitionsResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ImportLabelDefinitionsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public class ImportLabelDefinitionsResponse {
         
         public ImportLabelDefinitionsResponse() {
@@ -90,10 +90,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddLabelDefinitionTextConstantResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddLabelDefinitionTextConstantResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public class AddLabelDefinitionTextConstantResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int AddLabelDefinitionTextConstantResult;
         
         public AddLabelDefinitionTextConstantResponse() {
@@ -109,10 +109,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleLabelDefinitionTextConstantResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleLabelDefinitionTextConstantResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public class GetSingleLabelDefinitionTextConstantResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public LabelDefinitionTextConstantInfo GetSingleLabelDefinitionTextConstantResult;
         
         public GetSingleLabelDefinitionTextConstantResponse() {
@@ -128,10 +128,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateLabelDefinitionTextConstantResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateLabelDefinitionTextConstantResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public class UpdateLabelDefinitionTextConstantResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int UpdateLabelDefinitionTextConstantResult;
         
         public UpdateLabelDefinitionTextConstantResponse() {

@@ -393,13 +393,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
     }
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewIsoPackageInfoResponse", WrapperNamespace="http://retail-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewIsoPackageInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class NewIsoPackageInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.IsoPackageInfo NewIsoPackageInfoResult;
         
         public NewIsoPackageInfoResponse() {

@@ -11,10 +11,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniquePrePaymentNumberResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniquePrePaymentNumberResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class GetUniquePrePaymentNumberResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int GetUniquePrePaymentNumberResult;
         
         public GetUniquePrePaymentNumberResponse() {
@@ -46,10 +46,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPrePaymentRequestResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPrePaymentRequestResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class AddPrePaymentRequestResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int AddPrePaymentRequestResult;
         
         public AddPrePaymentRequestResponse() {
@@ -64,10 +64,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePrePaymentRequestResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePrePaymentRequestResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class DeletePrePaymentRequestResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public bool DeletePrePaymentRequestResult;
         
         public DeletePrePaymentRequestResponse() {

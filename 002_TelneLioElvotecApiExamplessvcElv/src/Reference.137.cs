@@ -91,10 +91,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewInboundInvoiceSurchargeInfoResponse", WrapperNamespace="http://posvendor.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewInboundInvoiceSurchargeInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class NewInboundInvoiceSurchargeInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InboundInvoiceSurchargeInfo NewInboundInvoiceSurchargeInfoResult;
         
         public NewInboundInvoiceSurchargeInfoResponse() {
@@ -319,10 +319,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSaleTypeInfoResponse", WrapperNamespace="http://posvendor.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSaleTypeInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class NewSaleTypeInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleTypeInfo NewSaleTypeInfoResult;
         
         public NewSaleTypeInfoResponse() {

@@ -1,11 +1,11 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleInvoiceSaleResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleInvoiceSaleResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class GetSingleInvoiceSaleResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSaleInfo GetSingleInvoiceSaleResult;
         
         public GetSingleInvoiceSaleResponse() {
@@ -452,12 +452,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewInvoiceSaleRowInfoResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewInvoiceSaleRowInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class NewInvoiceSaleRowInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoiceSaleRowInfo NewInvoiceSaleRowInfoResult;
         
         public NewInvoiceSaleRowInfoResponse() {

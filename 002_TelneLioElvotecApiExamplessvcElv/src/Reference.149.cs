@@ -1,11 +1,11 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleExtraSavingResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleExtraSavingResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetSingleExtraSavingResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ExtraSavingInfo GetSingleExtraSavingResult;
         
         public GetSingleExtraSavingResponse() {

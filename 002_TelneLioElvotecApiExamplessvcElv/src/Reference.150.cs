@@ -4,10 +4,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="TransferLoyaltyCardsResponse", WrapperNamespace="http://loyalty-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="TransferLoyaltyCardsResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public class TransferLoyaltyCardsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://loyalty-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int TransferLoyaltyCardsResult;
         
         public TransferLoyaltyCardsResponse() {
@@ -22,10 +22,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GenerateLoyaltyCardsResponse", WrapperNamespace="http://loyalty-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GenerateLoyaltyCardsResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public class GenerateLoyaltyCardsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://loyalty-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int GenerateLoyaltyCardsResult;
         
         public GenerateLoyaltyCardsResponse() {
@@ -45,10 +45,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteLoyaltyCardTypeResponse", WrapperNamespace="http://loyalty-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteLoyaltyCardTypeResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public class DeleteLoyaltyCardTypeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://loyalty-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public bool DeleteLoyaltyCardTypeResult;
         
         public DeleteLoyaltyCardTypeResponse() {
@@ -68,10 +68,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateLoyaltyCardResponse", WrapperNamespace="http://loyalty-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateLoyaltyCardResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public class UpdateLoyaltyCardResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://loyalty-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int UpdateLoyaltyCardResult;
         
         public UpdateLoyaltyCardResponse() {

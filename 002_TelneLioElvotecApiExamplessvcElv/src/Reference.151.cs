@@ -2,13 +2,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
 
-    [System.ServiceModel.MessageContract(WrapperName="GetCompaniesLoyaltyCardTypesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContract(WrapperName="GetCompaniesLoyaltyCardTypesResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class GetCompaniesLoyaltyCardTypesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public ViewLoyaltyCardTypeInfo[] GetCompaniesLoyaltyCardTypesResult;
         
         public GetCompaniesLoyaltyCardTypesResponse() {
@@ -58,13 +58,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
     }
 
-    [System.ServiceModel.MessageContract(WrapperName="NewLoyaltyCardTransactionsFilterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContract(WrapperName="NewLoyaltyCardTransactionsFilterResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class NewLoyaltyCardTransactionsFilterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public LoyaltyCardTransactionsFilter NewLoyaltyCardTransactionsFilterResult;
         
         public NewLoyaltyCardTransactionsFilterResponse() {

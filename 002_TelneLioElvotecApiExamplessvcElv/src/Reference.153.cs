@@ -211,10 +211,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=true, WrapperName="GetAllCustomerIdsResponse", WrapperNamespace="http://pos-api.example/api")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=true, WrapperName="GetAllCustomerIdsResponse", WrapperNamespace="http://elvotec.net/api")]
     public partial class GetAllCustomerIdsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int[] GetAllCustomerIdsResult;
         
         public GetAllCustomerIdsResponse() {

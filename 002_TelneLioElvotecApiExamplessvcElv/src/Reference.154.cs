@@ -2,10 +2,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCustomerMailingExportFiltersResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCustomerMailingExportFiltersResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public class GetCustomerMailingExportFiltersResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public ViewCustomerMailingExportFilterInfo[] GetCustomerMailingExportFiltersResult;
         
         public GetCustomerMailingExportFiltersResponse() {

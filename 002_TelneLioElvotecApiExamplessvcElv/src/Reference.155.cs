@@ -3,10 +3,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCustomerTypeInfoResponse", WrapperNamespace="http://shopservice.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCustomerTypeInfoResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public class NewCustomerTypeInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerTypeInfo NewCustomerTypeInfoResult;
         
         public NewCustomerTypeInfoResponse() {

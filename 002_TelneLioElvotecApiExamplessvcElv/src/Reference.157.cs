@@ -78,10 +78,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProductToExchangeResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProductToExchangeResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class UpdateProductToExchangeResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public int UpdateProductToExchangeResult;
         
@@ -96,10 +96,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProductExtendedResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateProductExtendedResponse", WrapperNamespace="http://shop-service.example/api", IsWrapped=true)]
     public partial class UpdateProductExtendedResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-service.example/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public int UpdateProductExtendedResult;
         
@@ -114,10 +114,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartDeriveProductResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartDeriveProductResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class SmartDeriveProductResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public int SmartDeriveProductResult;
         
@@ -132,10 +132,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGrossProfitPercentageResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGrossProfitPercentageResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class GetGrossProfitPercentageResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public System.Nullable<decimal> GetGrossProfitPercentageResult;
         
@@ -150,10 +150,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGrossProfitPriceResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGrossProfitPriceResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class GetGrossProfitPriceResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public System.Nullable<decimal> GetGrossProfitPriceResult;
         
@@ -168,10 +168,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGrossProfitResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGrossProfitResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class GetGrossProfitResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProfitInfo GetGrossProfitResult;
         
@@ -186,10 +186,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniqueProductNumberResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniqueProductNumberResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class GetUniqueProductNumberResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public long GetUniqueProductNumberResult;
         
@@ -204,10 +204,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddProductsResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddProductsResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class AddProductsResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public int AddProductsResult;
         
@@ -222,10 +222,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="OrderProductResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="OrderProductResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class OrderProductResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public bool OrderProductResult;
         
@@ -240,12 +240,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesProductsResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesProductsResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class GetCompaniesProductsResponse {
 
         [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewProductInfo[] GetCompaniesProductsResult;
         
         public GetCompaniesProductsResponse() {
@@ -259,10 +259,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateProductResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateProductResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class SmartUpdateProductResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public int SmartUpdateProductResult;
         
@@ -277,10 +277,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateProduct2Response", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateProduct2Response", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class SmartUpdateProduct2Response {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public int SmartUpdateProduct2Result;
         
@@ -295,12 +295,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyProductResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyProductResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     public partial class VerifyProductResponse {
 
         [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyProductResult;
         
         public VerifyProductResponse() {
@@ -314,10 +314,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="PrintProductLabelResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="PrintProductLabelResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class PrintProductLabelResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.PrintResponse PrintProductLabelResult;
         
@@ -332,10 +332,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="BulkUpdateProductsBlockedPriceIndicatorResponse", WrapperNamespace="http://tempuri.TelneLio.Elvotec.com/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="BulkUpdateProductsBlockedPriceIndicatorResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class BulkUpdateProductsBlockedPriceIndicatorResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.TelneLio.Elvotec.com/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public int BulkUpdateProductsBlockedPriceIndicatorResult;
         

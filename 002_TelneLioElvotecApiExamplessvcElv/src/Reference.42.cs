@@ -292,12 +292,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContract(WrapperName="DeleteUserResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContract(WrapperName="DeleteUserResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class DeleteUserResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public bool DeleteUserResult;
         
         public DeleteUserResponse() {
@@ -309,12 +309,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     }
     
     
-    [System.ServiceModel.MessageContract(WrapperName="GetSingleUserResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContract(WrapperName="GetSingleUserResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetSingleUserResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.UserInfo GetSingleUserResult;
         
         public GetSingleUserResponse() {

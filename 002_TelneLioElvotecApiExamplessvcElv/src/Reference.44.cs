@@ -14,10 +14,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateStoreTypeProductResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateStoreTypeProductResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class UpdateStoreTypeProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public int UpdateStoreTypeProductResult;
         
         public UpdateStoreTypeProductResponse() {
@@ -36,10 +36,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewWebshopProductInfoResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewWebshopProductInfoResponse", WrapperNamespace="http://storeapi.example/api", IsWrapped=true)]
     public partial class NewWebshopProductInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WebshopProductInfo NewWebshopProductInfoResult;
         
         public NewWebshopProductInfoResponse() {

@@ -13,10 +13,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ConvertPurchaseInfoResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ConvertPurchaseInfoResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     public class ConvertPurchaseInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewPurchaseInfo[] ConvertPurchaseInfoResult;
         
         public ConvertPurchaseInfoResponse() {

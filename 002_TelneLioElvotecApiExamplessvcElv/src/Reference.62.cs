@@ -25,13 +25,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
 
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedPromotionVoucherTypesCountResponse", WrapperNamespace="http://pos-backoffice.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedPromotionVoucherTypesCountResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetModifiedPromotionVoucherTypesCountResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backoffice.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int GetModifiedPromotionVoucherTypesCountResult;
         
         public GetModifiedPromotionVoucherTypesCountResponse() {
@@ -42,13 +42,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         }
     }
 
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewTimeProfileInfoResponse", WrapperNamespace="http://pos-backoffice.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewTimeProfileInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class NewTimeProfileInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backoffice.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public TimeProfileInfo NewTimeProfileInfoResult;
         
         public NewTimeProfileInfoResponse() {
@@ -80,13 +80,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
 
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTimeProfilesResponse", WrapperNamespace="http://pos-backoffice.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTimeProfilesResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetTimeProfilesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backoffice.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public ViewTimeProfileInfo[] GetTimeProfilesResult;
         
         public GetTimeProfilesResponse() {
@@ -98,13 +98,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     }
 
 
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateTimeProfileResponse", WrapperNamespace="http://pos-backoffice.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateTimeProfileResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class UpdateTimeProfileResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backoffice.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int UpdateTimeProfileResult;
         
         public UpdateTimeProfileResponse() {

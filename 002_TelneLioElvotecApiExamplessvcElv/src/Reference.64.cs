@@ -8,13 +8,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteTimeRegistrationResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteTimeRegistrationResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class DeleteTimeRegistrationResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public bool DeleteTimeRegistrationResult;
         
         public DeleteTimeRegistrationResponse() {

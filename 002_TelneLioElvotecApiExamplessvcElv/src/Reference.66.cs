@@ -1,10 +1,10 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewReturnOfGoodsReasonInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewReturnOfGoodsReasonInfoResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class NewReturnOfGoodsReasonInfoResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsReasonInfo NewReturnOfGoodsReasonInfoResult;
         
         public NewReturnOfGoodsReasonInfoResponse() {
@@ -17,12 +17,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddReturnOfGoodsReasonResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddReturnOfGoodsReasonResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class AddReturnOfGoodsReasonResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int AddReturnOfGoodsReasonResult;
         
         public AddReturnOfGoodsReasonResponse() {
@@ -38,12 +38,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateReturnOfGoodsReasonResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateReturnOfGoodsReasonResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class UpdateReturnOfGoodsReasonResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int UpdateReturnOfGoodsReasonResult;
         
         public UpdateReturnOfGoodsReasonResponse() {
@@ -59,12 +59,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteReturnOfGoodsRowResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteReturnOfGoodsRowResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DeleteReturnOfGoodsRowResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public bool DeleteReturnOfGoodsRowResult;
         
         public DeleteReturnOfGoodsRowResponse() {
@@ -77,12 +77,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleReturnOfGoodsRowResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleReturnOfGoodsRowResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class GetSingleReturnOfGoodsRowResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReturnOfGoodsRowInfo GetSingleReturnOfGoodsRowResult;
         
         public GetSingleReturnOfGoodsRowResponse() {

@@ -51,10 +51,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewWarehouseCountInfoResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewWarehouseCountInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class NewWarehouseCountInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WarehouseCountInfo NewWarehouseCountInfoResult;
         
         public NewWarehouseCountInfoResponse() {
@@ -68,10 +68,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewWarehouseCountsFilterResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewWarehouseCountsFilterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class NewWarehouseCountsFilterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.WarehouseCountsFilter NewWarehouseCountsFilterResult;
         
         public NewWarehouseCountsFilterResponse() {

@@ -6,11 +6,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReservationSuggestionResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReservationSuggestionResponse", WrapperNamespace="http://retail-api.example/api", IsWrapped=true)]
     public partial class GetReservationSuggestionResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retail-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ReservationSuggestionRow[] GetReservationSuggestionResult;
         
         /// <remarks/>

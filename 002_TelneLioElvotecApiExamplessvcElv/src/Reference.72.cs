@@ -301,10 +301,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSaleOrdersResponse", WrapperNamespace="http://shopsuite.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSaleOrdersResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public class GetSaleOrdersResponse {
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://shopsuite.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://elvotec.net/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSaleOrderInfo[] GetSaleOrdersResult;
         
         public GetSaleOrdersResponse() {

@@ -1,10 +1,10 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateReceivedProductHeaderResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateReceivedProductHeaderResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class UpdateReceivedProductHeaderResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int UpdateReceivedProductHeaderResult;
 
         public UpdateReceivedProductHeaderResponse() {
@@ -29,12 +29,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
             this.ElvotecAuthenticateToken = ElvotecAuthenticateToken;
         }
     }
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateReservationResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateReservationResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class UpdateReservationResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int UpdateReservationResult;
 
         public UpdateReservationResponse() {

@@ -70,10 +70,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ApproveReservationsResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ApproveReservationsResponse", WrapperNamespace="http://reservations.example/api", IsWrapped=true)]
     public class ApproveReservationsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
         public int ApproveReservationsResult;
         
         public ApproveReservationsResponse() {
@@ -88,10 +88,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="CompleteReservationsResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CompleteReservationsResponse", WrapperNamespace="http://reservations.example/api", IsWrapped=true)]
     public class CompleteReservationsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
         public int CompleteReservationsResult;
         
         public CompleteReservationsResponse() {
@@ -176,10 +176,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteReservationParcelResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteReservationParcelResponse", WrapperNamespace="http://reservations.example/api", IsWrapped=true)]
     public class DeleteReservationParcelResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
         public bool DeleteReservationParcelResult;
         
         public DeleteReservationParcelResponse() {
@@ -190,10 +190,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReservationParcelsResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReservationParcelsResponse", WrapperNamespace="http://reservations.example/api", IsWrapped=true)]
     public class GetReservationParcelsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewReservationParcelInfo[] GetReservationParcelsResult;
         
         public GetReservationParcelsResponse() {
@@ -210,10 +210,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateReservationParcelResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateReservationParcelResponse", WrapperNamespace="http://reservations.example/api", IsWrapped=true)]
     public class UpdateReservationParcelResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
         public int UpdateReservationParcelResult;
         
         public UpdateReservationParcelResponse() {
@@ -228,10 +228,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyReservationParcelInfoResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyReservationParcelInfoResponse", WrapperNamespace="http://reservations.example/api", IsWrapped=true)]
     public class VerifyReservationParcelInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://reservations.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyReservationParcelInfoResult;
         
         public VerifyReservationParcelInfoResponse() {

@@ -6,10 +6,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPurchaseOrdersCountResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPurchaseOrdersCountResponse", WrapperNamespace="http://purchasing.example/api", IsWrapped=true)]
     public partial class GetPurchaseOrdersCountResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
         public int GetPurchaseOrdersCountResult;
         
         public GetPurchaseOrdersCountResponse() {
@@ -27,10 +27,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePurchaseOrderRowsResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePurchaseOrderRowsResponse", WrapperNamespace="http://purchasing.example/api", IsWrapped=true)]
     public partial class DeletePurchaseOrderRowsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
         public int DeletePurchaseOrderRowsResult;
         
         public DeletePurchaseOrderRowsResponse() {
@@ -65,10 +65,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ImportPurchaseOrderFromExcelResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ImportPurchaseOrderFromExcelResponse", WrapperNamespace="http://purchasing.example/api", IsWrapped=true)]
     public partial class ImportPurchaseOrderFromExcelResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
         public int ImportPurchaseOrderFromExcelResult;
         
         public ImportPurchaseOrderFromExcelResponse() {

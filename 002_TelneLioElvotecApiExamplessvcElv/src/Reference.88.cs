@@ -2,13 +2,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
 
-    [System.ServiceModel.MessageContract(WrapperName="GetPromotionProfilesResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContract(WrapperName="GetPromotionProfilesResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class GetPromotionProfilesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public ViewPromotionProfileInfo[] GetPromotionProfilesResult;
         
         public GetPromotionProfilesResponse() {
@@ -32,12 +32,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContract(WrapperName="GetCompaniesMixedMatchesResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContract(WrapperName="GetCompaniesMixedMatchesResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class GetCompaniesMixedMatchesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public ViewMixedMatchInfo[] GetCompaniesMixedMatchesResult;
         
         public GetCompaniesMixedMatchesResponse() {

@@ -66,10 +66,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleProductCombinationGroupResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleProductCombinationGroupResponse", WrapperNamespace="http://store-api.example/api", IsWrapped=true)]
     public partial class GetSingleProductCombinationGroupResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ProductCombinationGroupInfo GetSingleProductCombinationGroupResult;
         
         public GetSingleProductCombinationGroupResponse() {

@@ -7,10 +7,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniqueClassificationLevel1CodeResponse", WrapperNamespace="http://pos-backoffice.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniqueClassificationLevel1CodeResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class GetUniqueClassificationLevel1CodeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backoffice.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public long GetUniqueClassificationLevel1CodeResult;
         
         public GetUniqueClassificationLevel1CodeResponse() {
@@ -29,10 +29,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddClassificationLevel2Response", WrapperNamespace="http://pos-backoffice.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddClassificationLevel2Response", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class AddClassificationLevel2Response {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-backoffice.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int AddClassificationLevel2Result;
         
         public AddClassificationLevel2Response() {

@@ -79,10 +79,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSizeResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [global::System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSizeResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public class DeleteSizeResponse {
         
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public bool DeleteSizeResult;
         
         public DeleteSizeResponse() {
@@ -179,10 +179,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.ServiceModel.MessageContractAttribute(WrapperName="NewQueueBustingSaleInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [global::System.ServiceModel.MessageContractAttribute(WrapperName="NewQueueBustingSaleInfoResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public class NewQueueBustingSaleInfoResponse {
         
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.QueueBustingSaleInfo NewQueueBustingSaleInfoResult;
         
         public NewQueueBustingSaleInfoResponse() {
@@ -198,10 +198,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.ServiceModel.MessageContractAttribute(WrapperName="AddQueueBustingSaleResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [global::System.ServiceModel.MessageContractAttribute(WrapperName="AddQueueBustingSaleResponse", WrapperNamespace="http://retailapi.example/api", IsWrapped=true)]
     public class AddQueueBustingSaleResponse {
         
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://retailapi.example/api", Order=0)]
         public int AddQueueBustingSaleResult;
         
         public AddQueueBustingSaleResponse() {

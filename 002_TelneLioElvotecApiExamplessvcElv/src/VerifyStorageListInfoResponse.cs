@@ -6,9 +6,9 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThroughAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyStorageListInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyStorageListInfoResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
     public partial class VerifyStorageListInfoResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
         public VerifyExceptionInfo[] VerifyStorageListInfoResult;
 
         public VerifyStorageListInfoResponse() {

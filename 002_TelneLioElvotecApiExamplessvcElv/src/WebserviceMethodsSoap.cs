@@ -1327,11 +1327,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetModifiedMixedMatchesCountResponse> GetModifiedMixedMatchesCountAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetModifiedMixedMatchesCountRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewMixedMatchProductInfo", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://pos-service.example/api/NewMixedMatchProductInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewMixedMatchProductInfoResponse NewMixedMatchProductInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewMixedMatchProductInfoRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewMixedMatchProductInfo", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://pos-service.example/api/NewMixedMatchProductInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewMixedMatchProductInfoResponse> NewMixedMatchProductInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewMixedMatchProductInfoRequest request);
         
@@ -2183,11 +2183,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyProductImageResponse> VerifyProductImageAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyProductImageRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewProductInfo", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://pos-api.example/api/NewProductInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewProductInfoResponse NewProductInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewProductInfoRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewProductInfo", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://pos-api.example/api/NewProductInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewProductInfoResponse> NewProductInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewProductInfoRequest request);
         
@@ -3591,11 +3591,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewChildFashionProductInfoResponse> NewChildFashionProductInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewChildFashionProductInfoRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewExtendedProductInfo", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://pos-api.example/api/NewExtendedProductInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewExtendedProductInfoResponse NewExtendedProductInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewExtendedProductInfoRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewExtendedProductInfo", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://pos-api.example/api/NewExtendedProductInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewExtendedProductInfoResponse> NewExtendedProductInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewExtendedProductInfoRequest request);
         
@@ -7767,7 +7767,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewSeasonProfileRowInfoResponse> NewSeasonProfileRowInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewSeasonProfileRowInfoRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewSeasonProfileRowsFilter", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://retailapi.example/api/NewSeasonProfileRowsFilter", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewSeasonProfileRowsFilterResponse NewSeasonProfileRowsFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewSeasonProfileRowsFilterRequest request);
         
@@ -7919,7 +7919,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetReportDescriptionsResponse GetReportDescriptions(TelneLio.Elvotec.ApiExamples.svcElvotec_2.GetReportDescriptionsRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewSeasonProfileRowsFilter", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://retailapi.example/api/NewSeasonProfileRowsFilter", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewSeasonProfileRowsFilterResponse> NewSeasonProfileRowsFilterAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewSeasonProfileRowsFilterRequest request);
         
@@ -9695,11 +9695,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewPromotionProfileInfoResponse> NewPromotionProfileInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewPromotionProfileInfoRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewPromotionProfilesFilter", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://pos-api.example/api/NewPromotionProfilesFilter", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewPromotionProfilesFilterResponse NewPromotionProfilesFilter(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewPromotionProfilesFilterRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewPromotionProfilesFilter", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://pos-api.example/api/NewPromotionProfilesFilter", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewPromotionProfilesFilterResponse> NewPromotionProfilesFilterAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewPromotionProfilesFilterRequest request);
         
@@ -13971,11 +13971,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyPosCorrectionResponse> VerifyPosCorrectionAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyPosCorrectionRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewDiscountReasonInfo", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://retailapi.example/api/NewDiscountReasonInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewDiscountReasonInfoResponse NewDiscountReasonInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewDiscountReasonInfoRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewDiscountReasonInfo", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://retailapi.example/api/NewDiscountReasonInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewDiscountReasonInfoResponse> NewDiscountReasonInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewDiscountReasonInfoRequest request);
         
@@ -16463,11 +16463,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.ImportIsoCurrenciesResponse> ImportIsoCurrenciesAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ImportIsoCurrenciesRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewIsoDimensionInfo", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://retail-service.example/api/NewIsoDimensionInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewIsoDimensionInfoResponse NewIsoDimensionInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewIsoDimensionInfoRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewIsoDimensionInfo", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://retail-service.example/api/NewIsoDimensionInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewIsoDimensionInfoResponse> NewIsoDimensionInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewIsoDimensionInfoRequest request);
         
@@ -18295,11 +18295,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.ValidateUserWithLanguageCodeResponse> ValidateUserWithLanguageCodeAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.ValidateUserWithLanguageCodeRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewUserInfo", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://shopapi.example/api/NewUserInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewUserInfoResponse NewUserInfo(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewUserInfoRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://elvotec.net/api/NewUserInfo", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://shopapi.example/api/NewUserInfo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewUserInfoResponse> NewUserInfoAsync(TelneLio.Elvotec.ApiExamples.svcElvotec_2.NewUserInfoRequest request);
         

@@ -24,11 +24,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewInvoiceSalePaymentsFilterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewInvoiceSalePaymentsFilterResponse", WrapperNamespace="http://shopservice.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class NewInvoiceSalePaymentsFilterResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
         public InvoiceSalePaymentsFilter NewInvoiceSalePaymentsFilterResult;
         public NewInvoiceSalePaymentsFilterResponse() {
         }

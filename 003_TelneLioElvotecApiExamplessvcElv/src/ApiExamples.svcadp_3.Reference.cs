@@ -39,11 +39,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyMixedMatchWithPromotionResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyMixedMatchWithPromotionResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class VerifyMixedMatchWithPromotionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyMixedMatchWithPromotionResult;
         
         public VerifyMixedMatchWithPromotionResponse() {
@@ -57,11 +57,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAllMixedMatchIdsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAllMixedMatchIdsResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class GetAllMixedMatchIdsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int[] GetAllMixedMatchIdsResult;
         
         public GetAllMixedMatchIdsResponse() {
@@ -78,11 +78,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedMixedMatchesCountResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedMixedMatchesCountResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class GetModifiedMixedMatchesCountResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int GetModifiedMixedMatchesCountResult;
         
         public GetModifiedMixedMatchesCountResponse() {
@@ -97,11 +97,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddMixedMatchProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddMixedMatchProductResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class AddMixedMatchProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int AddMixedMatchProductResult;
         
         public AddMixedMatchProductResponse() {
@@ -117,11 +117,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetMixedMatchProductsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetMixedMatchProductsResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class GetMixedMatchProductsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewMixedMatchProductInfo[] GetMixedMatchProductsResult;
         
         public GetMixedMatchProductsResponse() {
@@ -135,11 +135,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateMixedMatchProductResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateMixedMatchProductResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class UpdateMixedMatchProductResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int UpdateMixedMatchProductResult;
         
         public UpdateMixedMatchProductResponse() {

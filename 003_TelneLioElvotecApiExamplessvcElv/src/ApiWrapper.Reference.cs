@@ -461,10 +461,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSerialNumbersFilterResponse", WrapperNamespace="http://posvendor.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSerialNumbersFilterResponse", WrapperNamespace="http://store-api.example/api", IsWrapped=true)]
     public class NewSerialNumbersFilterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SerialNumbersFilter NewSerialNumbersFilterResult;
         
         public NewSerialNumbersFilterResponse() {

@@ -32,12 +32,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCustomerMailingExportFiltersFilterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewCustomerMailingExportFiltersFilterResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class NewCustomerMailingExportFiltersFilterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.CustomerMailingExportFiltersFilter NewCustomerMailingExportFiltersFilterResult;
         
         public NewCustomerMailingExportFiltersFilterResponse() {
@@ -50,12 +50,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddCustomerMailingExportFilterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddCustomerMailingExportFilterResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class AddCustomerMailingExportFilterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int AddCustomerMailingExportFilterResult;
         
         public AddCustomerMailingExportFilterResponse() {

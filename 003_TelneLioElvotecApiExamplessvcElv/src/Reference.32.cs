@@ -4,10 +4,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="BulkMoveWarehouseStockToShopResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="BulkMoveWarehouseStockToShopResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class BulkMoveWarehouseStockToShopResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int BulkMoveWarehouseStockToShopResult;
         
         public BulkMoveWarehouseStockToShopResponse() {
@@ -80,10 +80,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewStorageTypeInfoResponse", WrapperNamespace="http://storeservice.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewStorageTypeInfoResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public partial class NewStorageTypeInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://storeservice.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.StorageTypeInfo NewStorageTypeInfoResult;
         
         public NewStorageTypeInfoResponse() {

@@ -46,12 +46,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "VerifySaleClasseInfoResponse", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "VerifySaleClasseInfoResponse", WrapperNamespace = "http://shopsuite.example/api", IsWrapped = true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class VerifySaleClasseInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySaleClasseInfoResult;
         
         public VerifySaleClasseInfoResponse() {
@@ -63,12 +63,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "NewSaleOrderClassInfoResponse", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "NewSaleOrderClassInfoResponse", WrapperNamespace = "http://shopsuite.example/api", IsWrapped = true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class NewSaleOrderClassInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderClassInfo NewSaleOrderClassInfoResult;
         
         public NewSaleOrderClassInfoResponse() {
@@ -84,12 +84,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSaleOrderClassesResponse", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSaleOrderClassesResponse", WrapperNamespace = "http://shopsuite.example/api", IsWrapped = true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class GetSaleOrderClassesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.ViewSaleOrderClassInfo[] GetSaleOrderClassesResult;
         
         public GetSaleOrderClassesResponse() {
@@ -104,12 +104,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "VerifySaleOrderClassInfoResponse", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "VerifySaleOrderClassInfoResponse", WrapperNamespace = "http://shopsuite.example/api", IsWrapped = true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class VerifySaleOrderClassInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifySaleOrderClassInfoResult;
         
         public VerifySaleOrderClassInfoResponse() {
@@ -156,12 +156,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName = "AddSaleOrderResponse", WrapperNamespace = "http://elvotec.net/api", IsWrapped = true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "AddSaleOrderResponse", WrapperNamespace = "http://shopsuite.example/api", IsWrapped = true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class AddSaleOrderResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopsuite.example/api", Order=0)]
         public int AddSaleOrderResult;
         
         public AddSaleOrderResponse() {

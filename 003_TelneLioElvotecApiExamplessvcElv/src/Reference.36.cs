@@ -150,10 +150,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSaleOrderRowsFilterResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewSaleOrderRowsFilterResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public class NewSaleOrderRowsFilterResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.SaleOrderRowsFilter NewSaleOrderRowsFilterResult;
         
         public NewSaleOrderRowsFilterResponse() {

@@ -3,10 +3,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPurchaseOrderResponse", WrapperNamespace="http://purchasing.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPurchaseOrderResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     public class AddPurchaseOrderResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public int AddPurchaseOrderResult;
         
         public AddPurchaseOrderResponse() {
@@ -377,10 +377,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniquePurchaseOrderNumberResponse", WrapperNamespace="http://purchasing.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetUniquePurchaseOrderNumberResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     public class GetUniquePurchaseOrderNumberResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public long GetUniquePurchaseOrderNumberResult;
         
         public GetUniquePurchaseOrderNumberResponse() {

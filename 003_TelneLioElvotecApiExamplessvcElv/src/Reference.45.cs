@@ -1,16 +1,16 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SendPurchaseOrdersResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SendPurchaseOrdersResponse", WrapperNamespace="http://purchasing.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class SendPurchaseOrdersResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=0)]
         public int SendPurchaseOrdersResult;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://purchasing.example/api", Order=1)]
         public int failedOrders;
         
         public SendPurchaseOrdersResponse() {
@@ -41,13 +41,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     }
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GeneratePurchaseOrdersResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GeneratePurchaseOrdersResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GeneratePurchaseOrdersResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public int GeneratePurchaseOrdersResult;
         
         public GeneratePurchaseOrdersResponse() {
@@ -59,13 +59,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     }
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SuggestInterbrancheFieldsResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SuggestInterbrancheFieldsResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class SuggestInterbrancheFieldsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public PurchaseOrderRowInfo SuggestInterbrancheFieldsResult;
         
         public SuggestInterbrancheFieldsResponse() {
@@ -78,13 +78,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddQuantityPriceBreakResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddQuantityPriceBreakResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class AddQuantityPriceBreakResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public int AddQuantityPriceBreakResult;
         
         public AddQuantityPriceBreakResponse() {
@@ -101,13 +101,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetQuantityPriceBreaksCountResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetQuantityPriceBreaksCountResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class GetQuantityPriceBreaksCountResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public int GetQuantityPriceBreaksCountResult;
         
         public GetQuantityPriceBreaksCountResponse() {
@@ -120,13 +120,13 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyQuantityPriceBreakResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyQuantityPriceBreakResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class VerifyQuantityPriceBreakResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
         public VerifyExceptionInfo[] VerifyQuantityPriceBreakResult;
         
         public VerifyQuantityPriceBreakResponse() {

@@ -1,12 +1,12 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyQuantityPriceBreakWithPromotionResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyQuantityPriceBreakWithPromotionResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class VerifyQuantityPriceBreakWithPromotionResponse {
 
-		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
 		public VerifyExceptionInfo[] VerifyQuantityPriceBreakWithPromotionResult;
 
 		public VerifyQuantityPriceBreakWithPromotionResponse() {
@@ -19,12 +19,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateQuantityPriceBreakResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SmartUpdateQuantityPriceBreakResponse", WrapperNamespace="http://elvotec.example/api", IsWrapped=true)]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class SmartUpdateQuantityPriceBreakResponse {
 
-		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.example/api", Order=0)]
 		public int SmartUpdateQuantityPriceBreakResult;
 
 		public SmartUpdateQuantityPriceBreakResponse() {
@@ -37,12 +37,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesQuantityPriceBreaksResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCompaniesQuantityPriceBreaksResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class GetCompaniesQuantityPriceBreaksResponse {
 
-		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
 		public ViewQuantityPriceBreakInfo[] GetCompaniesQuantityPriceBreaksResult;
 
 		public GetCompaniesQuantityPriceBreaksResponse() {
@@ -55,12 +55,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ConvertQuantityPriceBreakResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ConvertQuantityPriceBreakResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class ConvertQuantityPriceBreakResponse {
 
-		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
 		public ViewQuantityPriceBreakInfo[] ConvertQuantityPriceBreakResult;
 
 		public ConvertQuantityPriceBreakResponse() {
@@ -109,12 +109,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedQuantityPriceBreaksResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedQuantityPriceBreaksResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class GetModifiedQuantityPriceBreaksResponse {
 
-		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
 		public ModifiedQuantityPriceBreakInfo[] GetModifiedQuantityPriceBreaksResult;
 
 		public GetModifiedQuantityPriceBreaksResponse() {
@@ -127,12 +127,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedQuantityPriceBreaks2Response", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedQuantityPriceBreaks2Response", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class GetModifiedQuantityPriceBreaks2Response {
 
-		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
 		public ModifiedQuantityPriceBreakInfo[] GetModifiedQuantityPriceBreaks2Result;
 
 		public GetModifiedQuantityPriceBreaks2Response() {
@@ -145,12 +145,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedQuantityPriceBreaksCountResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetModifiedQuantityPriceBreaksCountResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class GetModifiedQuantityPriceBreaksCountResponse {
 
-		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
 		public int GetModifiedQuantityPriceBreaksCountResult;
 
 		public GetModifiedQuantityPriceBreaksCountResponse() {
@@ -197,12 +197,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="NewQuantityPurchasePriceBreaksFilterResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="NewQuantityPurchasePriceBreaksFilterResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class NewQuantityPurchasePriceBreaksFilterResponse {
 
-		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
 		public QuantityPurchasePriceBreaksFilter NewQuantityPurchasePriceBreaksFilterResult;
 
 		public NewQuantityPurchasePriceBreaksFilterResponse() {

@@ -3,12 +3,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateQuantityPurchasePriceBreakResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateQuantityPurchasePriceBreakResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class UpdateQuantityPurchasePriceBreakResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public int UpdateQuantityPurchasePriceBreakResult;
         
         public UpdateQuantityPurchasePriceBreakResponse() {

@@ -7,11 +7,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleRfidDeviceResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSingleRfidDeviceResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThrough()]
     public class GetSingleRfidDeviceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.RfidDeviceInfo GetSingleRfidDeviceResult;
         
         public GetSingleRfidDeviceResponse() {
@@ -25,11 +25,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateRfidDeviceResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateRfidDeviceResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThrough()]
     public class UpdateRfidDeviceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public int UpdateRfidDeviceResult;
         
         public UpdateRfidDeviceResponse() {
@@ -42,12 +42,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyRfidDeviceInfoResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyRfidDeviceInfoResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class VerifyRfidDeviceInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyRfidDeviceInfoResult;
         
         public VerifyRfidDeviceInfoResponse() {
@@ -135,11 +135,11 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyScaleDeviceInfoResponse", WrapperNamespace="http://shopapi.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VerifyScaleDeviceInfoResponse", WrapperNamespace="http://pos-api.example/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThrough()]
     public class VerifyScaleDeviceInfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopapi.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-api.example/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.VerifyExceptionInfo[] VerifyScaleDeviceInfoResult;
         
         public VerifyScaleDeviceInfoResponse() {

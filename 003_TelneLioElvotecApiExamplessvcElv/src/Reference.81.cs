@@ -11,10 +11,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateBarcodeScannerResponse", WrapperNamespace="http://store-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateBarcodeScannerResponse", WrapperNamespace="http://shop-api.example/api", IsWrapped=true)]
     public class UpdateBarcodeScannerResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shop-api.example/api", Order=0)]
         public int UpdateBarcodeScannerResult;
         
         public UpdateBarcodeScannerResponse() {
@@ -395,10 +395,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteCashDeclarationAttributeResponse", WrapperNamespace="http://store-service.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteCashDeclarationAttributeResponse", WrapperNamespace="http://pos-service.example/api", IsWrapped=true)]
     public class DeleteCashDeclarationAttributeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://store-service.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://pos-service.example/api", Order=0)]
         public bool DeleteCashDeclarationAttributeResult;
         
         public DeleteCashDeclarationAttributeResponse() {

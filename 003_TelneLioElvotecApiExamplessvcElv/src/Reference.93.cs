@@ -1,12 +1,12 @@
 namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetInvoicePaymentConditionsResponse", WrapperNamespace="http://shopservice.example/api", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetInvoicePaymentConditionsResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class GetInvoicePaymentConditionsResponse {
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://shopservice.example/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
         public TelneLio.Elvotec.ApiExamples.svcElvotec_2.InvoicePaymentConditionInfo[] GetInvoicePaymentConditionsResult;
 
         public GetInvoicePaymentConditionsResponse() {

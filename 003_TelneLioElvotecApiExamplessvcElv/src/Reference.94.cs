@@ -29,10 +29,10 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	[System.ServiceModel.MessageContractAttribute(WrapperName="DeleteInboundInvoiceSurchargeResponse", WrapperNamespace="http://elvotec.net/api", IsWrapped=true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName="DeleteInboundInvoiceSurchargeResponse", WrapperNamespace="http://posvendor.example/api", IsWrapped=true)]
     public partial class DeleteInboundInvoiceSurchargeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://elvotec.net/api", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://posvendor.example/api", Order=0)]
         public bool DeleteInboundInvoiceSurchargeResult;
         
         public DeleteInboundInvoiceSurchargeResponse() {

@@ -1,4 +1,7 @@
+using System;
+using System.Linq;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using TelneLio.Elvotec.ApiExamples.svcElvotec_2;
 using Xunit;
 
@@ -11,7 +14,7 @@ namespace TelneLio.Elvotec.ApiExamples.Tests
         private static readonly ElvotecAuthenticateToken Token = new ElvotecAuthenticateToken { Username = "tester", CompanyNumber = 1 };
 
         [Fact]
-        public void ArticleGroupsAndBrandsGoThroughTheFlatCalls()
+        public void ArticleGroupsBrandsAndSaleOrderClassesGoThroughTheFlatCalls()
         {
             var client = new WebserviceMethodsSoapClient();
             ArticleGroupInfo group = client.NewArticleGroupInfo(Token);
@@ -41,6 +44,9 @@ namespace TelneLio.Elvotec.ApiExamples.Tests
             Assert.Empty(client.VerifyBrand(Token, brand, false));
             Assert.True(client.DeleteBrand(Token, brandId, false));
             Assert.Null(client.GetSingleBrand(Token, brandId));
+
+            // SaleOrderClassInfo derives from BaseInfo: the operation's XML mapping needs Order on BaseInfo's members too.
+            Assert.Empty(client.VerifySaleOrderClassInfo(Token, client.NewSaleOrderClassInfo(Token), false));
         }
 
         [Fact]
@@ -50,6 +56,21 @@ namespace TelneLio.Elvotec.ApiExamples.Tests
             AddArticleGroupResponse added = contract.AddArticleGroup(new AddArticleGroupRequest(Token, new ArticleGroupInfo { Code = "AG2", Description = "Bread" }));
             GetSingleArticleGroupResponse single = contract.GetSingleArticleGroup(new GetSingleArticleGroupRequest(Token, added.AddArticleGroupResult));
             Assert.Equal("Bread", single.GetSingleArticleGroupResult.Description);
+        }
+
+        [Fact]
+        public void EveryOperationIsAnsweredInTheWrapperNamespaceItIsAskedIn()
+        {
+            var differing = typeof(WebserviceMethodsSoap).GetMethods()
+                .Where(m => m.GetParameters().Length == 1 && !typeof(Task).IsAssignableFrom(m.ReturnType))
+                .Where(m => WrapperNamespace(m.GetParameters()[0].ParameterType) != WrapperNamespace(m.ReturnType))
+                .Select(m => m.Name);
+            Assert.Empty(differing);
+        }
+
+        private static string WrapperNamespace(Type contract)
+        {
+            return ((MessageContractAttribute)Attribute.GetCustomAttribute(contract, typeof(MessageContractAttribute))).WrapperNamespace;
         }
 
         [Fact]
