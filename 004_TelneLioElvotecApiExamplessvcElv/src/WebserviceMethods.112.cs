@@ -480,5 +480,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
             }
             this.InvokeAsync("NewPromotionVoucherTypesFilter", new object[0], this.NewPromotionVoucherTypesFilterOperationCompleted, userState);
         }
+        
+        private void OnNewPromotionVoucherTypesFilterOperationCompleted(object arg) {
+            if ((this.NewPromotionVoucherTypesFilterCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.NewPromotionVoucherTypesFilterCompletedEvent(this, new NewPromotionVoucherTypesFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

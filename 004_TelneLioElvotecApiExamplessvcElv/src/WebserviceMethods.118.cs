@@ -432,5 +432,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
             }
             this.InvokeAsync("NewClassificationTranslationsFilter", new object[0], this.NewClassificationTranslationsFilterOperationCompleted, userState);
         }
+        
+        private void OnNewClassificationTranslationsFilterOperationCompleted(object arg) {
+            if ((this.NewClassificationTranslationsFilterCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.NewClassificationTranslationsFilterCompleted(this, new NewClassificationTranslationsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

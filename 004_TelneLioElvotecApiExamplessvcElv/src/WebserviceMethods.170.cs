@@ -5,7 +5,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// Runs when the delete-RFID call finishes. If no handler is attached to
         /// DeleteRfidDeviceCompleted, the outcome is dropped, including any error.
         /// </summary>
-        private void OndoDeleteRfidDeviceOperationCompleted(object arg) {
+        private void OnDeleteRfidDeviceOperationCompleted(object arg) {
             if ((this.DeleteRfidDeviceCompleted != null)) {
                 // InvokeAsync always hands back an InvokeCompletedEventArgs. The plain object type
                 // only comes from the SendOrPostCallback signature.

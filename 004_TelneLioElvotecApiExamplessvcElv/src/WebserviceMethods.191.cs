@@ -30,7 +30,7 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec
         private System.Threading.SendOrPostCallback DeleteTableOperationCompleted;
 
         /// <remarks/>
-        public event UpdateLocationLevel1CompletedEventHandler UpdateLocationLevel1Completed;
+        public event UpdateLocationLevel1CompletedEventHandler UpdateLocationLevel1Completed { add { this.updateLocationLevel1Completed += value; } remove { this.updateLocationLevel1Completed -= value; } }
 
         /// <remarks/>
         public event GetSingleLogCompletedEventHandler GetSingleLogCompleted;

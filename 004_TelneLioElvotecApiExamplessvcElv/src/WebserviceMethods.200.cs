@@ -490,5 +490,12 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
                         prePaymentType,
                         isForceUpdate}, this.UpdatePrePaymentTypeOperationCompleted, userState);
         }
+        
+        private void OnUpdatePrePaymentTypeOperationCompleted(object arg) {
+            if ((this.UpdatePrePaymentTypeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdatePrePaymentTypeCompleted(this, new UpdatePrePaymentTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

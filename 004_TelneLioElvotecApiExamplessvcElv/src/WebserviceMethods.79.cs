@@ -55,27 +55,27 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         public event GetInvoiceJournalsCompletedEventHandler GetInvoiceJournalsCompleted;
         
         /// <remarks/>
-        public event GetInvoiceJournalsCountCompletedEventHandler GetInvoiceJournalsCountCompleted;
+        public event GetInvoiceJournalsCountCompletedEventHandler GetInvoiceJournalsCountCompleted { add { this.getInvoiceJournalsCountCompleted += value; } remove { this.getInvoiceJournalsCountCompleted -= value; } }
         
         /// <remarks/>
-        public event GetSingleInvoiceJournalCompletedEventHandler GetSingleInvoiceJournalCompleted;
+        public event GetSingleInvoiceJournalCompletedEventHandler GetSingleInvoiceJournalCompleted { add { this.getSingleInvoiceJournalCompleted += value; } remove { this.getSingleInvoiceJournalCompleted -= value; } }
         
         /// <remarks/>
-        public event UpdateInvoiceJournalCompletedEventHandler UpdateInvoiceJournalCompleted;
+        public event UpdateInvoiceJournalCompletedEventHandler UpdateInvoiceJournalCompleted { add { this.updateInvoiceJournalCompleted += value; } remove { this.updateInvoiceJournalCompleted -= value; } }
         
         /// <remarks/>
-        public event VerifyInvoiceJournalCompletedEventHandler VerifyInvoiceJournalCompleted;
+        public event VerifyInvoiceJournalCompletedEventHandler VerifyInvoiceJournalCompleted { add { this.verifyInvoiceJournalCompleted += value; } remove { this.verifyInvoiceJournalCompleted -= value; } }
         
         /// <remarks/>
-        public event GetInvoiceIdsForNewInvoiceJournalCompletedEventHandler GetInvoiceIdsForNewInvoiceJournalCompleted;
+        public event GetInvoiceIdsForNewInvoiceJournalCompletedEventHandler GetInvoiceIdsForNewInvoiceJournalCompleted { add { this.getInvoiceIdsForNewInvoiceJournalCompleted += value; } remove { this.getInvoiceIdsForNewInvoiceJournalCompleted -= value; } }
         
         /// <remarks/>
-        public event GetInvoiceJournalCompletedEventHandler GetInvoiceJournalCompleted;
+        public event GetInvoiceJournalCompletedEventHandler GetInvoiceJournalCompleted { add { this.getInvoiceJournalCompleted += value; } remove { this.getInvoiceJournalCompleted -= value; } }
         
         /// <remarks/>
-        public event GetCashDeclarationJournalCompletedEventHandler GetCashDeclarationJournalCompleted;
+        public event GetCashDeclarationJournalCompletedEventHandler GetCashDeclarationJournalCompleted { add { this.getCashDeclarationJournalCompleted += value; } remove { this.getCashDeclarationJournalCompleted -= value; } }
         
         /// <remarks/>
-        public event NewInvoiceInfoCompletedEventHandler NewInvoiceInfoCompleted;
+        public event NewInvoiceInfoCompletedEventHandler NewInvoiceInfoCompleted { add { this.newInvoiceInfoCompleted += value; } remove { this.newInvoiceInfoCompleted -= value; } }
     }
 }

@@ -5,21 +5,21 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         /// such event. Handlers run on the SynchronizationContext captured when the call started,
         /// so in a UI app they are marshalled back to the UI thread.
         /// </summary>
-        public event NewInvoicesFilterCompletedEventHandler NewInvoicesFilterCompleted;
+        public event NewInvoicesFilterCompletedEventHandler NewInvoicesFilterCompleted { add { this.newInvoicesFilterCompleted += value; } remove { this.newInvoicesFilterCompleted -= value; } }
 
         /// <summary>
         /// A failed call still raises this event; check the args' Error (and Cancelled) before
         /// reading the result, or reading it rethrows.
         /// </summary>
-        public event AddInvoiceCompletedEventHandler AddInvoiceCompleted;
+        public event AddInvoiceCompletedEventHandler AddInvoiceCompleted { add { this.addInvoiceCompleted += value; } remove { this.addInvoiceCompleted -= value; } }
 
-        public event ImportInvoiceCompletedEventHandler ImportInvoiceCompleted;
+        public event ImportInvoiceCompletedEventHandler ImportInvoiceCompleted { add { this.importInvoiceCompleted += value; } remove { this.importInvoiceCompleted -= value; } }
 
-        public event DeleteInvoiceCompletedEventHandler DeleteInvoiceCompleted;
+        public event DeleteInvoiceCompletedEventHandler DeleteInvoiceCompleted { add { this.deleteInvoiceCompleted += value; } remove { this.deleteInvoiceCompleted -= value; } }
 
-        public event GetSingleInvoiceCompletedEventHandler GetSingleInvoiceCompleted;
+        public event GetSingleInvoiceCompletedEventHandler GetSingleInvoiceCompleted { add { this.getSingleInvoiceCompleted += value; } remove { this.getSingleInvoiceCompleted -= value; } }
 
-        public event GetInvoicesCompletedEventHandler GetInvoicesCompleted;
+        public event GetInvoicesCompletedEventHandler GetInvoicesCompleted { add { this.getInvoicesCompleted += value; } remove { this.getInvoicesCompleted -= value; } }
 
         public event GetInvoicesCountCompletedEventHandler GetInvoicesCountCompleted;
 

@@ -3325,14 +3325,6 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
         
         private System.Threading.SendOrPostCallback NewWebshopsFilterOperationCompleted;
         
-        private System.Threading.SendOrPostCallback OnDeleteRfidDeviceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback OnNewClassificationTranslationsFilterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback OnNewPromotionVoucherTypesFilterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback OnUpdatePrePaymentTypeOperationCompleted;
-        
         private System.Threading.SendOrPostCallback OrderProductOperationCompleted;
         
         private System.Threading.SendOrPostCallback PrintLocationLabelsOperationCompleted;

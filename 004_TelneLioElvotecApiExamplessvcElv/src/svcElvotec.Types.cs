@@ -2237,6 +2237,76 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewQueueBustingTemplateInfo))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/api")]
+    public partial class QueueBustingTemplateInfo : Info {
+        
+        private int companyIdField;
+        
+        private int storeIdField;
+        
+        private string descriptionField;
+        
+        private int productIdField;
+        
+        private decimal pceGrossPriceField;
+        
+        /// <remarks/>
+        public int CompanyId {
+            get {
+                return this.companyIdField;
+            }
+            set {
+                this.companyIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int StoreId {
+            get {
+                return this.storeIdField;
+            }
+            set {
+                this.storeIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int ProductId {
+            get {
+                return this.productIdField;
+            }
+            set {
+                this.productIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal PceGrossPrice {
+            get {
+                return this.pceGrossPriceField;
+            }
+            set {
+                this.pceGrossPriceField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3325,6 +3395,64 @@ namespace TelneLio.Elvotec.ApiExamples.svcElvotec {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/api")]
     public partial class ViewPurchaseStatusRowInfo : PurchaseStatusRowInfo {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://elvotec.net/api")]
+    public partial class ViewQueueBustingTemplateInfo : QueueBustingTemplateInfo {
+        
+        private long productNumberField;
+        
+        private string productDescriptionField;
+        
+        private long mainBarcodeField;
+        
+        private System.Nullable<decimal> productGrossPriceField;
+        
+        /// <remarks/>
+        public long ProductNumber {
+            get {
+                return this.productNumberField;
+            }
+            set {
+                this.productNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ProductDescription {
+            get {
+                return this.productDescriptionField;
+            }
+            set {
+                this.productDescriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public long MainBarcode {
+            get {
+                return this.mainBarcodeField;
+            }
+            set {
+                this.mainBarcodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<decimal> ProductGrossPrice {
+            get {
+                return this.productGrossPriceField;
+            }
+            set {
+                this.productGrossPriceField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -62,6 +62,12 @@ namespace TelneLio.Elvotec.ApiExamples.Tests
             int vatId = (await Completion.Within30Seconds(added)).Result;
             Assert.Equal("L", client.GetSingleVat(vatId).Code);
 
+            var invoiced = new TaskCompletionSource<AddInvoiceCompletedEventArgs>();
+            client.AddInvoiceCompleted += (sender, e) => invoiced.SetResult(e);
+            client.AddInvoiceAsync(new InvoiceInfo { Description = "May", DebtorId = 12 });
+            int invoiceId = (await Completion.Within30Seconds(invoiced)).Result;
+            Assert.Equal("May", client.GetSingleInvoice(invoiceId).Description);
+
             var updated = new TaskCompletionSource<UpdateVatCompletedEventArgs>();
             client.UpdateVatCompleted += (sender, e) => updated.SetResult(e);
             client.UpdateVatAsync(new VatInfo { ItemId = -1 }, false, false);
